@@ -1,0 +1,546 @@
+namespace Hand.Fendevio.Hotei27
+{
+    partial class Table_ASSENN_1
+    {
+        /// <summary> 
+        /// 必要なデザイナ変数です。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary> 
+        /// 使用中のリソースをすべてクリーンアップします。
+        /// </summary>
+        /// <param name="disposing">マネージ リソースが破棄される場合 true、破棄されない場合は false です。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows フォーム デザイナで生成されたコード
+        /// <summary> 
+        /// デザイナ サポートに必要なメソッドです。このメソッドの内容を 
+        /// コード エディタで変更しないでください。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            global::System.ComponentModel.ComponentResourceManager resources = new global::System.ComponentModel.ComponentResourceManager(typeof(Table_ASSENN_1));
+            this.rowList1 = new Hand.Fendevio.Lambda.Controls.RowList();
+            this.laRadioGroup2 = new Hand.Fendevio.Lambda.Controls.laRadioGroup();
+            this.laRadioButton3 = new Hand.Fendevio.Lambda.Controls.laRadioButton();
+            this.laRadioButton4 = new Hand.Fendevio.Lambda.Controls.laRadioButton();
+            this.laRadioButton5 = new Hand.Fendevio.Lambda.Controls.laRadioButton();
+            this.laRadioButton6 = new Hand.Fendevio.Lambda.Controls.laRadioButton();
+            this.panel2 = new System.Windows.Forms.Panel();
+            this.tabControl1 = new System.Windows.Forms.TabControl();
+            this.tabPage1 = new System.Windows.Forms.TabPage();
+            this.laRadioGroup1 = new Hand.Fendevio.Lambda.Controls.laRadioGroup();
+            this.laRadioButton1 = new Hand.Fendevio.Lambda.Controls.laRadioButton();
+            this.laRadioButton2 = new Hand.Fendevio.Lambda.Controls.laRadioButton();
+            this.laComboBox1 = new Hand.Fendevio.Lambda.Controls.laComboBox();
+            this.laTextBox1 = new Hand.Fendevio.Lambda.Controls.laTextBox();
+            this.rowList2 = new Hand.Fendevio.Lambda.Controls.RowList();
+            this.tabPage2 = new System.Windows.Forms.TabPage();
+            this.laTextBox2 = new Hand.Fendevio.Lambda.Controls.laTextBox();
+            this.laComboBox2 = new Hand.Fendevio.Lambda.Controls.laComboBox();
+            this.rowList3 = new Hand.Fendevio.Lambda.Controls.RowList();
+            this.toolBarDataSelect71 = new Hand.Fendevio.Hotei27.ToolBarDataSelect7();
+            this.splitContainer1.Panel2.SuspendLayout();
+            this.splitContainer1.SuspendLayout();
+            this.panel1.SuspendLayout();
+            this.laRadioGroup2.SuspendLayout();
+            this.panel2.SuspendLayout();
+            this.tabControl1.SuspendLayout();
+            this.tabPage1.SuspendLayout();
+            this.laRadioGroup1.SuspendLayout();
+            this.tabPage2.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // splitContainer1
+            // 
+            this.splitContainer1.Location = new System.Drawing.Point(0, 57);
+            // 
+            // splitContainer1.Panel2
+            // 
+            this.splitContainer1.Panel2.Controls.Add(this.tabControl1);
+            this.splitContainer1.Panel2.Controls.Add(this.panel2);
+            this.splitContainer1.Size = new System.Drawing.Size(718, 499);
+            this.splitContainer1.Paint += new System.Windows.Forms.PaintEventHandler(this.splitContainer1_Paint);
+            // 
+            // panel1
+            // 
+            this.panel1.Controls.Add(this.toolBarDataSelect71);
+            this.panel1.Size = new System.Drawing.Size(718, 57);
+            // 
+            // rowList1
+            // 
+            this.rowList1.AlternatingRowColor = System.Drawing.Color.White;
+            this.rowList1.BackColor = System.Drawing.SystemColors.HotTrack;
+            this.rowList1.ColumnCursorHeight = 0;
+            this.rowList1.CurrentRowNum = 0;
+            this.rowList1.DataRows = null;
+            this.rowList1.DesignRowCount = 1;
+            this.rowList1.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.rowList1.FooterHeight = 1;
+            this.rowList1.FooterWidth = 522;
+            this.rowList1.GridType = Hand.Fendevio.Lambda.Controls.MeisaiType.Grid;
+            this.rowList1.HeaderHeight = 1;
+            this.rowList1.HeaderWidth = 522;
+            this.rowList1.Location = new System.Drawing.Point(3, 3);
+            this.rowList1.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells"))));
+            this.rowList1.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells"))));
+            this.rowList1.Name = "rowList1";
+            this.rowList1.RowCursorWidth = 0;
+            this.rowList1.ShowColumnCursor = false;
+            this.rowList1.ShowRowCursor = false;
+            this.rowList1.Size = new System.Drawing.Size(522, 23);
+            this.rowList1.TabIndex = 0;
+            this.rowList1.Text = "rowList1";
+            // 
+            // laRadioGroup2
+            // 
+            this.laRadioGroup2.BackColor = System.Drawing.Color.LightGray;
+            this.laRadioGroup2.Cell = null;
+            this.laRadioGroup2.Controls.Add(this.laRadioButton3);
+            this.laRadioGroup2.Controls.Add(this.laRadioButton4);
+            this.laRadioGroup2.Controls.Add(this.laRadioButton5);
+            this.laRadioGroup2.Controls.Add(this.laRadioButton6);
+            this.laRadioGroup2.CurrentRecordNum = 0;
+            this.laRadioGroup2.DataItem = null;
+            this.laRadioGroup2.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.laRadioGroup2.ForeColor = System.Drawing.Color.Black;
+            this.laRadioGroup2.IsDBFirstSetting = true;
+            this.laRadioGroup2.Location = new System.Drawing.Point(78, 6);
+            this.laRadioGroup2.Name = "laRadioGroup2";
+            this.laRadioGroup2.RadioButton.Add(this.laRadioButton3);
+            this.laRadioGroup2.RadioButton.Add(this.laRadioButton4);
+            this.laRadioGroup2.RadioButton.Add(this.laRadioButton5);
+            this.laRadioGroup2.RadioButton.Add(this.laRadioButton6);
+            this.laRadioGroup2.Size = new System.Drawing.Size(447, 17);
+            this.laRadioGroup2.TabIndex = 1;
+            // 
+            // laRadioButton3
+            // 
+            this.laRadioButton3.AutoSize = true;
+            this.laRadioButton3.Location = new System.Drawing.Point(16, -2);
+            this.laRadioButton3.Name = "laRadioButton3";
+            this.laRadioButton3.Size = new System.Drawing.Size(81, 17);
+            this.laRadioButton3.TabIndex = 0;
+            this.laRadioButton3.TabStop = true;
+            this.laRadioButton3.Text = "異動なし";
+            this.laRadioButton3.UseVisualStyleBackColor = true;
+            // 
+            // laRadioButton4
+            // 
+            this.laRadioButton4.AutoSize = true;
+            this.laRadioButton4.Location = new System.Drawing.Point(201, -2);
+            this.laRadioButton4.Name = "laRadioButton4";
+            this.laRadioButton4.Size = new System.Drawing.Size(53, 17);
+            this.laRadioButton4.TabIndex = 2;
+            this.laRadioButton4.TabStop = true;
+            this.laRadioButton4.Text = "訂正";
+            this.laRadioButton4.UseVisualStyleBackColor = true;
+            // 
+            // laRadioButton5
+            // 
+            this.laRadioButton5.AutoSize = true;
+            this.laRadioButton5.Location = new System.Drawing.Point(122, -1);
+            this.laRadioButton5.Name = "laRadioButton5";
+            this.laRadioButton5.Size = new System.Drawing.Size(53, 17);
+            this.laRadioButton5.TabIndex = 1;
+            this.laRadioButton5.TabStop = true;
+            this.laRadioButton5.Text = "追加";
+            this.laRadioButton5.UseVisualStyleBackColor = true;
+            // 
+            // laRadioButton6
+            // 
+            this.laRadioButton6.AutoSize = true;
+            this.laRadioButton6.Location = new System.Drawing.Point(286, -2);
+            this.laRadioButton6.Name = "laRadioButton6";
+            this.laRadioButton6.Size = new System.Drawing.Size(53, 17);
+            this.laRadioButton6.TabIndex = 3;
+            this.laRadioButton6.TabStop = true;
+            this.laRadioButton6.Text = "無効";
+            this.laRadioButton6.UseVisualStyleBackColor = true;
+            // 
+            // panel2
+            // 
+            this.panel2.Controls.Add(this.laRadioGroup2);
+            this.panel2.Controls.Add(this.rowList1);
+            this.panel2.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel2.Location = new System.Drawing.Point(0, 0);
+            this.panel2.Name = "panel2";
+            this.panel2.Size = new System.Drawing.Size(535, 33);
+            this.panel2.TabIndex = 2;
+            // 
+            // tabControl1
+            // 
+            this.tabControl1.Controls.Add(this.tabPage1);
+            this.tabControl1.Controls.Add(this.tabPage2);
+            this.tabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControl1.Location = new System.Drawing.Point(0, 33);
+            this.tabControl1.Name = "tabControl1";
+            this.tabControl1.SelectedIndex = 0;
+            this.tabControl1.Size = new System.Drawing.Size(535, 462);
+            this.tabControl1.TabIndex = 3;
+            this.tabControl1.SelectedIndexChanged += new System.EventHandler(this.tabControl1_SelectedIndexChanged);
+            // 
+            // tabPage1
+            // 
+            this.tabPage1.AutoScroll = true;
+            this.tabPage1.BackColor = System.Drawing.Color.LightGray;
+            this.tabPage1.Controls.Add(this.laRadioGroup1);
+            this.tabPage1.Controls.Add(this.laComboBox1);
+            this.tabPage1.Controls.Add(this.laTextBox1);
+            this.tabPage1.Controls.Add(this.rowList2);
+            this.tabPage1.Location = new System.Drawing.Point(4, 23);
+            this.tabPage1.Name = "tabPage1";
+            this.tabPage1.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPage1.Size = new System.Drawing.Size(527, 435);
+            this.tabPage1.TabIndex = 0;
+            this.tabPage1.Text = "今回提出分";
+            // 
+            // laRadioGroup1
+            // 
+            this.laRadioGroup1.BackColor = System.Drawing.Color.LightGray;
+            this.laRadioGroup1.Cell = null;
+            this.laRadioGroup1.Controls.Add(this.laRadioButton1);
+            this.laRadioGroup1.Controls.Add(this.laRadioButton2);
+            this.laRadioGroup1.CurrentRecordNum = 0;
+            this.laRadioGroup1.DataItem = null;
+            this.laRadioGroup1.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.laRadioGroup1.ForeColor = System.Drawing.Color.Black;
+            this.laRadioGroup1.IsDBFirstSetting = true;
+            this.laRadioGroup1.Location = new System.Drawing.Point(119, 126);
+            this.laRadioGroup1.Name = "laRadioGroup1";
+            this.laRadioGroup1.RadioButton.Add(this.laRadioButton1);
+            this.laRadioGroup1.RadioButton.Add(this.laRadioButton2);
+            this.laRadioGroup1.Size = new System.Drawing.Size(313, 17);
+            this.laRadioGroup1.TabIndex = 5;
+            // 
+            // laRadioButton1
+            // 
+            this.laRadioButton1.Location = new System.Drawing.Point(3, -2);
+            this.laRadioButton1.Name = "laRadioButton1";
+            this.laRadioButton1.Size = new System.Drawing.Size(104, 24);
+            this.laRadioButton1.TabIndex = 0;
+            this.laRadioButton1.TabStop = true;
+            this.laRadioButton1.Text = "提出する";
+            this.laRadioButton1.UseVisualStyleBackColor = true;
+            // 
+            // laRadioButton2
+            // 
+            this.laRadioButton2.Location = new System.Drawing.Point(113, -2);
+            this.laRadioButton2.Name = "laRadioButton2";
+            this.laRadioButton2.Size = new System.Drawing.Size(129, 24);
+            this.laRadioButton2.TabIndex = 1;
+            this.laRadioButton2.TabStop = true;
+            this.laRadioButton2.Text = "提出しない";
+            this.laRadioButton2.UseVisualStyleBackColor = true;
+            // 
+            // laComboBox1
+            // 
+            this.laComboBox1.Cell = null;
+            this.laComboBox1.CurrentRecordNum = 0;
+            this.laComboBox1.DataItem = null;
+            this.laComboBox1.FormattingEnabled = true;
+            this.laComboBox1.IsInput = false;
+            this.laComboBox1.IsNoChangeBeforeCalc = false;
+            this.laComboBox1.Location = new System.Drawing.Point(275, 223);
+            this.laComboBox1.Name = "laComboBox1";
+            this.laComboBox1.Size = new System.Drawing.Size(121, 21);
+            this.laComboBox1.TabIndex = 2;
+            // 
+            // laTextBox1
+            // 
+            this.laTextBox1.Cell = null;
+            this.laTextBox1.CurrentRecordNum = 0;
+            this.laTextBox1.DataItem = null;
+            this.laTextBox1.IsInput = false;
+            this.laTextBox1.Location = new System.Drawing.Point(275, 180);
+            this.laTextBox1.Name = "laTextBox1";
+            this.laTextBox1.Size = new System.Drawing.Size(100, 20);
+            this.laTextBox1.TabIndex = 1;
+            // 
+            // rowList2
+            // 
+            this.rowList2.AlternatingRowColor = System.Drawing.Color.White;
+            this.rowList2.BackColor = System.Drawing.SystemColors.HotTrack;
+            this.rowList2.ColumnCursorHeight = 0;
+            this.rowList2.CurrentRowNum = 0;
+            this.rowList2.DataRows = null;
+            this.rowList2.DesignRowCount = 1;
+            this.rowList2.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.rowList2.FooterHeight = 1;
+            this.rowList2.FooterWidth = 501;
+            this.rowList2.GridType = Hand.Fendevio.Lambda.Controls.MeisaiType.Grid;
+            this.rowList2.HeaderHeight = 1;
+            this.rowList2.HeaderWidth = 501;
+            this.rowList2.Location = new System.Drawing.Point(3, 3);
+            this.rowList2.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList2.MeisaiCells"))));
+            this.rowList2.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList2.MeisaiCells1"))));
+            this.rowList2.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList2.MeisaiCells2"))));
+            this.rowList2.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList2.MeisaiCells3"))));
+            this.rowList2.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList2.MeisaiCells4"))));
+            this.rowList2.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList2.MeisaiCells5"))));
+            this.rowList2.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList2.MeisaiCells6"))));
+            this.rowList2.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList2.MeisaiCells7"))));
+            this.rowList2.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList2.MeisaiCells8"))));
+            this.rowList2.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList2.MeisaiCells9"))));
+            this.rowList2.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList2.MeisaiCells10"))));
+            this.rowList2.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList2.MeisaiCells11"))));
+            this.rowList2.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList2.MeisaiCells12"))));
+            this.rowList2.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList2.MeisaiCells13"))));
+            this.rowList2.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList2.MeisaiCells14"))));
+            this.rowList2.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList2.MeisaiCells15"))));
+            this.rowList2.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList2.MeisaiCells16"))));
+            this.rowList2.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList2.MeisaiCells17"))));
+            this.rowList2.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList2.MeisaiCells18"))));
+            this.rowList2.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList2.MeisaiCells19"))));
+            this.rowList2.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList2.MeisaiCells20"))));
+            this.rowList2.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList2.MeisaiCells21"))));
+            this.rowList2.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList2.MeisaiCells22"))));
+            this.rowList2.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList2.MeisaiCells23"))));
+            this.rowList2.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList2.MeisaiCells24"))));
+            this.rowList2.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList2.MeisaiCells25"))));
+            this.rowList2.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList2.MeisaiCells26"))));
+            this.rowList2.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList2.MeisaiCells27"))));
+            this.rowList2.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList2.MeisaiCells28"))));
+            this.rowList2.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells"))));
+            this.rowList2.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells1"))));
+            this.rowList2.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells2"))));
+            this.rowList2.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells3"))));
+            this.rowList2.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells4"))));
+            this.rowList2.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells5"))));
+            this.rowList2.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells6"))));
+            this.rowList2.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells7"))));
+            this.rowList2.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells8"))));
+            this.rowList2.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells9"))));
+            this.rowList2.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells10"))));
+            this.rowList2.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells11"))));
+            this.rowList2.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells12"))));
+            this.rowList2.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells13"))));
+            this.rowList2.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells14"))));
+            this.rowList2.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells15"))));
+            this.rowList2.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells16"))));
+            this.rowList2.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells17"))));
+            this.rowList2.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells18"))));
+            this.rowList2.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells19"))));
+            this.rowList2.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells20"))));
+            this.rowList2.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells21"))));
+            this.rowList2.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells22"))));
+            this.rowList2.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells23"))));
+            this.rowList2.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells24"))));
+            this.rowList2.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells25"))));
+            this.rowList2.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells26"))));
+            this.rowList2.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells27"))));
+            this.rowList2.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells28"))));
+            this.rowList2.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells29"))));
+            this.rowList2.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells30"))));
+            this.rowList2.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells31"))));
+            this.rowList2.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells32"))));
+            this.rowList2.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells33"))));
+            this.rowList2.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells34"))));
+            this.rowList2.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells35"))));
+            this.rowList2.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells36"))));
+            this.rowList2.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList2.MeisaiFixedCells37"))));
+            this.rowList2.Name = "rowList2";
+            this.rowList2.RowCursorWidth = 0;
+            this.rowList2.ShowColumnCursor = false;
+            this.rowList2.ShowRowCursor = false;
+            this.rowList2.Size = new System.Drawing.Size(501, 426);
+            this.rowList2.TabIndex = 0;
+            this.rowList2.Text = "rowList2";
+            // 
+            // tabPage2
+            // 
+            this.tabPage2.AutoScroll = true;
+            this.tabPage2.BackColor = System.Drawing.Color.LightGray;
+            this.tabPage2.Controls.Add(this.laTextBox2);
+            this.tabPage2.Controls.Add(this.laComboBox2);
+            this.tabPage2.Controls.Add(this.rowList3);
+            this.tabPage2.Location = new System.Drawing.Point(4, 23);
+            this.tabPage2.Name = "tabPage2";
+            this.tabPage2.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPage2.Size = new System.Drawing.Size(310, 278);
+            this.tabPage2.TabIndex = 1;
+            this.tabPage2.Text = "前回提出分";
+            // 
+            // laTextBox2
+            // 
+            this.laTextBox2.Cell = null;
+            this.laTextBox2.CurrentRecordNum = 0;
+            this.laTextBox2.DataItem = null;
+            this.laTextBox2.IsInput = false;
+            this.laTextBox2.Location = new System.Drawing.Point(224, 193);
+            this.laTextBox2.Name = "laTextBox2";
+            this.laTextBox2.Size = new System.Drawing.Size(100, 20);
+            this.laTextBox2.TabIndex = 2;
+            // 
+            // laComboBox2
+            // 
+            this.laComboBox2.Cell = null;
+            this.laComboBox2.CurrentRecordNum = 0;
+            this.laComboBox2.DataItem = null;
+            this.laComboBox2.FormattingEnabled = true;
+            this.laComboBox2.IsInput = false;
+            this.laComboBox2.IsNoChangeBeforeCalc = false;
+            this.laComboBox2.Location = new System.Drawing.Point(264, 130);
+            this.laComboBox2.Name = "laComboBox2";
+            this.laComboBox2.Size = new System.Drawing.Size(121, 21);
+            this.laComboBox2.TabIndex = 1;
+            // 
+            // rowList3
+            // 
+            this.rowList3.AlternatingRowColor = System.Drawing.Color.White;
+            this.rowList3.BackColor = System.Drawing.SystemColors.HotTrack;
+            this.rowList3.ColumnCursorHeight = 0;
+            this.rowList3.CurrentRowNum = 0;
+            this.rowList3.DataRows = null;
+            this.rowList3.DesignRowCount = 1;
+            this.rowList3.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.rowList3.FooterHeight = 1;
+            this.rowList3.FooterWidth = 501;
+            this.rowList3.GridType = Hand.Fendevio.Lambda.Controls.MeisaiType.Grid;
+            this.rowList3.HeaderHeight = 1;
+            this.rowList3.HeaderWidth = 501;
+            this.rowList3.Location = new System.Drawing.Point(3, 3);
+            this.rowList3.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList3.MeisaiCells"))));
+            this.rowList3.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList3.MeisaiCells1"))));
+            this.rowList3.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList3.MeisaiCells2"))));
+            this.rowList3.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList3.MeisaiCells3"))));
+            this.rowList3.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList3.MeisaiCells4"))));
+            this.rowList3.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList3.MeisaiCells5"))));
+            this.rowList3.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList3.MeisaiCells6"))));
+            this.rowList3.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList3.MeisaiCells7"))));
+            this.rowList3.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList3.MeisaiCells8"))));
+            this.rowList3.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList3.MeisaiCells9"))));
+            this.rowList3.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList3.MeisaiCells10"))));
+            this.rowList3.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList3.MeisaiCells11"))));
+            this.rowList3.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList3.MeisaiCells12"))));
+            this.rowList3.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList3.MeisaiCells13"))));
+            this.rowList3.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList3.MeisaiCells14"))));
+            this.rowList3.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList3.MeisaiCells15"))));
+            this.rowList3.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList3.MeisaiCells16"))));
+            this.rowList3.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList3.MeisaiCells17"))));
+            this.rowList3.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList3.MeisaiCells18"))));
+            this.rowList3.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList3.MeisaiCells19"))));
+            this.rowList3.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList3.MeisaiCells20"))));
+            this.rowList3.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList3.MeisaiCells21"))));
+            this.rowList3.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList3.MeisaiCells22"))));
+            this.rowList3.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList3.MeisaiCells23"))));
+            this.rowList3.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList3.MeisaiCells24"))));
+            this.rowList3.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList3.MeisaiCells25"))));
+            this.rowList3.MeisaiCells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("rowList3.MeisaiCells26"))));
+            this.rowList3.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList3.MeisaiFixedCells"))));
+            this.rowList3.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList3.MeisaiFixedCells1"))));
+            this.rowList3.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList3.MeisaiFixedCells2"))));
+            this.rowList3.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList3.MeisaiFixedCells3"))));
+            this.rowList3.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList3.MeisaiFixedCells4"))));
+            this.rowList3.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList3.MeisaiFixedCells5"))));
+            this.rowList3.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList3.MeisaiFixedCells6"))));
+            this.rowList3.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList3.MeisaiFixedCells7"))));
+            this.rowList3.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList3.MeisaiFixedCells8"))));
+            this.rowList3.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList3.MeisaiFixedCells9"))));
+            this.rowList3.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList3.MeisaiFixedCells10"))));
+            this.rowList3.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList3.MeisaiFixedCells11"))));
+            this.rowList3.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList3.MeisaiFixedCells12"))));
+            this.rowList3.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList3.MeisaiFixedCells13"))));
+            this.rowList3.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList3.MeisaiFixedCells14"))));
+            this.rowList3.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList3.MeisaiFixedCells15"))));
+            this.rowList3.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList3.MeisaiFixedCells16"))));
+            this.rowList3.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList3.MeisaiFixedCells17"))));
+            this.rowList3.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList3.MeisaiFixedCells18"))));
+            this.rowList3.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList3.MeisaiFixedCells19"))));
+            this.rowList3.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList3.MeisaiFixedCells20"))));
+            this.rowList3.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList3.MeisaiFixedCells21"))));
+            this.rowList3.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList3.MeisaiFixedCells22"))));
+            this.rowList3.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList3.MeisaiFixedCells23"))));
+            this.rowList3.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList3.MeisaiFixedCells24"))));
+            this.rowList3.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList3.MeisaiFixedCells25"))));
+            this.rowList3.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList3.MeisaiFixedCells26"))));
+            this.rowList3.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList3.MeisaiFixedCells27"))));
+            this.rowList3.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList3.MeisaiFixedCells28"))));
+            this.rowList3.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList3.MeisaiFixedCells29"))));
+            this.rowList3.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList3.MeisaiFixedCells30"))));
+            this.rowList3.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList3.MeisaiFixedCells31"))));
+            this.rowList3.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList3.MeisaiFixedCells32"))));
+            this.rowList3.MeisaiFixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("rowList3.MeisaiFixedCells33"))));
+            this.rowList3.Name = "rowList3";
+            this.rowList3.RowCursorWidth = 0;
+            this.rowList3.ShowColumnCursor = false;
+            this.rowList3.ShowRowCursor = false;
+            this.rowList3.Size = new System.Drawing.Size(501, 395);
+            this.rowList3.TabIndex = 0;
+            this.rowList3.Text = "rowList3";
+            // 
+            // toolBarDataSelect71
+            // 
+            this.toolBarDataSelect71.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.toolBarDataSelect71.Font = new System.Drawing.Font("ＭＳ ゴシック", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.toolBarDataSelect71.Location = new System.Drawing.Point(0, 0);
+            this.toolBarDataSelect71.Name = "toolBarDataSelect71";
+            this.toolBarDataSelect71.Size = new System.Drawing.Size(718, 57);
+            this.toolBarDataSelect71.TabIndex = 0;
+            // 
+            // Table_ASSENN_1
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 13F);
+            this.ClientSize = new System.Drawing.Size(718, 556);
+            this.DefaultFieldNo = "ASSENN_D_1_C17";
+            this.Name = "Table_ASSENN_1";
+            this.Deactivate += new System.EventHandler(this.Table_ASSENN_1_Deactivate);
+            this.Load += new System.EventHandler(this.Table_ASSENN_1_Load);
+            this.Shown += new System.EventHandler(this.Table_ASSENN_1_Shown);
+            this.Paint += new System.Windows.Forms.PaintEventHandler(this.Table_ASSENN_1_Paint);
+            this.splitContainer1.Panel2.ResumeLayout(false);
+            this.splitContainer1.ResumeLayout(false);
+            this.panel1.ResumeLayout(false);
+            this.laRadioGroup2.ResumeLayout(false);
+            this.laRadioGroup2.PerformLayout();
+            this.panel2.ResumeLayout(false);
+            this.tabControl1.ResumeLayout(false);
+            this.tabPage1.ResumeLayout(false);
+            this.tabPage1.PerformLayout();
+            this.laRadioGroup1.ResumeLayout(false);
+            this.tabPage2.ResumeLayout(false);
+            this.tabPage2.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private ToolBarDataSelect7 toolBarDataSelect71;
+        public ToolBarDataSelect7 ToolBarDataSelect
+        {
+            get
+            {
+                return this.toolBarDataSelect71;
+            }
+        }
+        private Hand.Fendevio.Lambda.Controls.RowList rowList1;
+        public System.Windows.Forms.TabControl tabControl1;
+        private Hand.Fendevio.Lambda.Controls.RowList rowList2;
+        private Hand.Fendevio.Lambda.Controls.RowList rowList3;
+        private Hand.Fendevio.Lambda.Controls.laTextBox laTextBox1;
+        private Hand.Fendevio.Lambda.Controls.laComboBox laComboBox1;
+        private Hand.Fendevio.Lambda.Controls.laRadioGroup laRadioGroup1;
+        private Hand.Fendevio.Lambda.Controls.laRadioButton laRadioButton1;
+        private Hand.Fendevio.Lambda.Controls.laRadioButton laRadioButton2;
+        private Hand.Fendevio.Lambda.Controls.laRadioGroup laRadioGroup2;
+        private Hand.Fendevio.Lambda.Controls.laRadioButton laRadioButton3;
+        private Hand.Fendevio.Lambda.Controls.laRadioButton laRadioButton4;
+        private Hand.Fendevio.Lambda.Controls.laRadioButton laRadioButton5;
+        private Hand.Fendevio.Lambda.Controls.laRadioButton laRadioButton6;
+        private Hand.Fendevio.Lambda.Controls.laTextBox laTextBox2;
+        private Hand.Fendevio.Lambda.Controls.laComboBox laComboBox2;
+        private System.Windows.Forms.Panel panel2;
+        private System.Windows.Forms.TabPage tabPage1;
+        private System.Windows.Forms.TabPage tabPage2;
+    }
+}
