@@ -16,7 +16,7 @@ using Infragistics.Win.UltraWinTabControl;
 
 namespace Hand.Fendevio.Hotei27
 {
-    public partial class Table_KOBETU : FormMDIBaseHotei, Hand.Fendevio.lambda2.IHoteiGamen2
+    public partial class Table_KOBETU : FormMDIBaseHotei, IHoteiGamen2
     {
         private void InitializeComponentPart3()
         {

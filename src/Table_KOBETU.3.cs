@@ -11,7 +11,7 @@ using System.Management;
 
 namespace Hand.Fendevio.Hotei27
 {
-    public partial class Table_KOBETU : Hand.Fendevio.Forms.FormMDIBaseHotei, IHoteiGamen2
+    public partial class Table_KOBETU : FormMDIBaseHotei, IHoteiGamen2
     {
 	    /// <summary>
 	    /// Grid cell layouts load from this form's resources; each key's object must be of the type

@@ -1,0 +1,44 @@
+namespace Hand.Fendevio.Hotei27
+{
+	using System;
+	using System.Collections.Generic;
+	using System.Data;
+	using Hand.Fendevio.Lambda;
+
+	/// <summary>
+	/// 法定調書の計算をします。キーは画面名の先頭 6 文字（KOBETU, KMESAI ...）です。
+	/// </summary>
+	public class CalculateMain : CalcManager
+	{
+		/// <summary>計算のあるキー（全体の再計算の順）</summary>
+		public static readonly string[] Keys = { "KSYAIN", "KMESAI", "TMESAI", "KOBETU", "HOUSYU", "GOTRAN", "NIPPAN", "NNOTOK", "NHOSYU" };
+
+		public CalculateMain(DataManager d) : base(d) { }
+
+		#region DataManager に渡す処理
+
+		/// <summary>すべてのキーを計算し直します（sender は DataManager）。</summary>
+		public static void AllExecute(object sender, EventArgs e)
+		{
+			DataManager d = (DataManager)sender;
+			foreach (string key in Keys) d.ForcedInvokeCalculate(key);
+		}
+
+		/// <summary>税理士情報の計算をします。</summary>
+		public static void ZeirishiCalcExecute(DataManager d, string key) { }
+
+		/// <summary>一覧に表示する行の名前を返します。</summary>
+		public static string GetListName(string tableName, DataRow row) { return Convert.ToString(row["VIEWIDX"]); }
+
+		/// <summary>電子申告の一覧を返します（電子申告は対象外のため空）。</summary>
+		public static DataTable GetDenshiList(DataManager d) { return new DataTable("DENSHI"); }
+
+		/// <summary>電子申告の一覧の表示を返します（電子申告は対象外のため空）。</summary>
+		public static DataTable GetDenshiListView(DataManager d) { return new DataTable("DENSHI"); }
+
+		/// <summary>一覧から行を削除した後の処理です。</summary>
+		public static void ListDeleteClickAfter(DataManager d, string tableName) { d.ForcedInvokeCalculate(tableName.Substring(0, 6)); }
+
+		#endregion
+	}
+}

@@ -1,0 +1,40 @@
+using System.Linq;
+using System.Windows.Forms;
+using Hand.Fendevio.Hotei27;
+using Infragistics.Win.UltraWinToolbars;
+using Xunit;
+
+namespace Hotei27.Tests
+{
+	/// <summary>起動とメイン画面（A1）</summary>
+	public class StartTests
+	{
+		[Fact]
+		public void MainWindowStartsWithMenusAndTree()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				Assert.StartsWith("魔法陣 法定調書･年末調整 平成27年改訂版", f.Text);
+				Assert.True(f.DataManager.T.Tables.Contains("KSYAIN1"));
+				Assert.True(f.DataManager.T.Tables.Contains("MainMenu"));
+				// ToolBarVersionUp と TextMenuAdd が加えるツール
+				foreach (string key in new[] { "データ繰越B", "報酬等の源泉所得税納付管理表", "データを閉じる", "メモ", "読込2", "受給者(報酬料金等)情報" })
+				{
+					Assert.True(f.Toolbars.Tools.Exists(key), key);
+				}
+				PopupMenuTool text = (PopupMenuTool)f.Toolbars.Tools["テキストファイルの読込・出力"];
+				Assert.Equal(text.Tools["読込"].Index - 1, text.Tools["読込2"].Index);
+				// ツリーは MainMenu のグループごと
+				TreeView tree = f.Controls.OfType<TreeView>().Single();
+				Assert.Equal(new[] { "基本情報", "年末調整", "支払調書", "合計表", "納付書", "配当", "一覧", "電子申告", "マイナンバー" },
+					tree.Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray());
+				Assert.Contains(tree.Nodes["KIHON"].Nodes.Cast<TreeNode>(), n => n.Text == "社員情報");
+			}
+			finally
+			{
+				f.Dispose();
+			}
+		}
+	}
+}

@@ -1,0 +1,44 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using Hand.Fendevio.FendevioCommon2;
+using Hand.Fendevio.Hotei27;
+using Hand.Fendevio.Lambda;
+
+namespace Hotei27.Tests
+{
+	/// <summary>
+	/// テストの環境：設定は一時フォルダに置き、開始画面は出さず、メッセージは答えを記録して返します。
+	/// </summary>
+	public static class TestEnv
+	{
+		/// <summary>次に表示されるメッセージへの答え</summary>
+		public static DialogResult Answer = DialogResult.OK;
+		/// <summary>最後に表示されたメッセージ</summary>
+		public static string LastMessage;
+
+		static TestEnv()
+		{
+			ConfigManager.Folder = Path.Combine(Path.GetTempPath(), "hotei27-tests-" + Guid.NewGuid().ToString("N"));
+			ConfigManager.GetInstance().Setting.IsStartPageShow = false;
+			MessageManager.ShowProc = (text, caption, buttons, icon) => { LastMessage = text; return Answer; };
+		}
+
+		/// <summary>一時ファイルのパスです。</summary>
+		public static string TempFile(string name)
+		{
+			Directory.CreateDirectory(ConfigManager.Folder);
+			return Path.Combine(ConfigManager.Folder, name);
+		}
+
+		/// <summary>メイン画面を起動して表示まで進めます。</summary>
+		public static FormMain StartMain()
+		{
+			FormMain f = new FormMain();
+			f.WindowState = FormWindowState.Normal;
+			f.Show();
+			Application.DoEvents();
+			return f;
+		}
+	}
+}
