@@ -29,7 +29,7 @@ namespace Hand.Fendevio.Lambda
 	/// 1 件のデータ（DataSet T）とその単一項目（X_ / _T_ 項目）を管理します。
 	/// 単一項目は T の ITEMS テーブルに 名前・値・属性 で保持し、データと一緒に保存されます。
 	/// </summary>
-	public class DataManager
+	public partial class DataManager
 	{
 		#region デリゲート
 		public delegate string GetListNameProc(string tableName, DataRow row);
