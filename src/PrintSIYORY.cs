@@ -5,7 +5,7 @@ using System.Drawing.Printing;
 using Hand.Fendevio.FendevioCommon;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Print;
-using Hand.Fendevio.Lambda.Print.DrawClass;
+using static Hand.Fendevio.Lambda.Print.DrawClass;
 using Hand.Fendevio.DenshiMaster2;
 using Hand.Fendevio.FendevioCipher;
 

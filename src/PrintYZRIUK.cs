@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using Hand.Fendevio.Hotei27.DB;
+using static Hand.Fendevio.Hotei27.DB;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Print;
 using System.Data;

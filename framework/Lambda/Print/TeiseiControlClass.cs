@@ -1,0 +1,176 @@
+namespace Hand.Fendevio.Lambda.Print
+{
+	using System;
+	using System.Collections.Generic;
+	using System.Data;
+	using System.Reflection;
+	using Hand.Fendevio.Hotei27;
+
+	/// <summary>
+	/// 訂正分（前回提出分を無効にして出し直す支払調書）の印刷を組み立てます。
+	/// 前回提出分の値は同じ表の C1nn 列（今回の Cnn に対応）にあり、SET_&lt;表&gt; はそれを Cnn に移したレコードを作ります。
+	/// </summary>
+	public static class TeiseiControlClass
+	{
+		#region 定数
+
+		/// <summary>1 枚の欄の数</summary>
+		private const int SlotCount = 4;
+		/// <summary>印刷用の DLL</summary>
+		private const string PrintDll = "HoteiPrn27.dll";
+
+		#endregion
+
+		#region 前回提出分のレコード
+
+		/// <summary>不動産等のあっせん手数料の前回提出分</summary>
+		public static DataRow[] SET_ASSENN1(DB.ASSENN1Row row_, int viewidx_) { return PreviousRecord(row_, viewidx_); }
+		/// <summary>配当等の前回提出分</summary>
+		public static DataRow[] SET_HAITOU1(DB.HAITOU1Row row_, int viewidx_) { return PreviousRecord(row_, viewidx_); }
+		/// <summary>非居住者等の前回提出分</summary>
+		public static DataRow[] SET_HIKYJU1(DB.HIKYJU1Row row_, int viewidx_) { return PreviousRecord(row_, viewidx_); }
+		/// <summary>報酬・料金等の前回提出分</summary>
+		public static DataRow[] SET_HOUSYU1(DB.HOUSYU1Row row_, int viewidx_) { return PreviousRecord(row_, viewidx_); }
+		/// <summary>不動産の使用料等の前回提出分</summary>
+		public static DataRow[] SET_SIYORY1(DB.SIYORY1Row row_, int viewidx_) { return PreviousRecord(row_, viewidx_); }
+		/// <summary>退職所得の前回提出分</summary>
+		public static DataRow[] SET_TAISYK1(DB.TAISYK1Row row_, int viewidx_) { return PreviousRecord(row_, viewidx_); }
+		/// <summary>不動産等の譲受けの対価の前回提出分</summary>
+		public static DataRow[] SET_YZRIUK1(DB.YZRIUK1Row row_, int viewidx_) { return PreviousRecord(row_, viewidx_); }
+
+		/// <summary>源泉徴収票の前回提出分（KOBETU7）から社員（KSYAIN1）のレコードを作ります。</summary>
+		public static DataRow[] SET_KSYAIN1(DB.KOBETU7Row row_, int viewidx_) { return CopyTo(row_, "KSYAIN1", viewidx_); }
+		/// <summary>源泉徴収票の前回提出分（KOBETU7）から源泉徴収票（KOBETU6）のレコードを作ります。</summary>
+		public static DataRow[] SET_KOBETU6(DB.KOBETU7Row row_, int viewidx_) { return CopyTo(row_, "KOBETU6", viewidx_); }
+
+		/// <summary>
+		/// 同じ表の写しに、C1nn 列の値を Cnn 列に移したレコードを 1 件作ります（VIEWIDX は viewidx_）。
+		/// </summary>
+		private static DataRow[] PreviousRecord(DataRow row_, int viewidx_)
+		{
+			DataTable t = row_.Table.Clone();
+			DataRow n = t.NewRow();
+			n.ItemArray = row_.ItemArray;
+			foreach (DataColumn c in t.Columns)
+			{
+				string name = c.ColumnName;
+				if (name.Length != 3 || name[0] != 'C') continue;
+				string src = "C1" + name.Substring(1);
+				if (!row_.Table.Columns.Contains(src) || row_[src] == DBNull.Value) continue;
+				SetConverted(n, c, row_[src]);
+			}
+			if (t.Columns.Contains("VIEWIDX")) n["VIEWIDX"] = viewidx_;
+			t.Rows.Add(n);
+			return new DataRow[] { n };
+		}
+
+		/// <summary>同じ名前の列の値を写して、別の表の形のレコードを 1 件作ります。</summary>
+		private static DataRow[] CopyTo(DataRow row_, string tableName_, int viewidx_)
+		{
+			DataSet ds = row_.Table.DataSet;
+			if (ds == null || !ds.Tables.Contains(tableName_)) return new DataRow[0];
+			DataTable t = ds.Tables[tableName_].Clone();
+			DataRow n = t.NewRow();
+			foreach (DataColumn c in t.Columns)
+			{
+				if (row_.Table.Columns.Contains(c.ColumnName) && row_[c.ColumnName] != DBNull.Value)
+				{
+					SetConverted(n, c, row_[c.ColumnName]);
+				}
+			}
+			if (t.Columns.Contains("VIEWIDX")) n["VIEWIDX"] = viewidx_;
+			if (t.Columns.Contains("C1")) n["C1"] = viewidx_;
+			t.Rows.Add(n);
+			return new DataRow[] { n };
+		}
+
+		private static void SetConverted(DataRow row_, DataColumn column_, object value_)
+		{
+			try
+			{
+				row_[column_] = Convert.ChangeType(value_, column_.DataType, System.Globalization.CultureInfo.InvariantCulture);
+			}
+			catch (Exception)
+			{
+				// 型の合わない値は写さない
+			}
+		}
+
+		#endregion
+
+		#region 印刷対象の設定
+
+		/// <summary>
+		/// 訂正分の一覧で選ばれたものを、4 件ずつ 1 枚の描画クラスにして drawClasses_ に加えます。
+		/// 同じ表示順が続けて並ぶとき（訂正）は、2 件目を前回提出分として印字します。
+		/// 描画クラスは「Draw&lt;ID の先頭&gt;」（例 SIYORY → DrawSIYORY）を探して作ります。
+		/// </summary>
+		public static void SetSelectedItems(string id_, List<bool> SelectItems_, List<int> ViewIdx_, List<string> TargetTeisei_, DataManager dm_, List<DrawClass> drawClasses_)
+		{
+			Type drawType = FindDrawType(id_);
+			if (drawType == null) return;
+			List<int> idx = new List<int>();
+			List<bool> teisei = new List<bool>();
+			for (int i = 0; i < SelectItems_.Count && i < ViewIdx_.Count; i++)
+			{
+				if (!SelectItems_[i]) continue;
+				idx.Add(ViewIdx_[i]);
+				teisei.Add(i > 0 && ViewIdx_[i] == ViewIdx_[i - 1]);
+			}
+			int k = 0;
+			do
+			{
+				int[] v = new int[SlotCount];
+				bool[] t = new bool[SlotCount];
+				for (int s = 0; s < SlotCount; s++)
+				{
+					v[s] = k + s < idx.Count ? idx[k + s] : -1;
+					t[s] = k + s < idx.Count && teisei[k + s];
+				}
+				DrawClass draw = (DrawClass)Activator.CreateInstance(drawType, id_, PrintDll, dm_);
+				const BindingFlags flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+				MethodInfo rows = drawType.GetMethod("SetDataRow", flags, null,
+					new Type[] { typeof(int), typeof(string), typeof(int), typeof(string), typeof(int), typeof(string), typeof(int), typeof(string) }, null);
+				MethodInfo multi = drawType.GetMethod("SetViewIndex", flags, null, new Type[] { typeof(int[]), typeof(bool[]) }, null);
+				if (rows != null)
+				{
+					object[] args = new object[SlotCount * 2];
+					for (int s = 0; s < SlotCount; s++)
+					{
+						args[s * 2] = v[s];
+						args[s * 2 + 1] = t[s] ? "KOBETU7" : "KOBETU6";
+					}
+					rows.Invoke(draw, args);
+				}
+				else if (multi != null)
+				{
+					multi.Invoke(draw, new object[] { v, t });
+				}
+				else
+				{
+					ShiharaiTyosyoDrawClass.SetViewIndex(draw, v[0]);
+				}
+				drawClasses_.Add(draw);
+				k += SlotCount;
+			}
+			while (k < idx.Count);
+		}
+
+		/// <summary>ID の描画クラスの型を探します。</summary>
+		private static Type FindDrawType(string id_)
+		{
+			string name = "Draw" + (id_ ?? string.Empty).Split('_')[0];
+			foreach (Type t in typeof(TeiseiControlClass).Assembly.GetTypes())
+			{
+				if (t.Name == name && typeof(DrawClass).IsAssignableFrom(t) && !t.IsAbstract
+					&& t.GetConstructor(new Type[] { typeof(string), typeof(string), typeof(DataManager) }) != null)
+				{
+					return t;
+				}
+			}
+			return null;
+		}
+
+		#endregion
+	}
+}
