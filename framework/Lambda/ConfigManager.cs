@@ -100,7 +100,7 @@ namespace Hand.Fendevio.Lambda
 	}
 
 	/// <summary>法定調書の設定です。</summary>
-	public class HoteiSetting
+	public partial class HoteiSetting
 	{
 		public HoteiImportPattern Syain1 { get; set; } = new HoteiImportPattern();
 		public HoteiImportPattern Syain2 { get; set; } = new HoteiImportPattern();

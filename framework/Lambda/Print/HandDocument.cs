@@ -60,6 +60,11 @@ namespace Hand.Fendevio.Lambda.Print
 					_pages.Add(new KeyValuePair<DrawClass, int>(d, p));
 				}
 			}
+			if (_pages.Count > 0)
+			{
+				// 既定の用紙の向きも先頭の帳票に合わせる（ページごとの向きを見ない環境のため）
+				DefaultPageSettings.Landscape = _pages[0].Key.Landscape;
+			}
 			base.OnBeginPrint(e);
 		}
 
@@ -126,6 +131,11 @@ namespace Hand.Fendevio.Lambda.Print
 				{
 					bg.Clear(Color.White);
 					d.Draw(bg);
+				}
+				if ((bmp.Width > bmp.Height) != (page_.Width > page_.Height))
+				{
+					// 用紙の向きが帳票と違うときは 90 度回して貼る
+					bmp.RotateFlip(RotateFlipType.Rotate90FlipNone);
 				}
 				g.DrawImage(bmp, page_);
 			}
