@@ -7,7 +7,7 @@ namespace Hand.Fendevio.Hotei27
 	/// <summary>
 	/// 法定調書の共通処理です。
 	/// </summary>
-	public static class HoteiUtility
+	public static partial class HoteiUtility
 	{
 		#region メイン画面の一覧
 

@@ -1,0 +1,152 @@
+namespace Hand.Fendevio.Hotei27
+{
+	using System;
+	using System.Collections.Generic;
+	using System.Data;
+	using System.Drawing;
+	using System.Text;
+	using System.Text.RegularExpressions;
+	using Hand.Fendevio.Lambda;
+	using Hand.Fendevio.Lambda.Print;
+
+	/// <summary>
+	/// 法定調書の共通処理のうち、帳票の印刷が使うものです。
+	/// </summary>
+	public static partial class HoteiUtility
+	{
+		#region 印字設定の項目名
+
+		// 印字設定（InjiControl）の値を持つ単一項目の名前です。
+
+		/// <summary>源泉徴収票・総括表のマイナンバーの印字（0 印字する、1 伏せ字、2 印字しない）</summary>
+		public const string PRINT12 = "PRINT_T_0_12";
+		/// <summary>扶養控除等申告書の本人のマイナンバーの印字（0 印字する、1 伏せ字、2 印字しない）</summary>
+		public const string PRINT13 = "PRINT_T_0_13";
+		/// <summary>扶養控除等申告書の家族のマイナンバーの印字（0 印字する、1 伏せ字、2 印字しない）</summary>
+		public const string PRINT14 = "PRINT_T_0_14";
+		/// <summary>配当の支払調書の 1 組目で個人番号を印字する枚数の区切り</summary>
+		public const string PRINT15 = "PRINT_T_0_15";
+		/// <summary>配当の支払調書の 2 組目で個人番号を印字する枚数の区切り</summary>
+		public const string PRINT16 = "PRINT_T_0_16";
+		/// <summary>配当の支払調書のその他の組で個人番号を印字する枚数の区切り</summary>
+		public const string PRINT17 = "PRINT_T_0_17";
+		/// <summary>配当の支払調書で個人番号を印字しない用紙の扱い（0 印字しない、それ以外は伏せ字）</summary>
+		public const string PRINT18 = "PRINT_T_0_18";
+
+		#endregion
+
+		#region マイナンバー
+
+		/// <summary>
+		/// マイナンバーの印字を設定どおりにします。setting_ が 1 なら数字を * に、2 なら印字しません。
+		/// </summary>
+		/// <param name="id_">帳票 ID</param>
+		/// <param name="outrec_">マイナンバーの出力レコード</param>
+		/// <param name="setting_">印字設定の値</param>
+		public static void MaskMynumberPRINT(string id_, ref OutRecClass outrec_, int setting_)
+		{
+			switch (setting_)
+			{
+				case 1:
+					for (int i = 0; i < outrec_.Text.Length; i++)
+					{
+						outrec_.Text[i] = Regex.Replace(outrec_.Text[i] ?? string.Empty, "[0-9０-９]", "*");
+					}
+					break;
+				case 2:
+					outrec_.IsPrint = false;
+					break;
+			}
+		}
+
+		#endregion
+
+		#region 並べ替え
+
+		/// <summary>
+		/// 報酬・料金の支払調書（HOUSYU1）を、受給者（KJUKYU1）の表示順に並べて返します（HOUSYU1 の VIEWIDX が受給者の C1）。
+		/// </summary>
+		public static DataRow[] GetSortHOUSYU(DataManager d)
+		{
+			List<DataRow> rows = new List<DataRow>();
+			DataTable housyu = d.T.Tables["HOUSYU1"];
+			foreach (DataRow jukyu in d.T.Tables["KJUKYU1"].Select(string.Empty, "VIEWIDX"))
+			{
+				rows.AddRange(housyu.Select("VIEWIDX = " + jukyu["C1"].ToString()));
+			}
+			return rows.ToArray();
+		}
+
+		#endregion
+
+		#region 摘要
+
+		/// <summary>
+		/// 源泉徴収票の摘要の書き方を返します。3 行の欄（line1_～line3_）だけなら 3、2 行の欄（line4_、line5_）だけなら 2、両方なら 5 です。
+		/// </summary>
+		public static int GetTekiyoHyoji(DataRow row_, string line1_, string line2_, string line3_, string line4_, string line5_)
+		{
+			bool three = HasText(row_, line1_) || HasText(row_, line2_) || HasText(row_, line3_);
+			bool two = HasText(row_, line4_) || HasText(row_, line5_);
+			if (three && two) return 5;
+			return two ? 2 : 3;
+		}
+
+		/// <summary>
+		/// 摘要の欄（空でない列を 1 行ずつ）を印字の文字にし、範囲の幅に入らなければ文字を小さくします。
+		/// </summary>
+		public static void JudgeTekiyoFontSize(DataRow row_, ref OutRecClass outrec_, string line1_, string line2_, string line3_)
+		{
+			List<string> lines = new List<string>();
+			foreach (string col in new string[] { line1_, line2_, line3_ })
+			{
+				if (HasText(row_, col)) lines.Add(row_[col].ToString());
+			}
+			if (lines.Count == 0) lines.Add(string.Empty);
+			outrec_.Text = lines.ToArray();
+			int units = 0;
+			foreach (string l in lines) units = Math.Max(units, GetStringByteSize(l));
+			if (outrec_.Font == null || outrec_.Range.Width <= 0 || units == 0) return;
+			// 半角 1 字の幅を文字の大きさの半分とみなす
+			float size = Math.Min(outrec_.Font.Size, outrec_.Range.Width / (units * 0.5f));
+			if (outrec_.Range.Height > 0) size = Math.Min(size, outrec_.Range.Height / lines.Count);
+			if (size < outrec_.Font.Size)
+			{
+				outrec_.Font = new Font(outrec_.Font.FontFamily, size, outrec_.Font.Style, outrec_.Font.Unit, outrec_.Font.GdiCharSet, outrec_.Font.GdiVerticalFont);
+			}
+		}
+
+		/// <summary>文字列を length_ 字ごとに改行します（元の改行はそのままです）。</summary>
+		public static string MojiLineChanges(string value_, int length_)
+		{
+			if (string.IsNullOrEmpty(value_) || length_ <= 0) return value_ ?? string.Empty;
+			List<string> lines = new List<string>();
+			foreach (string src in value_.Replace("\r\n", "\n").Split('\n'))
+			{
+				for (int i = 0; i < src.Length || i == 0; i += length_)
+				{
+					lines.Add(src.Length - i > length_ ? src.Substring(i, length_) : src.Substring(i));
+				}
+			}
+			return string.Join(Environment.NewLine, lines.ToArray());
+		}
+
+		/// <summary>文字列の幅（半角 1、全角 2）を返します。</summary>
+		public static int GetStringByteSize(string value_)
+		{
+			int n = 0;
+			foreach (char ch in value_ ?? string.Empty)
+			{
+				n += ch < 0x100 || (ch >= 0xFF61 && ch <= 0xFF9F) ? 1 : 2;
+			}
+			return n;
+		}
+
+		private static bool HasText(DataRow row_, string column_)
+		{
+			return !string.IsNullOrEmpty(column_) && row_.Table.Columns.Contains(column_) && row_[column_] != DBNull.Value && row_[column_].ToString().Trim().Length > 0;
+		}
+
+		#endregion
+	}
+}
