@@ -202,6 +202,7 @@ namespace Hand.Fendevio.Hotei27
 				dialog.Document = doc;
 				dialog.Text = doc.DocumentName;
 				dialog.UseAntiAlias = true;
+				dialog.ClientSize = new System.Drawing.Size(820, 900);
 				dialog.WindowState = FormWindowState.Maximized;
 				dialog.ShowDialog();
 			}

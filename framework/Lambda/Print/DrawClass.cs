@@ -460,7 +460,9 @@ namespace Hand.Fendevio.Lambda.Print
 				}
 				else
 				{
-					g.DrawString(text, font, brush, r, sf);
+					// 枠の線に文字が付かないよう左右を少し空ける
+					RectangleF inner = r.Width > 2f ? new RectangleF(r.X + 0.5f, r.Y, r.Width - 1f, r.Height) : r;
+					g.DrawString(text, font, brush, inner, sf);
 				}
 			}
 		}
