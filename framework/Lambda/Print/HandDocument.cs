@@ -17,6 +17,7 @@ namespace Hand.Fendevio.Lambda.Print
 		private readonly ArrayList _drawClassList = new ArrayList();
 		private readonly List<KeyValuePair<DrawClass, int>> _pages = new List<KeyValuePair<DrawClass, int>>();
 		private int _pageIndex;
+		private PrintAction _printAction;
 
 		#endregion
 
@@ -50,11 +51,13 @@ namespace Hand.Fendevio.Lambda.Print
 			IsAbort = false;
 			_pages.Clear();
 			_pageIndex = 0;
+			// Mono はプレビューでも PrintToFile を渡すので、プレビューかは PrintController で見る
+			_printAction = PrintController != null && PrintController.IsPreview ? PrintAction.PrintToPreview : e.PrintAction;
 			foreach (object o in _drawClassList)
 			{
 				DrawClass d = o as DrawClass;
 				if (d == null) continue;
-				d.PrintAction = e.PrintAction;
+				d.PrintAction = _printAction;
 				for (int p = 1; p <= Math.Max(1, d.MaxPageNo); p++)
 				{
 					_pages.Add(new KeyValuePair<DrawClass, int>(d, p));
@@ -64,6 +67,7 @@ namespace Hand.Fendevio.Lambda.Print
 			{
 				// 既定の用紙の向きも先頭の帳票に合わせる（ページごとの向きを見ない環境のため）
 				DefaultPageSettings.Landscape = _pages[0].Key.Landscape;
+				SetPreviewPaper(DefaultPageSettings, _pages[0].Key);
 			}
 			base.OnBeginPrint(e);
 		}
@@ -83,8 +87,20 @@ namespace Hand.Fendevio.Lambda.Print
 						break;
 					}
 				}
+				SetPreviewPaper(e.PageSettings, d);
 			}
 			base.OnQueryPageSettings(e);
+		}
+
+		/// <summary>
+		/// Mono のプレビューは用紙の向きを見ないので、横向きの帳票は幅と高さを入れ替えた用紙にします。
+		/// </summary>
+		private void SetPreviewPaper(PageSettings ps_, DrawClass d_)
+		{
+			if (!d_.Landscape || _printAction != PrintAction.PrintToPreview || Type.GetType("Mono.Runtime") == null) return;
+			PaperSize p = ps_.PaperSize;
+			ps_.PaperSize = new PaperSize(p.PaperName, Math.Max(p.Width, p.Height), Math.Min(p.Width, p.Height));
+			ps_.Landscape = false;
 		}
 
 		/// <summary>1 ページを描きます。</summary>
