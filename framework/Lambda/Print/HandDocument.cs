@@ -113,7 +113,13 @@ namespace Hand.Fendevio.Lambda.Print
 					DrawClass d = _pages[_pageIndex].Key;
 					d.CurPageNo = _pages[_pageIndex].Value;
 					if (PrintableRect.Width > 0 && PrintableRect.Height > 0) d.PrintableRect = PrintableRect;
-					DrawPage(e.Graphics, d, e.PageBounds);
+					Rectangle page = e.PageBounds;
+					if (e.PageSettings.Landscape && page.Width < page.Height)
+					{
+						// Mono は横向きでも縦向きの範囲を渡すので入れ替える
+						page = new Rectangle(page.X, page.Y, page.Height, page.Width);
+					}
+					DrawPage(e.Graphics, d, page);
 				}
 				_pageIndex++;
 				e.HasMorePages = _pageIndex < _pages.Count;
