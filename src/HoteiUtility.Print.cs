@@ -79,6 +79,34 @@ namespace Hand.Fendevio.Hotei27
 
 		#endregion
 
+		#region 年齢
+
+		/// <summary>
+		/// 和暦の生年月日（元号 明・大・昭・平）から、年分（平成の年）の 12 月 31 日の年齢を返します。生年月日がなければ -1 です。
+		/// </summary>
+		/// <param name="gengo_">元号</param>
+		/// <param name="year_">年</param>
+		/// <param name="month_">月</param>
+		/// <param name="day_">日</param>
+		/// <param name="nenbun_">年分（平成の年）</param>
+		public static int GetNenrei(string gengo_, int year_, int month_, int day_, int nenbun_)
+		{
+			int baseYear;
+			switch ((gengo_ ?? string.Empty).Trim())
+			{
+				case "明": case "明治": baseYear = 1867; break;
+				case "大": case "大正": baseYear = 1911; break;
+				case "昭": case "昭和": baseYear = 1925; break;
+				case "平": case "平成": baseYear = 1988; break;
+				default: return -1;
+			}
+			if (year_ <= 0 || month_ < 1 || month_ > 12 || day_ < 1 || day_ > 31) return -1;
+			int age = (1988 + nenbun_) - (baseYear + year_);
+			return age < 0 ? -1 : age;
+		}
+
+		#endregion
+
 		#region 摘要
 
 		/// <summary>
