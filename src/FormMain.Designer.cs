@@ -516,7 +516,7 @@ namespace Hand.Fendevio.Hotei27
 					}
 					catch (Exception ex)
 					{
-						MessageBox.Show(this, ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+						Hand.Fendevio.FendevioCommon2.MessageManager.ShowProc(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
 					}
 				}
 			}
@@ -540,6 +540,7 @@ namespace Hand.Fendevio.Hotei27
 						if (!CloseDataConfirm()) return;
 						DataSetNewProc();
 						DefaultValueSet();
+						_dataManager.Modified = false;
 						DataChanged();
 						break;
 					case "開く":
@@ -560,7 +561,21 @@ namespace Hand.Fendevio.Hotei27
 						if (!CloseDataConfirm()) return;
 						DataSetNewProc();
 						DefaultValueSet();
+						_dataManager.Modified = false;
 						DataChanged();
+						break;
+					case "データ繰越B":
+						DataCarryOver();
+						break;
+					case "データ検索":
+						if (!CloseDataConfirm()) return;
+						using (FormSearch fs = new FormSearch(false))
+						{
+							if (fs.ShowDialog(this) == DialogResult.OK) FileOpenProc(fs.FileName);
+						}
+						break;
+					case "メモ":
+						MemoEdit();
 						break;
 					case "終了":
 						Close();
@@ -578,7 +593,7 @@ namespace Hand.Fendevio.Hotei27
 			}
 			catch (Exception ex)
 			{
-				MessageBox.Show(this, ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+				Hand.Fendevio.FendevioCommon2.MessageManager.ShowProc(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 
@@ -627,7 +642,7 @@ namespace Hand.Fendevio.Hotei27
 			AllChildFormClose();
 			if (this.MdiChildren.Length > 0) return false;
 			if (!_dataManager.Modified) return true;
-			switch (MessageBox.Show(this, "データが変更されています。保存しますか？", this.Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question))
+			switch (Hand.Fendevio.FendevioCommon2.MessageManager.ShowProc("データが変更されています。保存しますか？", this.Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question))
 			{
 				case DialogResult.Yes:
 					return FileSave(_dataManager.FilePath);
@@ -654,6 +669,51 @@ namespace Hand.Fendevio.Hotei27
 			}
 			this.Text = "魔法陣 法定調書･年末調整 平成27年改訂版"
 				+ (string.IsNullOrEmpty(_dataManager.FilePath) ? "" : " - " + System.IO.Path.GetFileName(_dataManager.FilePath));
+		}
+
+		/// <summary>繰越で引き継ぐテーブル（社員、市町村、受給者と扶養親族）</summary>
+		private static readonly string[] CarryOverTables = { "KSYAIN1", "KSITYO1", "KJUKYU1", "KFUDOU1", "KOBETU2", "MainMenu", DataManager.ITEMS };
+
+		/// <summary>
+		/// 今のデータを翌年分に繰り越します。社員・市町村・受給者の情報と基本情報を引き継ぎ、
+		/// 年ごとの金額のデータを消して年分を 1 つ進めた、名前のない新しいデータにします。
+		/// </summary>
+		private void DataCarryOver()
+		{
+			if (Hand.Fendevio.FendevioCommon2.MessageManager.ShowProc(_dataManager["X_NENBUN"].I + "年分のデータを翌年分に繰り越します。\n社員・市町村・受給者の情報と基本情報を引き継ぎ、金額などの年ごとのデータは消去します。\nよろしいですか？",
+				this.Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) != DialogResult.OK) return;
+			if (!CloseDataConfirm()) return;
+			foreach (DataTable dt in _dataManager.T.Tables)
+			{
+				if (Array.IndexOf(CarryOverTables, dt.TableName) < 0) dt.Clear();
+			}
+			_dataManager["X_NENBUN"].I = _dataManager["X_NENBUN"].I + 1;
+			_dataManager.FilePath = "";
+			_dataManager.Modified = true;
+			CalculateMain.AllExecute(_dataManager, EventArgs.Empty);
+			DataChanged();
+		}
+
+		/// <summary>
+		/// データのメモ（単一項目 X_MEMO）を編集します。
+		/// </summary>
+		private void MemoEdit()
+		{
+			using (Form f = new Form())
+			{
+				TextBox text = new TextBox { Multiline = true, Dock = DockStyle.Fill, ScrollBars = ScrollBars.Vertical, Text = _dataManager["X_MEMO"].S };
+				FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 36, FlowDirection = FlowDirection.RightToLeft };
+				Button cancel = new Button { Text = "キャンセル", DialogResult = DialogResult.Cancel };
+				Button ok = new Button { Text = "OK", DialogResult = DialogResult.OK };
+				buttons.Controls.AddRange(new Control[] { cancel, ok });
+				f.Text = "メモ";
+				f.ClientSize = new System.Drawing.Size(420, 260);
+				f.StartPosition = FormStartPosition.CenterParent;
+				f.Controls.AddRange(new Control[] { text, buttons });
+				f.AcceptButton = null;
+				f.CancelButton = cancel;
+				if (f.ShowDialog(this) == DialogResult.OK && text.Text != _dataManager["X_MEMO"].S) _dataManager["X_MEMO"].S = text.Text;
+			}
 		}
 
 		/// <summary>

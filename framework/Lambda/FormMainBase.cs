@@ -71,6 +71,7 @@ namespace Hand.Fendevio.Lambda
 				t.Start();
 				t.Join();
 				DefaultValueSet();
+				_dataManager.Modified = false;
 			}
 			base.OnLoad(e);
 			if (!_isStartCheckOK)
@@ -86,9 +87,10 @@ namespace Hand.Fendevio.Lambda
 		/// <summary>ライブラリの版を検査し、合わないライブラリ名を返します（空は OK）。</summary>
 		protected virtual string DLLVersionCheck() { return ""; }
 
-		/// <summary>単一項目の既定値を入れます。</summary>
+		/// <summary>単一項目の既定値を入れます。年分（X_NENBUN）は年版（Edition）の和暦の年です。</summary>
 		protected virtual void DefaultValueSet()
 		{
+			if (_dataManager["X_NENBUN"].S == "") _dataManager["X_NENBUN"].I = _dataManager.Edition - 1988;
 			DefaultValueSetProc(_dataManager.T.Tables[DataManager.ITEMS], null);
 		}
 

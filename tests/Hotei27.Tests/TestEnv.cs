@@ -5,6 +5,8 @@ using Hand.Fendevio.FendevioCommon2;
 using Hand.Fendevio.Hotei27;
 using Hand.Fendevio.Lambda;
 
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Hotei27.Tests
 {
 	/// <summary>
@@ -12,8 +14,8 @@ namespace Hotei27.Tests
 	/// </summary>
 	public static class TestEnv
 	{
-		/// <summary>次に表示されるメッセージへの答え</summary>
-		public static DialogResult Answer = DialogResult.OK;
+		/// <summary>次に表示されるメッセージへの答え（なくなれば OK）</summary>
+		public static readonly System.Collections.Generic.Queue<DialogResult> Answers = new System.Collections.Generic.Queue<DialogResult>();
 		/// <summary>最後に表示されたメッセージ</summary>
 		public static string LastMessage;
 
@@ -21,7 +23,7 @@ namespace Hotei27.Tests
 		{
 			ConfigManager.Folder = Path.Combine(Path.GetTempPath(), "hotei27-tests-" + Guid.NewGuid().ToString("N"));
 			ConfigManager.GetInstance().Setting.IsStartPageShow = false;
-			MessageManager.ShowProc = (text, caption, buttons, icon) => { LastMessage = text; return Answer; };
+			MessageManager.ShowProc = (text, caption, buttons, icon) => { LastMessage = text; return Answers.Count > 0 ? Answers.Dequeue() : DialogResult.OK; };
 		}
 
 		/// <summary>一時ファイルのパスです。</summary>

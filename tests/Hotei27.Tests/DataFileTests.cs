@@ -1,0 +1,159 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Hand.Fendevio.Hotei27;
+using Hand.Fendevio.Lambda;
+using Xunit;
+
+namespace Hotei27.Tests
+{
+	/// <summary>メイン画面のデータファイルの仕事（A2-A8, A11, A12）</summary>
+	public class DataFileTests
+	{
+		private static void Click(FormMain f, string key) { f.Toolbars.PerformToolClick(f.Toolbars.Tools[key]); }
+
+		/// <summary>社員 2 人と年分・メモのあるデータを作って保存します。</summary>
+		private static string MakeSavedFile(string name, int nenbun)
+		{
+			string path = TestEnv.TempFile(name);
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				DataTable syain = f.DataManager.T.Tables["KSYAIN1"];
+				foreach (int i in new[] { 1, 2 })
+				{
+					DataRow r = syain.NewRow();
+					r["VIEWIDX"] = i; r["C1"] = i; r["C11"] = 100m + i; r["C14"] = "社員" + i;
+					syain.Rows.Add(r);
+				}
+				f.DataManager["X_NENBUN"].I = nenbun;
+				f.DataManager["X_MEMO"].S = "メモ" + nenbun;
+				Assert.True(f.DataManager.Modified);
+				f.DataManager.FilePath = path;
+				Click(f, "保存");
+				Assert.False(f.DataManager.Modified);
+			}
+			finally { f.Dispose(); }
+			return path;
+		}
+
+		[Fact]
+		public void SavedFileReopensWithTheSameData()
+		{
+			string path = MakeSavedFile("save.hotei", 27);
+			FormMain g = new FormMain { OpenAtStart = path };
+			g.Show();
+			Application.DoEvents();
+			try
+			{
+				Assert.Equal(path, g.DataManager.FilePath);
+				Assert.Equal(new[] { "社員1", "社員2" }, g.DataManager.T.Tables["KSYAIN1"].Select("", "VIEWIDX").Select(r => (string)r["C14"]).ToArray());
+				Assert.Equal(102m, g.DataManager.T.Tables["KSYAIN1"].Select("C1 = 2")[0]["C11"]);
+				Assert.Equal("メモ27", g.DataManager["X_MEMO"].S);
+				Assert.Equal(26, g.DataManager.T.Tables["MainMenu"].Rows.Count);
+				Assert.False(g.DataManager.Modified);
+				Assert.EndsWith("save.hotei", g.Text);
+			}
+			finally { g.Dispose(); }
+		}
+
+		[Fact]
+		public void OpeningAFileThatIsNotDataReportsAndKeepsTheData()
+		{
+			string path = TestEnv.TempFile("note.txt");
+			File.WriteAllText(path, "これはデータファイルではありません");
+			TestEnv.LastMessage = null;
+			FormMain g = new FormMain { OpenAtStart = path };
+			g.Show();
+			Application.DoEvents();
+			try
+			{
+				Assert.Contains("データファイルではありません", TestEnv.LastMessage);
+				Assert.Equal("", g.DataManager.FilePath);
+				Assert.Equal(27, g.DataManager["X_NENBUN"].I);
+			}
+			finally { g.Dispose(); }
+		}
+
+		[Fact]
+		public void CloseDataAsksToSaveAndStartsEmpty()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				DataRow r = f.DataManager.T.Tables["KSYAIN1"].NewRow();
+				r["VIEWIDX"] = 1; r["C1"] = 1;
+				f.DataManager.T.Tables["KSYAIN1"].Rows.Add(r);
+				TestEnv.Answers.Enqueue(DialogResult.Cancel);
+				Click(f, "データを閉じる");
+				Assert.Single(f.DataManager.T.Tables["KSYAIN1"].Rows);
+				TestEnv.Answers.Enqueue(DialogResult.No);
+				Click(f, "データを閉じる");
+				Assert.Contains("保存しますか", TestEnv.LastMessage);
+				Assert.Empty(f.DataManager.T.Tables["KSYAIN1"].Rows);
+				Assert.False(f.DataManager.Modified);
+			}
+			finally { TestEnv.Answers.Clear(); f.Dispose(); }
+		}
+
+		[Fact]
+		public void CarryOverKeepsMastersAndClearsTheYear()
+		{
+			string path = MakeSavedFile("carry.hotei", 27);
+			FormMain g = new FormMain { OpenAtStart = path };
+			g.Show();
+			Application.DoEvents();
+			try
+			{
+				DataRow m = g.DataManager.T.Tables["KMESAI1"].NewRow();
+				m["VIEWIDX"] = 1; m["C1"] = 1;
+				g.DataManager.T.Tables["KMESAI1"].Rows.Add(m);
+				TestEnv.Answers.Enqueue(DialogResult.OK);
+				TestEnv.Answers.Enqueue(DialogResult.No);
+				Click(g, "データ繰越B");
+				Assert.Equal(28, g.DataManager["X_NENBUN"].I);
+				Assert.Equal(2, g.DataManager.T.Tables["KSYAIN1"].Rows.Count);
+				Assert.Empty(g.DataManager.T.Tables["KMESAI1"].Rows);
+				Assert.Equal("", g.DataManager.FilePath);
+				Assert.True(g.DataManager.Modified);
+			}
+			finally { TestEnv.Answers.Clear(); g.Dispose(); }
+		}
+
+		[Fact]
+		public void SearchFindsDataFilesByYear()
+		{
+			string a = MakeSavedFile("search27.hotei", 27);
+			MakeSavedFile("search26.hotei", 26);
+			using (FormSearch fs = new FormSearch(false))
+			{
+				fs.Show();
+				fs.Folder = Path.GetDirectoryName(a);
+				NumericUpDown[] years = Controls(fs).OfType<NumericUpDown>().Where(n => n.Maximum == 9999).ToArray();
+				years[0].Value = 27;
+				years[1].Value = 27;
+				Assert.Equal(new[] { a }, fs.Search().Where(p => p.Contains("search")).ToArray());
+			}
+		}
+
+		[Fact]
+		public void HelpPdfShipsBesideTheProgram()
+		{
+			FormMain f = TestEnv.StartMain();
+			f.Dispose();
+			Assert.Equal("Hotei27.pdf", ShowHelp.pdfName);
+			Assert.True(File.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ShowHelp.pdfName)));
+		}
+
+		private static System.Collections.Generic.IEnumerable<Control> Controls(Control c)
+		{
+			foreach (Control x in c.Controls)
+			{
+				yield return x;
+				foreach (Control y in Controls(x)) yield return y;
+			}
+		}
+	}
+}
