@@ -538,10 +538,7 @@ namespace Hand.Fendevio.Hotei27
 				{
 					case "新規作成":
 						if (!CloseDataConfirm()) return;
-						DataSetNewProc();
-						DefaultValueSet();
-						_dataManager.Modified = false;
-						DataChanged();
+						NewData();
 						break;
 					case "開く":
 						if (!CloseDataConfirm()) return;
@@ -559,10 +556,7 @@ namespace Hand.Fendevio.Hotei27
 						break;
 					case "データを閉じる":
 						if (!CloseDataConfirm()) return;
-						DataSetNewProc();
-						DefaultValueSet();
-						_dataManager.Modified = false;
-						DataChanged();
+						NewData();
 						break;
 					case "データ繰越B":
 						DataCarryOver();
@@ -595,6 +589,18 @@ namespace Hand.Fendevio.Hotei27
 			{
 				Hand.Fendevio.FendevioCommon2.MessageManager.ShowProc(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
+		}
+
+		/// <summary>
+		/// 新しい空のデータにします。
+		/// </summary>
+		private void NewData()
+		{
+			this.mainMenuDataSet.Clear();
+			DataSetNewProc();
+			DefaultValueSet();
+			_dataManager.Modified = false;
+			DataChanged();
 		}
 
 		/// <summary>データファイルの選択に使う絞り込み</summary>

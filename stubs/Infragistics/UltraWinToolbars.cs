@@ -206,7 +206,7 @@ namespace Infragistics.Win.UltraWinToolbars
 			set
 			{
 				_container = value;
-				_menu = new MenuStrip();
+				_menu = new MenuStrip { LayoutStyle = ToolStripLayoutStyle.Flow };
 				_strip = new ToolStrip();
 				_container.Controls.Add(_strip);
 				_container.Controls.Add(_menu);

@@ -94,6 +94,7 @@ namespace Hotei27.Tests
 				Assert.Contains("保存しますか", TestEnv.LastMessage);
 				Assert.Empty(f.DataManager.T.Tables["KSYAIN1"].Rows);
 				Assert.False(f.DataManager.Modified);
+				Assert.Equal(26, f.DataManager.T.Tables["MainMenu"].Rows.Count);
 			}
 			finally { TestEnv.Answers.Clear(); f.Dispose(); }
 		}
