@@ -733,4 +733,29 @@ namespace Hand.Fendevio.Hotei27
 
 		#endregion
 	}
+
+	partial class FormMain
+	{
+		#region 画面の作成
+
+		/// <summary>
+		/// メニューとツリーのキー（KEY）の画面 Table_KEY を作ります。画面のないキーは null です。
+		/// _0（新規分）と _1（訂正分）のあるキーは、電子提出区分が訂正分なら _1 です。
+		/// 市町村情報は、地方税 eLTAX を利用するときだけ eLTAX の項目のある _0 です。支払毎入力の _1 は一人別入力のダイアログです。
+		/// </summary>
+		protected override Form CreateMDIForm(string key, string group)
+		{
+			bool teisei = key == "KSITYO"
+				? !Table_KKIHON.IsUseELTax(_dataManager)
+				: key != "GOTRAN" && Table_KKIHON.GetDenshiTeisyutuKubun(_dataManager) == Table_KKIHON.DenshiTeisyutuKubun.訂正分;
+			Type type = null;
+			foreach (string name in teisei ? new[] { "_1", "_0", "" } : new[] { "_0", "", "_1" })
+			{
+				type = type ?? Type.GetType("Hand.Fendevio.Hotei27.Table_" + key + name);
+			}
+			return type == null ? null : (Form)Activator.CreateInstance(type, _dataManager);
+		}
+
+		#endregion
+	}
 }

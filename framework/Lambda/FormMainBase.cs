@@ -235,6 +235,16 @@ namespace Hand.Fendevio.Lambda
 			if (f != null) f.Close();
 		}
 
+		/// <summary>開いているデータ入力の画面をすべてデータから表示し直します。</summary>
+		public void RedrawMDIChildren()
+		{
+			foreach (Form f in MdiChildren)
+			{
+				FormMDIBase m = f as FormMDIBase;
+				if (m != null) m.DBReDraw();
+			}
+		}
+
 		/// <summary>すべての子画面を閉じます。</summary>
 		public void AllChildFormClose()
 		{
