@@ -8,12 +8,43 @@ namespace Hand.Fendevio.Hotei27
 	/// <summary>
 	/// 法定調書の計算をします。キーは画面名の先頭 6 文字（KOBETU, KMESAI ...）です。
 	/// </summary>
-	public class CalculateMain : CalcManager
+	public partial class CalculateMain : CalcManager
 	{
 		/// <summary>計算のあるキー（全体の再計算の順）</summary>
 		public static readonly string[] Keys = { "KSYAIN", "KMESAI", "TMESAI", "KOBETU", "HOUSYU", "GOTRAN", "NIPPAN", "NNOTOK", "NHOSYU" };
 
 		public CalculateMain(DataManager d) : base(d) { }
+
+		#region キーごとの計算
+
+		/// <summary>キー（画面名の先頭 6 文字）の計算をします。</summary>
+		public override void Calculate(string key)
+		{
+			switch (key)
+			{
+				case "KSYAIN": CalcKSYAIN(); break;
+				case "KMESAI": CalcKMESAI(); break;
+				case "TMESAI": CalcTMESAI(); break;
+				case "KOBETU": CalcKOBETU(); break;
+				case "HOUSYU": CalcHOUSYU(); break;
+				case "GOTRAN": CalcGOTRAN(); break;
+				case "NIPPAN": CalcNIPPAN(); break;
+				case "NNOTOK": CalcNNOTOK(); break;
+				case "NHOSYU": CalcNHOSYU(); break;
+			}
+		}
+
+		partial void CalcKSYAIN();
+		partial void CalcKMESAI();
+		partial void CalcTMESAI();
+		partial void CalcKOBETU();
+		partial void CalcHOUSYU();
+		partial void CalcGOTRAN();
+		partial void CalcNIPPAN();
+		partial void CalcNNOTOK();
+		partial void CalcNHOSYU();
+
+		#endregion
 
 		#region DataManager に渡す処理
 

@@ -124,6 +124,20 @@ namespace Hotei27.Tests
 		}
 
 		[Fact]
+		public void MemoIsEditedIntoTheData()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				TestEnv.OnNextDialog(d => { d.Controls.OfType<TextBox>().Single().Text = "覚え書き"; d.DialogResult = DialogResult.OK; });
+				Click(f, "メモ");
+				Assert.Equal("覚え書き", f.DataManager["X_MEMO"].S);
+				Assert.True(f.DataManager.Modified);
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
 		public void SearchFindsDataFilesByYear()
 		{
 			string a = MakeSavedFile("search27.hotei", 27);

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Hand.Fendevio.FendevioCommon2;
 using Hand.Fendevio.Hotei27;
@@ -31,6 +32,24 @@ namespace Hotei27.Tests
 		{
 			Directory.CreateDirectory(ConfigManager.Folder);
 			return Path.Combine(ConfigManager.Folder, name);
+		}
+
+		/// <summary>
+		/// 次に開くモーダルの画面（ShowDialog）に action をします（action の中で閉じます）。
+		/// </summary>
+		public static void OnNextDialog(Action<Form> action)
+		{
+			Form[] before = Application.OpenForms.Cast<Form>().ToArray();
+			Timer timer = new Timer { Interval = 100 };
+			timer.Tick += delegate
+			{
+				Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Modal && !before.Contains(x));
+				if (f == null) return;
+				timer.Stop();
+				timer.Dispose();
+				action(f);
+			};
+			timer.Start();
 		}
 
 		/// <summary>メイン画面を起動して表示まで進めます。</summary>
