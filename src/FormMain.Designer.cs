@@ -739,6 +739,16 @@ namespace Hand.Fendevio.Hotei27
 		#region 画面の作成
 
 		/// <summary>
+		/// 画面以外のメニュー項目（MainMenu の KIND が PRINT, DIALOG のもの）を実行します。
+		/// </summary>
+		protected override void MenuItemExecute(string key, string group, string caption, string kind)
+		{
+			switch (key)
+			{
+			}
+		}
+
+		/// <summary>
 		/// メニューとツリーのキー（KEY）の画面 Table_KEY を作ります。画面のないキーは null です。
 		/// _0（新規分）と _1（訂正分）のあるキーは、電子提出区分が訂正分なら _1 です。
 		/// 市町村情報は、地方税 eLTAX を利用するときだけ eLTAX の項目のある _0 です。支払毎入力の _1 は一人別入力のダイアログです。
