@@ -472,6 +472,8 @@ namespace Hand.Fendevio.Hotei27
 		/// </summary>
 		private void InitMynumberInfo()
 		{
+			// マイナンバーの ID を持つ項目（使われなくなったマイナンバーを取り除くときに使います）
+			_dataManager.CipherD.MynumberIDList = this.MynumberIDList;
 		}
 
 		/// <summary>
@@ -579,6 +581,27 @@ namespace Hand.Fendevio.Hotei27
 						break;
 					case "ヘルプ表示":
 						ShowHelp.Open();
+						break;
+					case "読込":
+						using (FormTextIO f = new FormTextIO(this, FormTextIO.TextIO.読込, _dataManager, messageManagerKobetu, _dataManager.CalcManager)) f.ShowDialog(this);
+						break;
+					case "出力":
+						using (FormTextIO f = new FormTextIO(this, FormTextIO.TextIO.出力, _dataManager, messageManagerKobetu, _dataManager.CalcManager)) f.ShowDialog(this);
+						break;
+					case "市町村情報":
+						using (FormTextIO3 f = new FormTextIO3(TextImportManager.InputType.市町村情報, _dataManager, messageManagerKobetu, this)) f.ShowDialog(this);
+						break;
+					case "社員情報":
+						using (FormTextIO3 f = new FormTextIO3(TextImportManager.InputType.社員情報, _dataManager, messageManagerKobetu, this)) f.ShowDialog(this);
+						break;
+					case "受給者(報酬料金等)情報":
+						using (FormTextIO3 f = new FormTextIO3(TextImportManager.InputType.受給者情報, _dataManager, messageManagerKobetu, this)) f.ShowDialog(this);
+						break;
+					case "給与データ":
+						using (FormTextIO3 f = new FormTextIO3(TextImportManager.InputType.給与データ, _dataManager, messageManagerKobetu, this)) f.ShowDialog(this);
+						break;
+					case "賞与データ":
+						using (FormTextIO3 f = new FormTextIO3(TextImportManager.InputType.賞与データ, _dataManager, messageManagerKobetu, this)) f.ShowDialog(this);
 						break;
 					default:
 						MainMenuExecute(e.Tool.Key);
@@ -745,6 +768,24 @@ namespace Hand.Fendevio.Hotei27
 		{
 			switch (key)
 			{
+				case "HAKUSI":
+					using (PrintHakushiDialog d = new PrintHakushiDialog()) { d.DataManager = _dataManager; d.FormMainBase = this; d.ShowDialog(this); }
+					break;
+				case "HAKUST":
+					using (PrintHakushiDialogTeisei d = new PrintHakushiDialogTeisei()) { d.DataManager = _dataManager; d.FormMainBase = this; d.ShowDialog(this); }
+					break;
+				case "OCRGKH":
+					using (PrintOCRDialog d = new PrintOCRDialog()) { d.DataManager = _dataManager; d.FormMainBase = this; d.ShowDialog(this); }
+					break;
+				case "OCRGKT":
+					using (PrintOCRDialogTeisei d = new PrintOCRDialogTeisei()) { d.DataManager = _dataManager; d.FormMainBase = this; d.ShowDialog(this); }
+					break;
+				case "ATENAP":
+					using (PrintAtenaDialog d = new PrintAtenaDialog()) { d.DataManager = _dataManager; d.FormMainBase = this; d.ShowDialog(this); }
+					break;
+				case "MYNUMB":
+					using (MyNumberInputDialogHotei2 f = new MyNumberInputDialogHotei2(_dataManager)) f.ShowDialog(this);
+					break;
 			}
 		}
 

@@ -1382,7 +1382,7 @@ namespace Hand.Fendevio.Hotei27
 			// 
 			// imageList1
 			// 
-			this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
+			this.imageList1.Images.AddRange(new System.Drawing.Image[] { global::Hand.Fendevio.Hotei27.Properties.Resources.right, global::Hand.Fendevio.Hotei27.Properties.Resources.right });
 			this.imageList1.TransparentColor = System.Drawing.Color.Transparent;
 			this.imageList1.Images.SetKeyName(0, "次へ.png");
 			this.imageList1.Images.SetKeyName(1, "戻る.png");

@@ -32,6 +32,36 @@ namespace Hand.Fendevio.Hotei27
 		public const string PRINT17 = "PRINT_T_0_17";
 		/// <summary>配当の支払調書で個人番号を印字しない用紙の扱い（0 印字しない、それ以外は伏せ字）</summary>
 		public const string PRINT18 = "PRINT_T_0_18";
+		/// <summary>合計表の税理士の署名（0 か空は印字する、1 印字しない）</summary>
+		public const string PRINT7 = "PRINT_T_0_7";
+		/// <summary>合計表の税理士事務所名（0 か空は印字する、1 印字しない）</summary>
+		public const string PRINT8 = "PRINT_T_0_8";
+		/// <summary>カラーの総括表を一覧に出すか（0 出す、1 出さない）</summary>
+		public const string PRINT10 = "PRINT_T_0_10";
+
+		/// <summary>
+		/// 合計表の税理士の印字の選択（values_[0] 署名、values_[1] 事務所名。0 印字する、1 印字しない）を PRINT7・PRINT8 に書きます。
+		/// </summary>
+		/// <param name="d">データ</param>
+		/// <param name="values_">選択</param>
+		/// <param name="isZeirishi_">税理士の項目か（このとき PRINT7・PRINT8 に書きます）</param>
+		public static void SetUserData(DataManager d, int[] values_, bool isZeirishi_)
+		{
+			if (!isZeirishi_ || values_ == null) return;
+			if (values_.Length > 0) d[PRINT7].S = values_[0].ToString();
+			if (values_.Length > 1) d[PRINT8].S = values_[1].ToString();
+		}
+
+		/// <summary>
+		/// 白紙印刷のヘッダー・フッターの既定（ヘッダーは印字しない、フッターは中央に「魔法陣 法定調書･年末調整」）を設定します。
+		/// </summary>
+		public static void SetHeaderFooter(HandHeaderFooter headerFooter_)
+		{
+			if (headerFooter_ == null) return;
+			headerFooter_.HeaderAlign = System.Drawing.StringAlignment.Near;
+			headerFooter_.FooterAlign = System.Drawing.StringAlignment.Center;
+			if (string.IsNullOrEmpty(headerFooter_.FooterText)) headerFooter_.FooterText = FormBase.ProductName;
+		}
 
 		#endregion
 
@@ -62,6 +92,48 @@ namespace Hand.Fendevio.Hotei27
 		#endregion
 
 		#region 並べ替え
+
+		/// <summary>
+		/// 個別入力の表 KOBETU&lt;no_&gt; を、社員（KSYAIN1）の表示順に並べて返します（KOBETUn の VIEWIDX が社員の C1）。
+		/// </summary>
+		public static DataRow[] GetSortKOBETU(DataManager d, string no_)
+		{
+			List<DataRow> rows = new List<DataRow>();
+			DataTable kobetu = d.T.Tables["KOBETU" + no_];
+			foreach (DataRow syain in d.T.Tables["KSYAIN1"].Select(string.Empty, "VIEWIDX"))
+			{
+				rows.AddRange(kobetu.Select("VIEWIDX = " + syain["C1"].ToString()));
+			}
+			return rows.ToArray();
+		}
+
+		/// <summary>社員（KSYAIN1）の C1 が viewidx_ の社員の氏名（C14）を返します。いなければ空です。</summary>
+		public static string SyainName(DataManager d, int viewidx_)
+		{
+			DataRow[] r = d.T.Tables["KSYAIN1"].Select("C1 = " + viewidx_);
+			return r.Length == 0 ? string.Empty : r[0]["C14"].ToString();
+		}
+
+		/// <summary>
+		/// 合計表（kind_: GHOTEI 法定調書、GHAITO 配当、GHKYJU 非居住者）の部分 part_（0 追加分、1 訂正分、2 無効分、3 合計分）に
+		/// 印刷するものがあるかを返します。合計表が集計する表に行があれば印刷するものがあります。
+		/// </summary>
+		public static bool Gokei_Check(string part_, string kind_, DataManager d)
+		{
+			string[] tables;
+			switch (kind_)
+			{
+				case "GHAITO": tables = new[] { "HAITOU1" }; break;
+				case "GHKYJU": tables = new[] { "HIKYJU1" }; break;
+				default: tables = new[] { "KOBETU6", "TAISYK1", "HOUSYU1", "SIYORY1", "YZRIUK1", "ASSENN1" }; break;
+			}
+			foreach (string t in tables)
+			{
+				DataTable dt = d.T.Tables[t];
+				if (dt != null && dt.Rows.Count > 0) return true;
+			}
+			return false;
+		}
 
 		/// <summary>
 		/// 報酬・料金の支払調書（HOUSYU1）を、受給者（KJUKYU1）の表示順に並べて返します（HOUSYU1 の VIEWIDX が受給者の C1）。

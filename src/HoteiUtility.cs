@@ -23,14 +23,6 @@ namespace Hand.Fendevio.Hotei27
 		}
 
 		/// <summary>
-		/// マイナンバーの本人・住民 ID を持つ項目を設定します。
-		/// </summary>
-		public static void SetMynumberIDList(List<string> list)
-		{
-			list.Clear();
-		}
-
-		/// <summary>
 		/// 注意箇所の項目を設定します。
 		/// </summary>
 		public static void SetCautionIDList(List<string> list)

@@ -197,14 +197,24 @@ namespace Hand.Fendevio.Hotei27
 				if (_messageMan != null) _messageMan.MessageShow("M64");
 				return;
 			}
-			using (System.Windows.Forms.PrintPreviewDialog dialog = new System.Windows.Forms.PrintPreviewDialog())
+			using (PrintPreviewDialog dialog = new PrintPreviewDialog())
 			{
+				dialog.DataManager = DataManager;
+				dialog.ID = ID_;
+				dialog.IsRowIndex = index_;
+				dialog.MessageMan = _messageMan ?? (DataManager != null ? DataManager.MessageMan : null);
+				dialog.Option2 = IsInjiSetteiButton;
 				dialog.Document = doc;
 				dialog.Text = doc.DocumentName;
-				dialog.UseAntiAlias = true;
-				dialog.ClientSize = new System.Drawing.Size(820, 900);
-				dialog.WindowState = FormWindowState.Maximized;
-				dialog.ShowDialog();
+				IsActived = true;
+				try
+				{
+					dialog.ShowDialog();
+				}
+				finally
+				{
+					IsActived = false;
+				}
 			}
 		}
 

@@ -6,7 +6,6 @@ using System.ComponentModel;
 
 using Hand.Com.Ja;
 using Hand.Icom.ReadOnlyFileIO;
-using Hand.Utility;
 using Hand.Windows.Controls;
 using Infragistics.Win;
 using Infragistics.Win.Misc;

@@ -113,7 +113,7 @@ namespace Hand.Fendevio.Hotei27
 	        this.laRadioGroup1.IsDBFirstSetting = true;
 	        this.laRadioGroup1.Location = new System.Drawing.Point(565, 67);
 	        this.laRadioGroup1.Name = "laRadioGroup1";
-	        this.laRadioGroup1.RadioButton.AddRange(new Hand.Fendevio.Lambda.Controls.Buttons.LARadioButton[] {
+	        this.laRadioGroup1.RadioButton.AddRange(new Hand.Fendevio.Lambda.Controls.laRadioButton[] {
             this.laRadioButton1,
             this.laRadioButton2});
 	        this.laRadioGroup1.Size = new System.Drawing.Size(95, 15);
@@ -168,7 +168,7 @@ namespace Hand.Fendevio.Hotei27
 	        this.laRadioGroup2.IsDBFirstSetting = true;
 	        this.laRadioGroup2.Location = new System.Drawing.Point(565, 67);
 	        this.laRadioGroup2.Name = "laRadioGroup2";
-	        this.laRadioGroup2.RadioButton.AddRange(new Hand.Fendevio.Lambda.Controls.Buttons.LARadioButton[] {
+	        this.laRadioGroup2.RadioButton.AddRange(new Hand.Fendevio.Lambda.Controls.laRadioButton[] {
             this.laRadioButton3,
             this.laRadioButton4});
 	        this.laRadioGroup2.Size = new System.Drawing.Size(95, 15);
@@ -222,7 +222,7 @@ namespace Hand.Fendevio.Hotei27
 	        this.laRadioGroup3.IsDBFirstSetting = true;
 	        this.laRadioGroup3.Location = new System.Drawing.Point(565, 67);
 	        this.laRadioGroup3.Name = "laRadioGroup3";
-	        this.laRadioGroup3.RadioButton.AddRange(new Hand.Fendevio.Lambda.Controls.Buttons.LARadioButton[] {
+	        this.laRadioGroup3.RadioButton.AddRange(new Hand.Fendevio.Lambda.Controls.laRadioButton[] {
             this.laRadioButton5,
             this.laRadioButton6});
 	        this.laRadioGroup3.Size = new System.Drawing.Size(95, 15);
@@ -276,7 +276,7 @@ namespace Hand.Fendevio.Hotei27
 	        this.laRadioGroup8.IsDBFirstSetting = true;
 	        this.laRadioGroup8.Location = new System.Drawing.Point(461, 67);
 	        this.laRadioGroup8.Name = "laRadioGroup8";
-	        this.laRadioGroup8.RadioButton.AddRange(new Hand.Fendevio.Lambda.Controls.Buttons.LARadioButton[] {
+	        this.laRadioGroup8.RadioButton.AddRange(new Hand.Fendevio.Lambda.Controls.laRadioButton[] {
             this.laRadioButton9,
             this.laRadioButton10});
 	        this.laRadioGroup8.Size = new System.Drawing.Size(95, 15);
@@ -315,7 +315,7 @@ namespace Hand.Fendevio.Hotei27
 	        this.laRadioGroup4.IsDBFirstSetting = true;
 	        this.laRadioGroup4.Location = new System.Drawing.Point(565, 67);
 	        this.laRadioGroup4.Name = "laRadioGroup4";
-	        this.laRadioGroup4.RadioButton.AddRange(new Hand.Fendevio.Lambda.Controls.Buttons.LARadioButton[] {
+	        this.laRadioGroup4.RadioButton.AddRange(new Hand.Fendevio.Lambda.Controls.laRadioButton[] {
             this.laRadioButton7,
             this.laRadioButton8});
 	        this.laRadioGroup4.Size = new System.Drawing.Size(95, 15);
@@ -354,7 +354,7 @@ namespace Hand.Fendevio.Hotei27
 	        this.laRadioGroup5.IsDBFirstSetting = true;
 	        this.laRadioGroup5.Location = new System.Drawing.Point(461, 67);
 	        this.laRadioGroup5.Name = "laRadioGroup5";
-	        this.laRadioGroup5.RadioButton.AddRange(new Hand.Fendevio.Lambda.Controls.Buttons.LARadioButton[] {
+	        this.laRadioGroup5.RadioButton.AddRange(new Hand.Fendevio.Lambda.Controls.laRadioButton[] {
             this.laRadioButton11,
             this.laRadioButton12});
 	        this.laRadioGroup5.Size = new System.Drawing.Size(95, 15);
@@ -393,7 +393,7 @@ namespace Hand.Fendevio.Hotei27
 	        this.laRadioGroup6.IsDBFirstSetting = true;
 	        this.laRadioGroup6.Location = new System.Drawing.Point(461, 67);
 	        this.laRadioGroup6.Name = "laRadioGroup6";
-	        this.laRadioGroup6.RadioButton.AddRange(new Hand.Fendevio.Lambda.Controls.Buttons.LARadioButton[] {
+	        this.laRadioGroup6.RadioButton.AddRange(new Hand.Fendevio.Lambda.Controls.laRadioButton[] {
             this.laRadioButton13,
             this.laRadioButton14});
 	        this.laRadioGroup6.Size = new System.Drawing.Size(95, 15);
@@ -432,7 +432,7 @@ namespace Hand.Fendevio.Hotei27
 	        this.laRadioGroup7.IsDBFirstSetting = true;
 	        this.laRadioGroup7.Location = new System.Drawing.Point(461, 67);
 	        this.laRadioGroup7.Name = "laRadioGroup7";
-	        this.laRadioGroup7.RadioButton.AddRange(new Hand.Fendevio.Lambda.Controls.Buttons.LARadioButton[] {
+	        this.laRadioGroup7.RadioButton.AddRange(new Hand.Fendevio.Lambda.Controls.laRadioButton[] {
             this.laRadioButton15,
             this.laRadioButton16});
 	        this.laRadioGroup7.Size = new System.Drawing.Size(95, 15);

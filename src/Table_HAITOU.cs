@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
-using Hand.Fendevio.MessageBox;
 #endregion // Using
 
 namespace Hand.Fendevio.Hotei27

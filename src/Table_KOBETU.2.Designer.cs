@@ -1,12 +1,6 @@
 using Hand.Fendevio;
-using Hand.Fendevio.lambda2;
-using Hand.Com.Ixralix.Denshimaster;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
-using Hand.Fendevio.Lambda.Data;
-using Hand.Fendevio.Lambda.Lib;
-using Hand.Fendevio.Lambda.License;
-using Hand.Fendevio.Lambda.Report;
 using Infragistics.Win.UltraWinGrid;
 using Microsoft.VisualBasic;
 using System;

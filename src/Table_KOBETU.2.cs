@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Drawing;
-using Hand.Fendevio.Lambda.Runtime;
 using Hand.Fendevio.Lambda;
 
 namespace Hand.Fendevio.Hotei27

@@ -2,8 +2,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
-using Hand.Fendevio.Lambda.DataBind;
-using Hand.Fendevio.Forms;
 using System.Security.Policy;
 using System.Drawing.Imaging;
 using System.Xml.Serialization;

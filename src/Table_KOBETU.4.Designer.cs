@@ -1,4 +1,3 @@
-using Hand.Fendevio.Hotei21A;
 using Hand.Fendevio.Hotei27;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;

@@ -1,6 +1,6 @@
 namespace Hand.Fendevio.Hotei27
 {
-	partial class Table_KOBETU
+	public partial class Table_KOBETU : FormMDIBaseHotei, IHoteiGamen2
 	{
 		/// <summary>
 		/// Grid cells load from Table_KOBETU's resources by key, in added order.

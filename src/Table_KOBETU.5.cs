@@ -4,23 +4,17 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Hand.Fendevio.Common2;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Lambda.Data;
 using Hand.Fendevio.Lambda.Controls;
 using Hand.Fendevio.Cipher;
-using Hand.Fendevio.Cipher.EMROn;
 using Hand.Fendevio.DenshiMaster2;
 using Hand.Fendevio.Hotei27;
 
 
 using System.Drawing.Printing;
-using Hand.Fendevio.Master;
-using Hand.Fendevio.Schema;
 
 using ListControl = System.Windows.Forms.ListControl;
 using Point = System.Drawing.Point;
-using CheckBox = Hand.Fendevio.Lambda.Controls.CheckBox;
 
 #endregion
 

@@ -1,13 +1,9 @@
 using System.Windows.Forms;
-using Hand.FendevioCommon2;
-using Hand.FendevioCipher;
 using Hand.Fendevio;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
 using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinToolbars;
-using Instruction = 
-    Hand.Fendevio.Hotei27.Properties.Resources;
 using Hand.Fendevio.Hotei27.Properties;
 
 namespace Hand.Fendevio.Hotei27

@@ -3,7 +3,7 @@ using Hand.Fendevio.Hotei27;
 
 namespace Hand.Fendevio.Hotei27
 {
-    partial class Table_KOBETU
+    public partial class Table_KOBETU : FormMDIBaseHotei, IHoteiGamen2
     {
         private void InitializeComponentPart15()
         {

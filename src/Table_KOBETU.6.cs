@@ -1,13 +1,9 @@
 using System.ComponentModel;
 using Hand.Fendevio.Lambda2;
-using Hand.Fendevio.Lambda2.Controls;
-using Hand.Fendevio.Lambda2.Dialogs;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
-using Hand.Fendevio.MahoKotei;
 using Hand.Fendevio.FendevioCommon2;
-using Hand.Fendevio.FendevioCommon2.Dialogs;
 
 namespace Hand.Fendevio.Hotei27
 {

@@ -9,7 +9,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Hotei;
 using Hand.Fendevio.Lambda.Controls;using Hand.Common;
 
 namespace Hand.Fendevio.Hotei27

@@ -6,35 +6,9 @@ using System.Management;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
-using Hand.Windows.FendevioForm;
-using Hand.Control;
-using Hand.Framework;
-using Hand.Windows;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
-using Hand.Fendevio.FendevioException;
-using Hand.Fendevio.SystemInformation;
-using Hand.Fendevio.EventSupport;
 using Hand.Fendevio.Hotei27;
-using Hand.Fendevio.FendevioConstant;
-using Hand.Fendevio.FendevioDataStructure;
-using Hand.Fendevio.FendevioUtilities;
-using Hand.Fendevio.MoveControl;
-using Hand.Fendevio.DataControl;
-using Hand.Fendevio.TabControl;
-using Hand.Fendevio.ScreenControl;
-using Hand.Fendevio.ValueCalc;
-using Hand.Fendevio.ValueCalc.CalcItem;
-using Hand.Fendevio.ValueCalc.CalcItem.FormControl;
-using Hand.Fendevio.ValueCalc.CalcItem.GridControl;
-using Hand.Fendevio.Gyosha;
-using Hand.Fendevio.CchManagement;
-using Hand.Fendevio.CchManagement.CchItem;
-using Hand.Fendevio.Security;
-using Hand.Fendevio.Schema;
-using Hand.Fendevio.Cache;
-using Hand.Denshimaster2;
-using Hand.FendevioCipher;
 
 namespace Hand.Fendevio.Hotei27
 {

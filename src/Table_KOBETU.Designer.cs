@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace Hand.Fendevio.Hotei27
 {
-	partial class Table_KOBETU
+	public partial class Table_KOBETU : FormMDIBaseHotei, IHoteiGamen2
 	{
 		private void InitializeComponent()
 		{

@@ -12,7 +12,6 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinToolbars;
 using Hand.Fendevio.Lambda.Controls;
-using Hand.Fendevio.DenshiMaster;
 
 namespace Hand.Fendevio.Hotei27
 {

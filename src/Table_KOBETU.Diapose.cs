@@ -2,10 +2,7 @@ using Hand.Fendevio.Common;
 using Hand.Fendevio.Lambda.Controls;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Functions;
-using Hand.Fendevio.Shared.Reikai;
 
-using EntityElement = Hand.Fendevio.Shared.Reikai.EntityElement;
-using BukkenCommonLogic = Hand.Fendevio.Shared.Reikai.BukkenCommonLogic;
 
 namespace Hand.Fendevio.Hotei27 {
     public partial class Table_KOBETU : FormMDIBaseHotei, IHoteiGamen2 {

@@ -236,7 +236,7 @@ namespace Hand.Fendevio.Hotei27
 
                 //イベント設定
                 ((Control)ultraTabControl1).Paint += (new PaintEventHandler(this.ultraTabControl1_Paint));
-                this.Shown += new EventHandler(this.Table_KOBETU_Shown);
+                this.Shown += new EventHandler(this.Table_KOBETU_Shown_1);
                 this.dataGridView1.CellEnter += (new DataGridViewCellEventHandler(this.dataGridView1_CellEnter));
             }
             catch
@@ -390,7 +390,7 @@ namespace Hand.Fendevio.Hotei27
                 bool isUseELTax = Table_KKIHON.IsUseELTax(base.D);
                 // Without electronic filing, only one new-slip tab is kept. Correction tabs and
                 // previous-submission tabs are removed in both sub-branches.
-                if (denshiTeisyutuKubun == Table_KKIHON.DenshiTeisyutuKubun.電子提出しない)
+                if (denshiTeisyutuKubun == Table_KKIHON.DenshiTeisyutuKubun.新規分)
                 {
                     // Paper only: the non-eLTax new-slip tab for the year is kept, and every eLTax
                     // variant is removed.

@@ -293,7 +293,7 @@ namespace Hand.Fendevio.Hotei27
                                 if (e_.KeyEventArgs.Shift)
                                 {
                                     this.isShiftTabMove = true;
-                                    ((rowList1.meisai as Row).MoveFieldNo("YZRIUK_D_1_C17"));
+                                    (rowList1.meisai as Row).MoveFieldNo("YZRIUK_D_1_C17");
                                     e_.Handled = true;
 
                                 }
@@ -303,13 +303,13 @@ namespace Hand.Fendevio.Hotei27
                                 if (e_.KeyEventArgs.Shift)
                                 {
                                     this.isShiftTabMove = true;
-                                    ((rowList1.meisai as Row).MoveFieldNo("YZRIUK_D_1_C17"));
+                                    (rowList1.meisai as Row).MoveFieldNo("YZRIUK_D_1_C17");
                                     e_.Handled = true;
                                 }
                                 break;
                             case System.Windows.Forms.Keys.Up:
                                 this.isShiftTabMove = true;
-                                ((rowList1.meisai as Row).MoveFieldNo("YZRIUK_D_1_C17"));
+                                (rowList1.meisai as Row).MoveFieldNo("YZRIUK_D_1_C17");
                                 e_.Handled = true;
                                 break;
                         }
@@ -332,13 +332,13 @@ namespace Hand.Fendevio.Hotei27
 
         private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            ((rowList1.meisai as Row).MoveFieldNo("YZRIUK_D_1_C17"));
+            (rowList1.meisai as Row).MoveFieldNo("YZRIUK_D_1_C17");
             this.isShiftTabMove = false;
         }
 
         private void Table_YZRIUK_1_Shown(object sender, EventArgs e)
         {
-            ((rowList1.meisai as Row).MoveFieldNo("YZRIUK_D_1_C17"));
+            (rowList1.meisai as Row).MoveFieldNo("YZRIUK_D_1_C17");
         }
 
         private void splitContainer1_Paint(object sender, PaintEventArgs e)

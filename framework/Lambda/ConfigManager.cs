@@ -85,6 +85,8 @@ namespace Hand.Fendevio.Lambda
 		public string InputDirectory { get; set; } = "";
 		/// <summary>ツールチップを表示するか</summary>
 		public bool IsTooltipShow { get; set; } = true;
+		/// <summary>テキストファイルの文字コード（1 は UTF-8、ほかは Shift_JIS）</summary>
+		public int TextEncoding { get; set; }
 		/// <summary>最近使ったデータファイル</summary>
 		public List<string> RecentFiles { get; set; } = new List<string>();
 		/// <summary>法定調書の設定</summary>
@@ -105,18 +107,59 @@ namespace Hand.Fendevio.Lambda
 		public HoteiImportPattern Syain1 { get; set; } = new HoteiImportPattern();
 		public HoteiImportPattern Syain2 { get; set; } = new HoteiImportPattern();
 		public HoteiImportPattern Syain3 { get; set; } = new HoteiImportPattern();
+		public HoteiImportPattern Sityou1 { get; set; } = new HoteiImportPattern();
+		public HoteiImportPattern Sityou2 { get; set; } = new HoteiImportPattern();
+		public HoteiImportPattern Sityou3 { get; set; } = new HoteiImportPattern();
+		public HoteiImportPattern Jukyu1 { get; set; } = new HoteiImportPattern();
+		public HoteiImportPattern Jukyu2 { get; set; } = new HoteiImportPattern();
+		public HoteiImportPattern Jukyu3 { get; set; } = new HoteiImportPattern();
+		public HoteiImportPattern Kyuyo1 { get; set; } = new HoteiImportPattern();
+		public HoteiImportPattern Kyuyo2 { get; set; } = new HoteiImportPattern();
+		public HoteiImportPattern Kyuyo3 { get; set; } = new HoteiImportPattern();
+		public HoteiImportPattern Syoyo1 { get; set; } = new HoteiImportPattern();
+		public HoteiImportPattern Syoyo2 { get; set; } = new HoteiImportPattern();
+		public HoteiImportPattern Syoyo3 { get; set; } = new HoteiImportPattern();
 
 		internal void Fix()
 		{
 			if (Syain1 == null) Syain1 = new HoteiImportPattern();
 			if (Syain2 == null) Syain2 = new HoteiImportPattern();
 			if (Syain3 == null) Syain3 = new HoteiImportPattern();
+			if (Sityou1 == null) Sityou1 = new HoteiImportPattern();
+			if (Sityou2 == null) Sityou2 = new HoteiImportPattern();
+			if (Sityou3 == null) Sityou3 = new HoteiImportPattern();
+			if (Jukyu1 == null) Jukyu1 = new HoteiImportPattern();
+			if (Jukyu2 == null) Jukyu2 = new HoteiImportPattern();
+			if (Jukyu3 == null) Jukyu3 = new HoteiImportPattern();
+			if (Kyuyo1 == null) Kyuyo1 = new HoteiImportPattern();
+			if (Kyuyo2 == null) Kyuyo2 = new HoteiImportPattern();
+			if (Kyuyo3 == null) Kyuyo3 = new HoteiImportPattern();
+			if (Syoyo1 == null) Syoyo1 = new HoteiImportPattern();
+			if (Syoyo2 == null) Syoyo2 = new HoteiImportPattern();
+			if (Syoyo3 == null) Syoyo3 = new HoteiImportPattern();
 		}
 	}
 
-	/// <summary>テキスト読込のパターンです。</summary>
+	/// <summary>テキスト読込のパターン（インポート形式）です。行の番号は読み込んだファイルの行（0 から）です。</summary>
 	public class HoteiImportPattern
 	{
+		/// <summary>データの始まる行</summary>
+		public int StartRowIndex { get; set; }
+		/// <summary>見出しの行</summary>
+		public int TitleRowIndex { get; set; }
+		/// <summary>氏名の形式（0 は 1 列、1 は姓と名の 2 列）</summary>
+		public int Shimei { get; set; }
+		/// <summary>フリガナの形式（0 は 1 列、1 は姓と名の 2 列）</summary>
+		public int Furigana { get; set; }
+		/// <summary>住所の形式（0 は 1 列、1 は上段と下段の 2 列）</summary>
+		public int Address { get; set; }
+		/// <summary>郵便番号の形式（0 は 1 列、1 は前と後の 2 列）</summary>
+		public int Yubin { get; set; }
+		/// <summary>日付の形式（0 は和暦（元号YYMMDD）、1 は西暦（年/月/日））</summary>
+		public int Date { get; set; }
+		/// <summary>最後の行が合計の行か（読み込みません）</summary>
+		public bool IsGokeiRow { get; set; }
+		/// <summary>項目とファイルの列の対応</summary>
 		public MappingData MappingData { get; set; } = new MappingData();
 	}
 
@@ -130,6 +173,21 @@ namespace Hand.Fendevio.Lambda
 	/// <summary>読込の対応付けの 1 項目（ファイルの列と項目の位置）です。</summary>
 	public class MappingItem
 	{
+		public MappingItem() { }
+
+		/// <summary>項目 index_ にファイルの列 columnIndex_（名前 columnName_）を対応させます。</summary>
+		public MappingItem(int index_, int columnIndex_, string columnName_)
+		{
+			Index = index_;
+			ColumnIndex = columnIndex_;
+			ColumnName = columnName_;
+		}
+
+		/// <summary>項目の位置</summary>
 		public int Index { get; set; }
+		/// <summary>ファイルの列（1 から）</summary>
+		public int ColumnIndex { get; set; }
+		/// <summary>ファイルの列の名前（見出し）</summary>
+		public string ColumnName { get; set; }
 	}
 }

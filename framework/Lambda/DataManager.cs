@@ -12,6 +12,16 @@ namespace Hand.Fendevio.Lambda
 	{
 		/// <summary>法定調書</summary>
 		Hotei,
+		/// <summary>特例（印字位置調整の見出しを分ける製品）</summary>
+		TOKUREI,
+		/// <summary>特例の合計表</summary>
+		TOKUREI_G,
+		/// <summary>法定調書（印字位置調整の見出しを分ける製品）</summary>
+		HOTEI,
+		/// <summary>還付</summary>
+		KANPU,
+		/// <summary>法定調書の合計表</summary>
+		HOTEI_G,
 	}
 
 	/// <summary>旧データの T 項目をバージョンアップする方法です。</summary>
@@ -141,10 +151,14 @@ namespace Hand.Fendevio.Lambda
 			return r;
 		}
 
-		/// <summary>計算を強制的に起動します。</summary>
+		/// <summary>計算が終わった（画面を表示し直す時）</summary>
+		public event EventHandler Calculated;
+
+		/// <summary>計算を強制的に起動し、終わったことを Calculated で知らせます。</summary>
 		public void ForcedInvokeCalculate(string key)
 		{
 			if (CalcManager != null) CalcManager.Calculate(key);
+			if (Calculated != null) Calculated(this, EventArgs.Empty);
 		}
 	}
 

@@ -52,7 +52,7 @@ namespace Hand.Fendevio.Lambda
 	/// 入力された値を 検査 → FormMDIBase_BeforeCalculate → 書き込み → 計算（D.InvokeEvent のとき、キーは Name の先頭 6 文字）
 	/// → FormMDIBase_CalculatedCell の順に処理します。
 	/// </summary>
-	public class FormMDIBase : Form
+	public partial class FormMDIBase : Form
 	{
 		#region フィールド
 		private DataManager _d;
@@ -184,9 +184,11 @@ namespace Hand.Fendevio.Lambda
 			{
 				if (r.Parent is RowList) ((RowList)r.Parent).Rebuild(); else r.Rebuild();
 			}
+			FitGridRows(Controls);
 			DPISizeChange();
 			base.OnLoad(e);
 			DBReDraw();
+			RaiseChangePageState();
 		}
 
 		protected override void OnShown(EventArgs e)
@@ -389,6 +391,9 @@ namespace Hand.Fendevio.Lambda
 			_activeCell = cell;
 			CurrentEditor = ed;
 			IInputCompo ic = (IInputCompo)ed;
+			// 別のセルに移す間の変化（選択肢の入れ直しなど）は入力ではありません（LoadEditor で戻します）
+			if (ed is laTextBox) ((laTextBox)ed).IsInput = false;
+			if (ed is laComboBox) ((laComboBox)ed).IsInput = false;
 			ic.Cell = cell;
 			ic.CurrentRecordNum = recNo_;
 
@@ -500,16 +505,21 @@ namespace Hand.Fendevio.Lambda
 				{
 					laTextBox t = (laTextBox)ed_;
 					bool zero = ic.Cell.ValueType == CellValueType.数値型 && IsZero(raw);
+					t.IsInput = false;
 					t.Text = zero ? "" : raw;
 					t.ReadOnly = !input;
 					t.BackColor = input ? SystemColors.Window : Color.Gainsboro;
+					// 値を表示した後は、利用者の入力を受けている（TextChanged は入力による変化）
+					t.IsInput = input;
 				}
 				else if (ed_ is laComboBox)
 				{
 					laComboBox cb = (laComboBox)ed_;
+					cb.IsInput = false;
 					int i = cb.Items.IndexOf(raw);
 					if (i >= 0) cb.SelectedIndex = i; else cb.Text = raw;
 					cb.Enabled = input;
+					cb.IsInput = input;
 				}
 				else if (ed_ is laCheckBox)
 				{

@@ -42,6 +42,7 @@ namespace Hand.Fendevio.Lambda
 		public FormMainBase()
 		{
 			IsMdiContainer = true;
+			_dataManager.Calculated += delegate { RedrawMDIChildren(); };
 		}
 
 		#region プロパティ
@@ -157,9 +158,15 @@ namespace Hand.Fendevio.Lambda
 				string joken = r["JOKEN"] as string;
 				if (!string.IsNullOrEmpty(joken))
 				{
-					bool not = joken.Contains("!=");
-					string[] kv = joken.Replace("!=", "=").Split('=');
-					if ((_dataManager[kv[0]].S == kv[1]) == not) continue;
+					// 「||」でつないだ条件は、どれか一つを満たせば表示します。
+					bool show = false;
+					foreach (string j in joken.Split(new string[] { "||" }, StringSplitOptions.None))
+					{
+						bool not = j.Contains("!=");
+						string[] kv = j.Replace("!=", "=").Split('=');
+						if ((_dataManager[kv[0]].S == kv[1]) != not) show = true;
+					}
+					if (!show) continue;
 				}
 				list.Add(r);
 			}
@@ -216,6 +223,15 @@ namespace Hand.Fendevio.Lambda
 				f.Show();
 			}
 			f.Activate();
+		}
+
+		/// <summary>画面をダイアログとして開く用意をします（名前 key_group、題名 caption）。位置は呼び出し側が決めます。</summary>
+		public void SettingMdiDialog(FormMDIBase dlg, string key, string group, string caption)
+		{
+			dlg.Name = key + "_" + group;
+			dlg.Text = caption;
+			dlg.StartPosition = FormStartPosition.Manual;
+			dlg.Icon = Icon;
 		}
 
 		/// <summary>名前が name の子画面を返します（なければ null）。</summary>

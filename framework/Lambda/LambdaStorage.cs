@@ -64,10 +64,10 @@ namespace Hand.Fendevio.Lambda
 			if (d.beforeLoadProc != null) d.beforeLoadProc(work);
 			d.T.Clear();
 			d.T.Merge(work, false, MissingSchemaAction.Ignore);
-			d.T.AcceptChanges();
 			d.FilePath = path;
-			d.Modified = false;
 			if (d.afterLoadProc != null) d.afterLoadProc(d);
+			d.T.AcceptChanges();
+			d.Modified = false;
 		}
 
 		private static void Read(DataSet ds, string path, DataManager d)

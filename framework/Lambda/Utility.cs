@@ -79,7 +79,52 @@ namespace Hand.Fendevio.Lambda
 			return _instance;
 		}
 		/// <summary>製品（キーの保存場所を決めます）</summary>
-		public ProductType ProductType { get; set; }
+		public ProductType ProductType
+		{
+			get { return _productType; }
+			set { if (_productType != value) _key = null; _productType = value; }
+		}
+		private ProductType _productType;
+		private byte[] _key;
+		private string _keyFolder;
+
+		/// <summary>キーのファイル（利用者ごと、設定と同じフォルダ）</summary>
+		public string KeyFilePath
+		{
+			get { return Path.Combine(ConfigManager.Folder, "Mynumber" + ProductType.ToString() + ".key"); }
+		}
+
+		/// <summary>
+		/// マイナンバーの暗号化キーです。初めて使うときに作ってキーのファイルに保存します。
+		/// </summary>
+		public byte[] Key
+		{
+			get
+			{
+				if (_key != null && _keyFolder == ConfigManager.Folder) return _key;
+				string path = KeyFilePath;
+				byte[] key = null;
+				if (File.Exists(path))
+				{
+					try { key = Convert.FromBase64String(File.ReadAllText(path).Trim()); }
+					catch (FormatException) { }
+					// 壊れたキーを作り直すと保存済みのマイナンバーを読めなくなるので、作り直さない
+					if (key == null || key.Length != Hand.Fendevio.FendevioCipher.MynumberCipher.KeyLength)
+					{
+						throw new InvalidDataException("マイナンバーの暗号化キーを読めません: " + path);
+					}
+				}
+				else
+				{
+					key = Hand.Fendevio.FendevioCipher.MynumberCipher.CreateKey();
+					Directory.CreateDirectory(ConfigManager.Folder);
+					File.WriteAllText(path, Convert.ToBase64String(key));
+				}
+				_key = key;
+				_keyFolder = ConfigManager.Folder;
+				return _key;
+			}
+		}
 	}
 
 	/// <summary>ツールバーのバージョンアップを助けます。</summary>

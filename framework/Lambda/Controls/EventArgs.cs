@@ -14,6 +14,48 @@ namespace Hand.Fendevio.Lambda.Controls
 		Grid,
 		/// <summary>直接入力</summary>
 		直接入力タイプ,
+		/// <summary>単行（支払毎入力）</summary>
+		Single,
+		/// <summary>一覧（支払調書）</summary>
+		TypeA,
+		/// <summary>名前付き（不動産の使用料等）</summary>
+		Named,
+		/// <summary>明細（退職所得）</summary>
+		method2,
+		/// <summary>明細（退職所得 訂正分）</summary>
+		Meisai,
+		/// <summary>見出しと明細（配当 訂正分）</summary>
+		IncludeAll,
+		/// <summary>月別（納付書 一般用）</summary>
+		FOUR,
+		/// <summary>単票（非居住者等）</summary>
+		Design,
+		/// <summary>単票（配当）</summary>
+		normal,
+		/// <summary>個別入力（扶養控除等の明細）</summary>
+		Middle,
+		/// <summary>個別入力（保険料控除等）</summary>
+		NormalType,
+		/// <summary>個別入力（年末調整）</summary>
+		Detail,
+		/// <summary>個別入力（源泉徴収票 新規 eLTax）</summary>
+		単行形式,
+		/// <summary>個別入力（保険料控除申告書 28 以降の予備）</summary>
+		の単票,
+		/// <summary>個別入力（前回提出分 eLTax）</summary>
+		Unknown,
+		/// <summary>個別入力（扶養控除等の下段）</summary>
+		No,
+		/// <summary>個別入力（源泉徴収票 新規）</summary>
+		GRID_TYPE_PRESENTATION,
+		/// <summary>個別入力（源泉徴収票 新規 eLTax 28 以降）</summary>
+		GENERAL,
+		/// <summary>個別入力（源泉徴収票 訂正）</summary>
+		Form,
+		/// <summary>個別入力（源泉徴収票 新規 28 以降）</summary>
+		Fixed,
+		/// <summary>源泉徴収簿の月別明細</summary>
+		ContentDisplay,
 	}
 
 	/// <summary>計算項目などの色です。</summary>
@@ -111,7 +153,8 @@ namespace Hand.Fendevio.Lambda.Controls
 			Name = name;
 			ColumnName = columnName;
 			Alignment = alignment;
-			ColumnIndex = -1;
+			// 画面の Load で列の位置を決めるまでは先頭の列（どのテーブルも VIEWIDX）です（InitializeHoteiGrid が Load の前に読みます）。
+			ColumnIndex = 0;
 		}
 
 		/// <summary>表示するか</summary>

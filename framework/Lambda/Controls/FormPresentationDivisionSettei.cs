@@ -7,8 +7,8 @@ namespace Hand.Fendevio.Lambda.Controls
 	using Hand.Fendevio.Hotei27;
 
 	/// <summary>
-	/// 提出区分の設定です。テーブルのレコードを sortColumn_ の順に、受給者番号・氏名・金額と「提出する」（提出区分の列が 1）で一覧にし、
-	/// OK でチェックを提出区分の列（1 / 0）に書き込みます。IsAutoSettei の画面では計算で決まるため表示だけです。
+	/// 提出区分の設定です。テーブルのレコードを sortColumn_ の順に、受給者番号・氏名・金額と「提出する」（提出区分の列が 0。画面の「提出する」「提出しない」の 0 / 1）で一覧にし、
+	/// OK でチェックを提出区分の列（0 / 1）に書き込みます。IsAutoSettei の画面では計算で決まるため表示だけです。
 	/// </summary>
 	public class FormPresentationDivisionSettei : Form
 	{
@@ -42,7 +42,7 @@ namespace Hand.Fendevio.Lambda.Controls
 				string mei = Value(r, _settei.Simei) + (_settei.IsPostMei && Value(r, _settei.YakusyokuMei) != "" ? "（" + Value(r, _settei.YakusyokuMei) + "）" : "");
 				decimal kingaku;
 				decimal.TryParse(Value(r, _settei.Kingaku), out kingaku);
-				grid.Rows.Add(Value(r, _settei.JyukyusyaNo), mei, kingaku.ToString("#,##0"), Value(r, _settei.TeisyutuKubun) == "1");
+				grid.Rows.Add(Value(r, _settei.JyukyusyaNo), mei, kingaku.ToString("#,##0"), Value(r, _settei.TeisyutuKubun) == "0");
 			}
 			buttonOK.Text = "OK";
 			buttonOK.Location = new Point(306, 318);
@@ -75,7 +75,7 @@ namespace Hand.Fendevio.Lambda.Controls
 				DataColumn c = _rows[0].Table.Columns[_settei.TeisyutuKubun];
 				for (int i = 0; i < _rows.Length; i++)
 				{
-					int v = Equals(grid.Rows[i].Cells[3].Value, true) ? 1 : 0;
+					int v = Equals(grid.Rows[i].Cells[3].Value, true) ? 0 : 1;
 					if (Value(_rows[i], c.ColumnName) != v.ToString()) _rows[i][c] = c.DataType == typeof(string) ? (object)v.ToString() : Convert.ChangeType(v, c.DataType);
 				}
 			}

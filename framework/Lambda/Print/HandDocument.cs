@@ -38,6 +38,9 @@ namespace Hand.Fendevio.Lambda.Print
 		/// <summary>印字できる範囲（1/100 インチ）</summary>
 		public Rectangle PrintableRect { get; set; }
 
+		/// <summary>このページ（1 から）だけを印刷します（0 はすべて）。</summary>
+		public int OnlyPageNo { get; set; }
+
 		/// <summary>印刷するページの数（BeginPrint で決まります）</summary>
 		public int PageCount { get { return _pages.Count; } }
 
@@ -62,6 +65,12 @@ namespace Hand.Fendevio.Lambda.Print
 				{
 					_pages.Add(new KeyValuePair<DrawClass, int>(d, p));
 				}
+			}
+			if (OnlyPageNo > 0 && OnlyPageNo <= _pages.Count)
+			{
+				KeyValuePair<DrawClass, int> only = _pages[OnlyPageNo - 1];
+				_pages.Clear();
+				_pages.Add(only);
 			}
 			if (_pages.Count > 0)
 			{

@@ -7,6 +7,15 @@ namespace Hand.Fendevio.Lambda
 	{
 		/// <summary>印字の設定</summary>
 		public PrintOption PrintOption { get; set; } = new PrintOption();
+
+		/// <summary>あて名の敬称（あて名印刷）</summary>
+		public int Keisyo { get; set; }
+
+		/// <summary>あて名印刷の種類（0 封筒、1 ラベル）</summary>
+		public int PrintType { get; set; }
+
+		/// <summary>ラベルの面数（0 12 面、1 24 面）</summary>
+		public int LabelMaisu { get; set; }
 	}
 
 	/// <summary>

@@ -89,10 +89,16 @@ namespace Hand.Fendevio.Lambda.Print
 		/// <summary>DLL からレイアウトの文字列を読みます。見つからなければ null です。</summary>
 		private static string ReadResource(string printdll_, string id_)
 		{
-			if (string.IsNullOrEmpty(printdll_) || string.IsNullOrEmpty(id_)) return null;
+			return ReadText(printdll_, id_ + ".layout");
+		}
+
+		/// <summary>DLL に埋め込まれた名前 name_ の文字列（帳票の一覧など）を読みます。見つからなければ null です。</summary>
+		internal static string ReadText(string printdll_, string name_)
+		{
+			if (string.IsNullOrEmpty(printdll_) || string.IsNullOrEmpty(name_)) return null;
 			Assembly asm = LoadAssembly(printdll_);
 			if (asm == null) return null;
-			using (Stream st = asm.GetManifestResourceStream(id_ + ".layout"))
+			using (Stream st = asm.GetManifestResourceStream(name_))
 			{
 				if (st == null) return null;
 				using (StreamReader sr = new StreamReader(st, Encoding.UTF8))

@@ -25,3 +25,21 @@ namespace Hand.Fendevio.Lambda.Print
 		PLAIN,
 	}
 }
+
+namespace Hand.Fendevio.Lambda.Print
+{
+	/// <summary>
+	/// 印刷のダイアログ（HandPrintDialogBase）の左のタブの番号です。
+	/// </summary>
+	public enum TPAGE
+	{
+		/// <summary>印刷</summary>
+		PRINT,
+		/// <summary>ページ設定</summary>
+		LAYOUT,
+		/// <summary>Excel 出力</summary>
+		EXCEL,
+		/// <summary>ヘッダー・フッター</summary>
+		HEAD_AND_FOOTER,
+	}
+}
