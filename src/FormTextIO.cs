@@ -159,7 +159,7 @@ namespace Hand.Fendevio.Hotei27
         /// <summary>
         /// A004 and A007 both target C14, and A005 and A006 both target C15. Each pair is the upper
         /// and lower line of one multi-line column: output splits the stored text at the line
-        /// break, and reading joins A005 and A006 back into C15.
+        /// break, and reading joins each pair back into its column.
         /// </summary>
         private string[,] KSITYO_MAPPING = new string[,]
         {
@@ -2010,8 +2010,8 @@ namespace Hand.Fendevio.Hotei27
                     case "KSITYO":
                         var KSITYO1Row = ((KSITYO_DataRows)row).KSITYO1Row;
                         KSITYO1Row.BeginEdit();
-                        bool upperTextEx = false, lowerTextEx = false;
-                        string uppderText = string.Empty, lowerText = string.Empty;
+                        bool upperTextEx = false, lowerTextEx = false, upper14Ex = false, lower14Ex = false;
+                        string uppderText = string.Empty, lowerText = string.Empty, upper14 = string.Empty, lower14 = string.Empty;
 
                         for (int i = 0; i < t_.FieldNoList.Count; i++)
                         {
@@ -2032,15 +2032,20 @@ namespace Hand.Fendevio.Hotei27
                                     case "KSITYO_D_1_C13":
                                         KSITYO1Row.C13 = InputCheck(row_[i], _cell);
                                         break;
-                                    case "KSITYO_D_1_C14":
-                                        KSITYO1Row.C14 = InputCheck(row_[i], _cell);
-                                        break;
                                     default:
                                         break;
                                 }
 
                                 switch (t_.IdentifierList[i])
                                 {
+                                    case "A004":
+                                        upper14Ex = true;
+                                        upper14 = InputCheck(row_[i], _cell);
+                                        break;
+                                    case "A007":
+                                        lower14Ex = true;
+                                        lower14 = InputCheck(row_[i], _cell);
+                                        break;
                                     case "A005":
                                         upperTextEx = true;
                                         uppderText = InputCheck(row_[i], _cell);
@@ -2057,6 +2062,10 @@ namespace Hand.Fendevio.Hotei27
                         if (upperTextEx || lowerTextEx)
                         {
                             KSITYO1Row.C15 = GetMultilineStr_ForSetTextDataProc(upperTextEx, lowerTextEx, uppderText, lowerText, KSITYO1Row.C15);
+                        }
+                        if (upper14Ex || lower14Ex)
+                        {
+                            KSITYO1Row.C14 = GetMultilineStr_ForSetTextDataProc(upper14Ex, lower14Ex, upper14, lower14, KSITYO1Row.C14);
                         }
                         KSITYO1Row.EndEdit();
                         break;

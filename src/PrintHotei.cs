@@ -92,6 +92,12 @@ namespace Hand.Fendevio.Hotei27
 			{ "NHOSYU", "PrintNHOSYU" },
 			{ "NHOSYU_1", "PrintNHOSYU" },
 			{ "NHOSYU_2", "PrintNHOSYU" },
+			// 給与所得の源泉徴収票等の法定調書合計表（合計分・追加分・訂正分・無効分）
+			{ "GHOTEI", "PrintGHOTEI" },
+			{ "GHOTEI_1", "PrintGHOTEI" },
+			{ "GHOTEI_2", "PrintGHOTEI" },
+			{ "GHOTEI_3", "PrintGHOTEI" },
+			{ "GHOTEI_4", "PrintGHOTEI" },
 			// マイナンバー確認一覧
 			{ "CFMLST", "PrintCFMLST" },
 		};

@@ -271,6 +271,13 @@ namespace Hand.Fendevio.Lambda.Print
 					break;
 				default:
 					if (!SetFieldText(outrec_, recno_)) return false;
+					if (outrec_.Text.Length < outrec_.Lines)
+					{
+						// 行数のある項目は、判定処理が読み書きする行の分だけ要素を持たせる
+						string[] text = new string[outrec_.Lines];
+						for (int i = 0; i < text.Length; i++) text[i] = i < outrec_.Text.Length ? outrec_.Text[i] : string.Empty;
+						outrec_.Text = text;
+					}
 					if (outrec_.IsMynumber && onGetMynumber != null && DataManager != null)
 					{
 						string number = onGetMynumber(ref outrec_, outrec_.Text[0], DataManager.CipherD);
@@ -427,7 +434,7 @@ namespace Hand.Fendevio.Lambda.Print
 		private static void DrawText(Graphics g, OutRecClass outrec_)
 		{
 			string[] lines = outrec_.Text ?? new string[0];
-			string text = string.Join("\n", lines);
+			string text = string.Join("\n", lines).TrimEnd('\n');
 			int digits = outrec_.OutFormat.固定桁数;
 			if (outrec_.IsMinus)
 			{

@@ -29,7 +29,7 @@ namespace Hand.Fendevio.Lambda.Print
 	/// 種類(F 項目 / L 文字 / B 枠 / H 横線)、フィールド名、ページ(0 は全ページ)、X、Y、幅、高さ、文字の大きさ、
 	/// 揃え(横 L/C/R と縦 T/M/B)、ラベル、個別判定要素、オプション(空白区切り)。
 	/// オプション: cond(条件あり) nodata(実体なし) fmt=書式 digits=固定桁数 dec=小数以下桁数 zero=print|blank|cond
-	/// rows=明細行数 pitch=行の間隔 target=対象ビット mynumber color=色 noframe bold
+	/// rows=明細行数 pitch=行の間隔 target=対象ビット mynumber lines=文字の行数 color=色 noframe bold
 	/// ラベルと個別判定要素の中の改行・タブ・\ は \n・\t・\\ と書きます。
 	/// </remarks>
 	public class OutRecClass
@@ -148,6 +148,9 @@ namespace Hand.Fendevio.Lambda.Print
 		internal string ZeroMode { get; set; }
 		/// <summary>マイナンバーの項目か（値をマイナンバーの ID として引きます）</summary>
 		internal bool IsMynumber { get; set; }
+
+		/// <summary>文字の行数（レイアウトの lines=。Text はこの数だけ要素を持ち、判定処理が 2 行目以降を読み書きできます）</summary>
+		internal int Lines { get; set; }
 		/// <summary>枠を描くか</summary>
 		internal bool Frame { get; set; }
 
@@ -200,6 +203,7 @@ namespace Hand.Fendevio.Lambda.Print
 						case "pitch": o.Pitch = ToFloat(val); break;
 						case "target": o.Target.Bits = ToInt(val); break;
 						case "mynumber": o.IsMynumber = true; break;
+						case "lines": o.Lines = ToInt(val); break;
 						case "color": o.Color = Color.FromName(val); break;
 						case "noframe": o.Frame = false; break;
 						case "bold": bold = true; break;
@@ -239,6 +243,7 @@ namespace Hand.Fendevio.Lambda.Print
 			if (Rows > 1) opts.Add("rows=" + Rows.ToString(CultureInfo.InvariantCulture) + " pitch=" + ToText(Pitch));
 			if (Target.Bits != 15) opts.Add("target=" + Target.Bits.ToString(CultureInfo.InvariantCulture));
 			if (IsMynumber) opts.Add("mynumber");
+			if (Lines > 0) opts.Add("lines=" + Lines.ToString(CultureInfo.InvariantCulture));
 			if (Color != Color.Black && Color.IsNamedColor) opts.Add("color=" + Color.Name);
 			if (!Frame) opts.Add("noframe");
 			if (Font != null && Font.Bold) opts.Add("bold");

@@ -1,0 +1,326 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Hand.Fendevio.Hotei27;
+using Hand.Fendevio.Lambda;
+using Hand.Fendevio.Lambda.Print;
+using Xunit;
+
+namespace Hotei27.Tests
+{
+	/// <summary>帳票（Print* クラス）: 印刷のダイアログや画面から PrintHotei を通して、入力したデータのページを描きます。</summary>
+	public class ReportTests
+	{
+		/// <summary>描いた 1 項目（判定処理の後の文字・印字するか・色）</summary>
+		public class Drawn
+		{
+			public string Text;
+			public bool IsPrint;
+			public Color Color;
+		}
+
+		/// <summary>表 table に行を 1 つ加えます（VIEWIDX と C1 は viewidx、ほかは values の 列, 値 の組）。</summary>
+		private static DataRow Add(DataManager d, string table, int viewidx, params object[] values)
+		{
+			DataTable t = d.T.Tables[table];
+			DataRow r = t.NewRow();
+			r["VIEWIDX"] = viewidx;
+			if (t.Columns.Contains("C1")) r["C1"] = viewidx;
+			for (int i = 0; i < values.Length; i += 2) r[(string)values[i]] = Convert.ChangeType(values[i + 1], t.Columns[(string)values[i]].DataType, System.Globalization.CultureInfo.InvariantCulture);
+			t.Rows.Add(r);
+			return r;
+		}
+
+		/// <summary>
+		/// 文書の描画クラスを印刷のとおり 1 ページずつ Bitmap に描き、項目ごとに最後に描いた結果を返します（同じ項目はページの順に後のもの）。
+		/// </summary>
+		private static Dictionary<string, List<Drawn>> Draw(IEnumerable<DrawClass> draws)
+		{
+			Dictionary<string, List<Drawn>> result = new Dictionary<string, List<Drawn>>();
+			foreach (DrawClass dc in draws)
+			{
+				dc.onInjiColor += (ref OutRecClass o) =>
+				{
+					string key = o.FieldName.ToString();
+					if (!result.ContainsKey(key)) result[key] = new List<Drawn>();
+					result[key].Add(new Drawn { Text = string.Join("\n", o.Text ?? new string[0]), IsPrint = o.IsPrint, Color = o.Color });
+				};
+				dc.PrintAction = PrintAction.PrintToPreview;
+				for (int p = 1; p <= Math.Max(1, dc.MaxPageNo); p++)
+				{
+					dc.CurPageNo = p;
+					using (Bitmap bmp = new Bitmap(600, 850))
+					using (Graphics g = Graphics.FromImage(bmp))
+					{
+						dc.Draw(g);
+					}
+				}
+			}
+			return result;
+		}
+
+		/// <summary>PrintHotei の文書（プレビューと同じもの）を描きます。</summary>
+		private static Dictionary<string, List<Drawn>> Draw(DataManager d, string id, int index, bool[] items)
+		{
+			HandDocument doc = new PrintHotei(d).CreateDocument(id, index, items);
+			Assert.NotNull(doc);
+			return Draw(doc.DrawClassList.Cast<DrawClass>());
+		}
+
+		/// <summary>項目 field の印字した文字（印字しないものは除く）</summary>
+		private static string[] Printed(Dictionary<string, List<Drawn>> drawn, string field)
+		{
+			List<Drawn> l;
+			return drawn.TryGetValue(field, out l) ? l.Where(x => x.IsPrint).Select(x => x.Text).ToArray() : new string[0];
+		}
+
+		/// <summary>社員（KSYAIN1, C1 = VIEWIDX = viewidx）と年末調整の表（KOBETU1-7）の行を入れます（社員の画面が作る行）。</summary>
+		private static void AddSyain(DataManager d, int viewidx, string name, decimal tax)
+		{
+			Add(d, "KSYAIN1", viewidx, "C14", name);
+			foreach (string t in new[] { "KOBETU1", "KOBETU2", "KOBETU3", "KOBETU4", "KOBETU5", "KOBETU7" }) Add(d, t, viewidx);
+			Add(d, "KOBETU6", viewidx, "C1066", tax);
+		}
+
+		[Theory]
+		[InlineData("GENHYO", "KOBETU_D_2_C1066")]
+		[InlineData("GENHYO_9", "KOBETU_D_2_C1066")]
+		[InlineData("GENHYO_5", "KOBETU_D_2_C1066")]
+		[InlineData("GENHYO_1", "KOBETU_D_2_C1066")]
+		[InlineData("GENHYO_2", "KOBETU_D_2_C1066")]
+		[InlineData("GENHYO_3", "KOBETU_D_2_C1066")]
+		[InlineData("GENHYO_7", "KOBETU_D_2_C1066")]
+		[InlineData("GENHYO_8", "KOBETU_D_2_C1066")]
+		[InlineData("KGENBO_2", "KOBETU_D_6_C1066")]
+		[InlineData("SHUYOU_1", null)]
+		[InlineData("SHOKEN", null)]
+		public void EmployeeReportsPrintTheSelectedEmployee(string id, string taxField)
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				AddSyain(f.DataManager, 1, "山田太郎", 345678m);
+				AddSyain(f.DataManager, 2, "鈴木花子", 12000m);
+				// 2 人目だけを選ぶ
+				var drawn = Draw(f.DataManager, id, -1, new[] { false, true });
+				Assert.Contains("鈴木花子", Printed(drawn, "KSYAIN_D_1_C14"));
+				Assert.DoesNotContain("山田太郎", Printed(drawn, "KSYAIN_D_1_C14"));
+				if (taxField != null) Assert.Contains("12,000", Printed(drawn, taxField));
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
+		public void GenhyoFourToASheetAndTheDecisionNoticeInPairs()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				for (int i = 1; i <= 5; i++) AddSyain(f.DataManager, i, "社員" + i, 1000m * i);
+				HandDocument doc = new PrintHotei(f.DataManager).CreateDocument("GENHYO_1", -1, new[] { true, true, true, true, true });
+				// 4 人で 1 枚、5 人目は 2 枚目（1 人目の欄）
+				Assert.Equal(2, doc.DrawClassList.Count);
+				var drawn = Draw(doc.DrawClassList.Cast<DrawClass>().Skip(1));
+				Assert.Equal(new[] { "社員5" }, Printed(drawn, "KSYAIN_D_1_C14"));
+				// 決定通知書（GENHYO_5）は 1 人ずつ 2 枚目（GENHYO_6）と組にする
+				doc = new PrintHotei(f.DataManager).CreateDocument("GENHYO_5", -1, new[] { true, false, true });
+				Assert.Equal(new[] { "GENHYO_5", "GENHYO_6", "GENHYO_5", "GENHYO_6" }, doc.DrawClassList.Cast<DrawClass>().Select(x => x.ID).ToArray());
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
+		public void GenhyoConditionsZeroTaxInvalidMarkAndCorrectionColor()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				DataManager d = f.DataManager;
+				AddSyain(d, 1, "山田太郎", 0m);
+				AddSyain(d, 2, "鈴木花子", 5000m);
+				// 源泉徴収税額が 0 の人の差引徴収税額（C1070）は空欄、税額のある人は 0 を印字する
+				Assert.Empty(Printed(Draw(d, "GENHYO", 1, null), "KOBETU_D_2_C1070"));
+				Assert.Equal(new[] { "0" }, Printed(Draw(d, "GENHYO", 2, null), "KOBETU_D_2_C1070"));
+				// 区分（C1050）の「無　効」は訂正分のデータ（KKIHON_T_1_1_7 = 1）でだけ「無効」と赤で印字する
+				d.T.Tables["KOBETU6"].Rows[0]["C1050"] = "無　効";
+				Assert.Empty(Printed(Draw(d, "GENHYO_1", -1, new[] { true }), "KOBETU_D_2_C1050"));
+				d["KKIHON_T_1_1_7"].I = 1;
+				List<Drawn> kubun = Draw(d, "GENHYO_1", -1, new[] { true })["KOBETU_D_2_C1050"];
+				Assert.Equal("無効", kubun[0].Text);
+				Assert.Equal(Color.Red, kubun[0].Color);
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Theory]
+		[InlineData("SIYORY", "SIYORY1", "C88", "SIYORY_D_1_C88")]
+		[InlineData("YZRIUK", "YZRIUK1", "C98", "YZRIUK_D_1_C98")]
+		[InlineData("ASSENN", "ASSENN1", "C61", "ASSENN_D_1_C61")]
+		[InlineData("HIKYJU", "HIKYJU1", "C84", "HIKYJU_D_1_C84")]
+		[InlineData("HAITOU", "HAITOU1", "C26", "HAITOU_D_1_C26")]
+		[InlineData("TAISYK", "TAISYK1", "C30", "TAISYK_D_1_C30")]
+		[InlineData("TAISYK_2", "TAISYK1", "C30", "TAISYK_D_1_C30")]
+		[InlineData("HOUSYU", "HOUSYU1", "C114", "HOUSYU_D_1_C114")]
+		[InlineData("SOKATU", "KSITYO1", "C12", "KSITYO_D_1_C12")]
+		[InlineData("SOKATU_1", "KSITYO1", "C12", "KSITYO_D_1_C12")]
+		[InlineData("SOKATU_3", "KSITYO1", "C12", "KSITYO_D_1_C12")]
+		public void PaymentReportsPrintTheCheckedRecords(string id, string table, string column, string field)
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				DataManager d = f.DataManager;
+				Add(d, "KJUKYU1", 1, "C12", "受給者一");
+				Add(d, "KJUKYU1", 2, "C12", "受給者二");
+				bool text = d.T.Tables[table].Columns[column].DataType == typeof(string);
+				Add(d, table, 1, column, text ? "一件目" : "111111");
+				Add(d, table, 2, column, text ? "二件目" : "222222");
+				string[] printed = Printed(Draw(d, id, -1, new[] { false, true }), field);
+				Assert.Contains(text ? "二件目" : "222,222", printed);
+				Assert.DoesNotContain(text ? "一件目" : "111,111", printed);
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Theory]
+		[InlineData("NIPPAN", "NIPPAN1", "NIPPAN_D_1_C11", "2,000", 1)]
+		[InlineData("NNOTOK", "NNOTOK1", "NNOTOK_D_1_C11", "2,000", 0)]
+		[InlineData("NHOSYU", "NHOSYU1", "NHOSYU_D_1_C13", "2000", 1)]
+		public void PaymentSlipsPrintTheMonthEntered(string id, string table, string field, string expected, int tokurei)
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				DataManager d = f.DataManager;
+				// 基本情報: 納期の特例は 1～6 月・7～12 月とも「無」（1）、納期特例用は「有」（0）で 1～6 月・7～12 月
+				d["KKIHON_T_1_1_6"].I = tokurei;
+				d["KKIHON_T_1_1_18"].I = tokurei;
+				d["KKIHON_T_1_1_10"].I = 1;
+				d["KKIHON_T_1_1_12"].I = 6;
+				d["KKIHON_T_1_1_14"].I = 7;
+				d["KKIHON_T_1_1_16"].I = 12;
+				for (int m = 1; m <= 12; m++) Add(d, table, m, field.Substring(field.LastIndexOf('_') + 1), m * 1000);
+				// 2 つ目の月（表示順 2）だけを選ぶ
+				string[] printed = Printed(Draw(d, id, -1, new[] { false, true }), field);
+				Assert.Equal(new[] { expected }, printed.Distinct().ToArray());
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
+		public void MonthlyDetailsPrintThePeriodOfEveryEmployee()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				DataManager d = f.DataManager;
+				// 給与・賞与の明細: 処理月（ViewIndex 1 = 2 月分）の列 C14nn を 1 行ずつ、最後に合計の行
+				Add(d, "KMESAI1", 1, "C14", "山田太郎", "C1401", 250000);
+				Add(d, "KMESAI1", 2, "C14", "鈴木花子", "C1401", 180000);
+				d.ForcedInvokeCalculate("KMESAI");
+				var drawn = Draw(d, "KMESAI", 1, null);
+				Assert.Equal(new[] { "山田太郎", "鈴木花子" }, Printed(drawn, "KMESAI_D_1_C14").Take(2).ToArray());
+				Assert.Contains("430,000", Printed(drawn, "KMESAI_D_1_C1301"));
+				// 源泉徴収簿の月別明細
+				Add(d, "KOBETU1", 1, "C14", "山田太郎", "C141", 250000);
+				drawn = Draw(d, "TMESAI", 0, null);
+				Assert.Contains("山田太郎", Printed(drawn, "KOBETU_D_1_C14"));
+				Assert.Contains("250,000", Printed(drawn, "KOBETU_D_1_C141"));
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
+		public void SummaryPrintsTheTabOfTheOcrOption()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				DataManager d = f.DataManager;
+				d["GHOTEI_T_1_1_2"].S = "1200000";
+				d["GHOTEI_T_2_1_2"].S = "3400000";
+				d["GHOTEI_T_4_1_2"].S = "4600000";
+				d["X_ZEIRISHINM"].S = "税理士一郎";
+				Dictionary<string, List<Drawn>> drawn = null;
+				TestEnv.OnNextDialog(dlg =>
+				{
+					// 訂正分の OCR 印刷: 訂正分を選び、税理士の署名は印刷しない
+					All(dlg).OfType<RadioButton>().Single(r => r.Name == "radioOption2").Checked = true;
+					MethodInfo test = dlg.GetType().GetMethod("OnGetTestDocument", BindingFlags.Instance | BindingFlags.NonPublic);
+					HandDocument doc = (HandDocument)test.Invoke(dlg, null);
+					((COMMONGOKEIH)doc.DrawClassList[0]).IsZeirishiPrint = false;
+					drawn = Draw(doc.DrawClassList.Cast<DrawClass>());
+					dlg.Close();
+				});
+				f.Toolbars.PerformToolClick(f.Toolbars.Tools["OCRGKT_ITIRAN"]);
+				Assert.Equal(new[] { "3,400,000" }, Printed(drawn, "GHOTEI_T_2_1_2"));
+				Assert.False(drawn.ContainsKey("GHOTEI_T_1_1_2"));
+				Assert.Empty(Printed(drawn, "X_ZEIRISHINM"));
+				// 合計分・追加分は合計表の画面の「合計」「追加」のタブ
+				Assert.Contains("4,600,000", Printed(Draw(d, "GHOTEI", -1, null), "GHOTEI_T_4_1_2"));
+				Assert.Contains("税理士一郎", Printed(Draw(d, "GHOTEI", -1, null), "X_ZEIRISHINM"));
+				Assert.Contains("1,200,000", Printed(Draw(d, "GHOTEI_2", -1, null), "GHOTEI_T_1_1_2"));
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Theory]
+		[InlineData("SIYORY_1", "SIYORY1", "C88", "SIYORY_D_1_C88")]
+		[InlineData("YZRIUK_1", "YZRIUK1", "C98", "YZRIUK_D_1_C98")]
+		[InlineData("ASSENN_1", "ASSENN1", "C61", "ASSENN_D_1_C61")]
+		[InlineData("HIKYJU_1", "HIKYJU1", "C84", "HIKYJU_D_1_C84")]
+		[InlineData("HAITOU_2", "HAITOU1", "C26", "HAITOU_D_1_C26")]
+		[InlineData("TAISYK_1", "TAISYK1", "C30", "TAISYK_D_1_C30")]
+		[InlineData("HOUSYU_1", "HOUSYU1", "C114", "HOUSYU_D_1_C114")]
+		public void CorrectionReportsPrintTheCorrectedRecordsChecked(string id, string table, string column, string field)
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				DataManager d = f.DataManager;
+				d["KKIHON_T_1_1_7"].I = 1;
+				Add(d, "KJUKYU1", 1, "C12", "受給者一");
+				Add(d, "KJUKYU1", 2, "C12", "受給者二");
+				Add(d, table, 1, column, 111111);
+				Add(d, table, 2, column, 222222);
+				// 白紙印刷(訂正分)の一覧の選び方（選んだか・表示順・訂正の種類）で 2 件目だけを選ぶ
+				PrintClass p = PrintHotei.Load(id, d, false);
+				p.SetSelectedItems(new List<bool> { false, true }, new List<int> { 1, 2 }, new List<string> { "訂正", "訂正" });
+				string[] printed = Printed(Draw(p.DrawClasses), field);
+				Assert.Contains("222,222", printed);
+				Assert.DoesNotContain("111,111", printed);
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
+		public void OnePersonPaymentsPreviewListsThePaymentsOfTheRecipient()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				DataManager d = f.DataManager;
+				Add(d, "KJUKYU1", 1, "C12", "受給者一");
+				Add(d, "KJUKYU1", 2, "C12", "受給者二");
+				Add(d, "GOTRAN1", 2, "C1", 1);
+				var drawn = Draw(d, "HITORI", 2, null);
+				Assert.Contains("受給者二", Printed(drawn, "KJUKYU_D_1_C12"));
+			}
+			finally { f.Dispose(); }
+		}
+
+		private static IEnumerable<Control> All(Control c)
+		{
+			foreach (Control x in c.Controls)
+			{
+				yield return x;
+				foreach (Control y in All(x)) yield return y;
+			}
+		}
+	}
+}
