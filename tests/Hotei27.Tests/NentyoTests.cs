@@ -1,0 +1,257 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Hand.Fendevio.Hotei27;
+using Hand.Fendevio.Lambda;
+using Hand.Fendevio.Lambda.Controls;
+using Xunit;
+
+namespace Hotei27.Tests
+{
+	/// <summary>年末調整の画面：個別入力（C1）、給与・賞与の明細（C2）、源泉徴収簿の月別明細（C3）</summary>
+	public class NentyoTests
+	{
+		/// <summary>社員情報の画面で社員を 1 人入力します（社員No. と氏名）。</summary>
+		private static DataRow EnterEmployee(FormMain f, string no, string name)
+		{
+			f.MDIFormShow("KSYAIN", "KIHON", "社員情報");
+			Application.DoEvents();
+			FormMDIBaseHotei s = (FormMDIBaseHotei)f.SearchChildForm("KSYAIN_KIHON");
+			if (f.DataManager.T.Tables["KSYAIN1"].Select("C11 <> 0").Length > 0)
+			{
+				((Button)s.Controls.Find("button1", true)[0]).PerformClick();	// 追加
+				Application.DoEvents();
+			}
+			Type_(s, "KSYAIN_D_1_C11", no);
+			Type_(s, "KSYAIN_D_1_C14", name);
+			return f.DataManager.T.Tables["KSYAIN1"].Select("", "VIEWIDX").Last();
+		}
+
+		/// <summary>項目 fno に移って text を入力し、確定します。</summary>
+		private static void Type_(FormMDIBase s, string fno, string text, int row = 0)
+		{
+			s.MoveFieldNo(fno, row);
+			Control ed = s.ActiveControl;
+			ed.Text = text;
+			((IInputCompo)ed).LeaveCell();
+			Application.DoEvents();
+		}
+
+		private static DataRow Linked(FormMain f, string table, DataRow syain)
+		{
+			return f.DataManager.T.Tables[table].Select("VIEWIDX = " + syain["C1"])[0];
+		}
+
+		[Fact]
+		public void KobetuOpensFromTheTreeWithTheTabsOfTheSettingsAndTakesYearEndData()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				DataRow syain = EnterEmployee(f, "7", "年調太郎");
+				f.DataManager["X_NENBUN"].I = 27;
+				((Table_KSYAIN)f.SearchChildForm("KSYAIN_KIHON")).ToolBarExecuteTeisyutuKubun(null, EventArgs.Empty);
+				Application.DoEvents();
+				Table_KOBETU k = (Table_KOBETU)f.SearchChildForm("KOBETU_NENTYO");
+				Assert.NotNull(k);
+				// 保険料控除申告書を使う・27 年分・新規分・eLTAX を使う
+				string[] keys = k.ultraTabControl1.Tabs.Select(t => t.Key).ToArray();
+				Assert.Equal(new[] { "給料・手当等", "扶養控除等", "保険料控除申告書", "年末調整_25以降", "源泉徴収票_新規_eLTax" }, keys);
+				Assert.Equal("年調太郎", k.ToolBarDataSelect.comboBoxKobetu.Text);
+
+				// 給料・手当等（源泉徴収簿）と扶養控除等（配偶者の所得）の 2 つのタブに入力
+				Type_(k, "KOBETU_D_1_C141", "300000");
+				Type_(k, "KOBETU_D_2_C427", "500000");
+				Assert.Equal(300000m, Linked(f, "KOBETU1", syain)["C141"]);
+				Assert.Equal(500000m, Linked(f, "KOBETU2", syain)["C427"]);
+				Assert.Equal(300000m, f.DataManager["TMESAI_T_1_1_1"].C);
+				Assert.Equal("年調太郎", Linked(f, "KOBETU1", syain)["C14"]);
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
+		public void KobetuKeepsTheCorrectionAndPreviousTabsForCorrections()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				EnterEmployee(f, "1", "訂正花子");
+				f.DataManager["X_NENBUN"].I = 28;
+				f.DataManager["KKIHON_T_1_1_4"].I = 1;	// 保険料控除申告書を使わない
+				f.DataManager["KKIHON_T_1_1_7"].I = 1;	// 訂正分
+				f.DataManager["KKIHON_T_1_1_8"].I = 1;	// eLTAX を使わない
+				f.MDIFormShow("KOBETU", "NENTYO", "個別入力");
+				Application.DoEvents();
+				Table_KOBETU k = (Table_KOBETU)f.SearchChildForm("KOBETU_NENTYO");
+				Assert.Equal(new[] { "給料・手当等", "扶養控除等", "保険料控除等", "年末調整_25以降", "源泉徴収票_訂正", "前回提出分" },
+					k.ultraTabControl1.Tabs.Select(t => t.Key).ToArray());
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
+		public void KmesaiCopiesTheLastMonthAndIntoTheWithholdingLedger()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				DataRow syain = EnterEmployee(f, "3", "明細次郎");
+				f.MDIFormShow("KMESAI", "NENTYO", "給与・賞与の明細");
+				Application.DoEvents();
+				Table_KMESAI m = (Table_KMESAI)f.SearchChildForm("KMESAI_NENTYO");
+				DataRow mesai = Linked(f, "KMESAI1", syain);
+				Assert.Equal("明細次郎", mesai["C14"]);
+
+				// １月：項目01 と 03
+				Type_(m, "KMESAI_D_1_C1301", "250000");
+				Type_(m, "KMESAI_D_1_C1303", "260000");
+				Assert.Equal(260000m, f.DataManager["KMESAI_T_1_1_3"].C);
+				// ２月に替えて、前月分をコピー（項目01 だけ）
+				m.toolBarDataSelect41.comboBoxSyoriTuki.SelectedIndex = 1;
+				Application.DoEvents();
+				Assert.True(m.toolBarDataSelect41.buttonZengetsuCopy.Enabled);
+				TestEnv.OnNextDialog(d => { ((FormCopyLastMonth1)d).checkBox2.Checked = true; d.DialogResult = DialogResult.OK; });
+				m.toolBarDataSelect41.buttonZengetsuCopy.PerformClick();
+				Assert.Equal(250000m, mesai["C1401"]);
+				Assert.Equal(0m, mesai["C1403"]);
+				Assert.Equal(250000m, f.DataManager["KMESAI_T_1_2_1"].C);
+				Type_(m, "KMESAI_D_1_C1403", "270000");
+
+				// 源泉徴収簿へコピー（今の処理月の２月は選ばれた状態で開き、１月も選ぶ）
+				TestEnv.OnNextDialog(d =>
+				{
+					FormCopyGensen g = (FormCopyGensen)d;
+					Assert.True(g.checkBox3.Checked);
+					g.checkBox2.Checked = true;
+					d.DialogResult = DialogResult.OK;
+				});
+				m.toolBarDataSelect41.buttonGensenCopy.PerformClick();
+				DataRow ledger = Linked(f, "KOBETU1", syain);
+				Assert.Equal(260000m, ledger["C141"]);
+				Assert.Equal(270000m, ledger["C142"]);
+				Assert.Equal(260000m, f.DataManager["TMESAI_T_1_1_1"].C);
+
+				// 源泉徴収簿の月別明細で見る（２月）
+				f.MDIFormShow("TMESAI", "NENTYO", "源泉徴収簿の月別明細");
+				Application.DoEvents();
+				Table_TMESAI t = (Table_TMESAI)f.SearchChildForm("TMESAI_NENTYO");
+				t.toolBarDataSelect41.comboBoxSyoriTuki.SelectedIndex = 1;
+				Application.DoEvents();
+				Assert.Equal("KOBETU_D_1_C142", t.RowList.meisai.Cells[2].FieldName);
+				Assert.Equal("270000", t.RowList.meisai.GetData("KOBETU_D_1_C142", 0));
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
+		public void TmesaiCopiesTheLastMonthAndTotalsTheMonth()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				DataRow a = EnterEmployee(f, "1", "甲");
+				DataRow b = EnterEmployee(f, "2", "乙");
+				f.MDIFormShow("TMESAI", "NENTYO", "源泉徴収簿の月別明細");
+				Application.DoEvents();
+				Table_TMESAI t = (Table_TMESAI)f.SearchChildForm("TMESAI_NENTYO");
+				Assert.False(t.toolBarDataSelect41.buttonZengetsuCopy.Enabled);	// １月には前月がない
+				Type_(t, "KOBETU_D_1_C141", "200000", 0);
+				Type_(t, "KOBETU_D_1_C141", "150000", 1);
+				Type_(t, "KOBETU_D_1_C161", "30000", 0);
+				Assert.Equal(350000m, f.DataManager["TMESAI_T_1_1_1"].C);
+
+				t.toolBarDataSelect41.comboBoxSyoriTuki.SelectedIndex = 1;
+				Application.DoEvents();
+				TestEnv.OnNextDialog(d => { ((FormCopyLastMonth2)d).checkBox2.Checked = true; d.DialogResult = DialogResult.OK; });
+				t.toolBarDataSelect41.buttonZengetsuCopy.PerformClick();
+				Assert.Equal(200000m, Linked(f, "KOBETU1", a)["C142"]);
+				Assert.Equal(150000m, Linked(f, "KOBETU1", b)["C142"]);
+				Assert.Equal(0m, Linked(f, "KOBETU1", a)["C162"]);	// 選ばなかった列はコピーしない
+				Assert.Equal(350000m, f.DataManager["TMESAI_T_1_2_1"].C);
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
+		public void LettersInAnAmountAreRefusedWithAMessage()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				DataRow syain = EnterEmployee(f, "5", "入力三郎");
+				f.MDIFormShow("KMESAI", "NENTYO", "給与・賞与の明細");
+				Application.DoEvents();
+				Table_KMESAI m = (Table_KMESAI)f.SearchChildForm("KMESAI_NENTYO");
+				Type_(m, "KMESAI_D_1_C1301", "1000");
+				TestEnv.LastMessage = null;
+				m.MoveFieldNo("KMESAI_D_1_C1301", 0);
+				m.ActiveControl.Text = "abc";
+				Assert.False(m.ValidateChildren());
+				Assert.NotNull(TestEnv.LastMessage);
+				Assert.Equal(1000m, Linked(f, "KMESAI1", syain)["C1301"]);
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
+		public void EnteredYearEndDataSurvivesSaveAndReopen()
+		{
+			string path = TestEnv.TempFile("nentyo.hotei");
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				DataRow syain = EnterEmployee(f, "9", "保存四郎");
+				f.MDIFormShow("KMESAI", "NENTYO", "給与・賞与の明細");
+				Application.DoEvents();
+				Type_((FormMDIBase)f.SearchChildForm("KMESAI_NENTYO"), "KMESAI_D_1_C1303", "123456");
+				f.DataManager.FilePath = path;
+				f.Toolbars.PerformToolClick(f.Toolbars.Tools["保存"]);
+				Assert.False(f.DataManager.Modified);
+			}
+			finally { f.Dispose(); }
+			FormMain g = new FormMain { OpenAtStart = path };
+			g.Show();
+			Application.DoEvents();
+			try
+			{
+				g.MDIFormShow("KMESAI", "NENTYO", "給与・賞与の明細");
+				Application.DoEvents();
+				Table_KMESAI m = (Table_KMESAI)g.SearchChildForm("KMESAI_NENTYO");
+				Assert.Equal("123456", m.RowList.meisai.GetData("KMESAI_D_1_C1303", 0));
+				Assert.Equal(123456m, g.DataManager["KMESAI_T_1_1_3"].C);
+			}
+			finally { g.Dispose(); }
+		}
+
+		[Fact]
+		public void SpouseAgeComesFromTheBirthDateAndTheIncomeLimitClosesTheDeduction()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				DataRow syain = EnterEmployee(f, "8", "配偶者あり");
+				f.DataManager["X_NENBUN"].I = 27;
+				f.MDIFormShow("KOBETU", "NENTYO", "個別入力");
+				Application.DoEvents();
+				Table_KOBETU k = (Table_KOBETU)f.SearchChildForm("KOBETU_NENTYO");
+				Type_(k, "KOBETU_D_2_C423", "昭和");
+				Type_(k, "KOBETU_D_2_C424", "50");
+				Type_(k, "KOBETU_D_2_C425", "4");
+				Type_(k, "KOBETU_D_2_C426", "1");
+				DataRow kobetu2 = Linked(f, "KOBETU2", syain);
+				Assert.Equal(40, kobetu2["C420"]);
+				Assert.Equal("同居", kobetu2["C428"]);
+				Assert.Equal("一般", kobetu2["C429"]);
+
+				// 所得の見積額が 38 万円を超えると、同居と区分は空になり入力できない
+				Type_(k, "KOBETU_D_2_C427", "400000");
+				Assert.Equal("", kobetu2["C428"]);
+				Assert.Equal("", kobetu2["C429"]);
+				Assert.Equal((byte)1, kobetu2["A_C428"]);
+			}
+			finally { f.Dispose(); }
+		}
+	}
+}
