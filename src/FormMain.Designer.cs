@@ -468,6 +468,14 @@ namespace Hand.Fendevio.Hotei27
 		}
 
 		/// <summary>
+		/// 新しいデータの単一項目の既定値です（納期の特例は上期・下期とも「無」）。
+		/// </summary>
+		protected override Dictionary<string, string> DefaultItems
+		{
+			get { return new Dictionary<string, string> { { "KKIHON_T_1_1_6", "1" }, { "KKIHON_T_1_1_18", "1" } }; }
+		}
+
+		/// <summary>
 		/// マイナンバーの情報を初期化します。
 		/// </summary>
 		private void InitMynumberInfo()

@@ -92,8 +92,15 @@ namespace Hand.Fendevio.Lambda
 		protected virtual void DefaultValueSet()
 		{
 			if (_dataManager["X_NENBUN"].S == "") _dataManager["X_NENBUN"].I = _dataManager.Edition - 1988;
+			foreach (KeyValuePair<string, string> kv in DefaultItems)
+			{
+				if (_dataManager[kv.Key].S == "") _dataManager[kv.Key].S = kv.Value;
+			}
 			DefaultValueSetProc(_dataManager.T.Tables[DataManager.ITEMS], null);
 		}
+
+		/// <summary>製品の単一項目の既定値（項目名, 値）です。</summary>
+		protected virtual Dictionary<string, string> DefaultItems { get { return new Dictionary<string, string>(); } }
 
 		/// <summary>table の行（row が null なら全行）の空の列に列の既定値を入れます。</summary>
 		protected void DefaultValueSetProc(DataTable table, DataRow row)

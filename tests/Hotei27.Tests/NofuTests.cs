@@ -210,6 +210,7 @@ namespace Hotei27.Tests
 				f.DataManager["KKIHON_T_1_1_6"].S = "1";
 				f.DataManager["KKIHON_T_1_1_18"].S = "0";
 				f.DataManager["NIPPAN_T_1_1_1"].S = "麹町";
+				f.SetMenuList("NOFU", "納付書");
 				// 半期の 2 行は初めて開いたときに作られます（一覧はその次の表示から）
 				Click(f, "NNOTOK_NOFU");
 				f.ChildFormClose("NNOTOK_NOFU");

@@ -197,13 +197,16 @@ namespace Hotei27.Tests
 			try
 			{
 				DataManager d = f.DataManager;
-				// 基本情報: 納期の特例は 1～6 月・7～12 月とも「無」（1）、納期特例用は「有」（0）で 1～6 月・7～12 月
-				d["KKIHON_T_1_1_6"].I = tokurei;
-				d["KKIHON_T_1_1_18"].I = tokurei;
-				d["KKIHON_T_1_1_10"].I = 1;
-				d["KKIHON_T_1_1_12"].I = 6;
-				d["KKIHON_T_1_1_14"].I = 7;
-				d["KKIHON_T_1_1_16"].I = 12;
+				// 基本情報: 新しいデータの納期の特例は「無」（1）のまま、納期特例用は「有」（0）で 1～6 月・7～12 月
+				if (tokurei == 0)
+				{
+					d["KKIHON_T_1_1_6"].I = 0;
+					d["KKIHON_T_1_1_18"].I = 0;
+					d["KKIHON_T_1_1_10"].I = 1;
+					d["KKIHON_T_1_1_12"].I = 6;
+					d["KKIHON_T_1_1_14"].I = 7;
+					d["KKIHON_T_1_1_16"].I = 12;
+				}
 				for (int m = 1; m <= 12; m++) Add(d, table, m, field.Substring(field.LastIndexOf('_') + 1), m * 1000);
 				// 2 つ目の月（表示順 2）だけを選ぶ
 				string[] printed = Printed(Draw(d, id, -1, new[] { false, true }), field);
