@@ -397,11 +397,10 @@ namespace Hotei27.Tests
 				Assert.True(Enter(s, "KSITYO_D_1_C11", "Chiyoda-ku"));
 				Assert.Equal("Chiyoda-ku", e["C19"]);
 
-				DataRow m = f.DataManager.T.Tables["KSITYO1"].NewRow();
-				m["VIEWIDX"] = 2; m["C1"] = c1 + 1; m["C11"] = "";
-				f.DataManager.T.Tables["KSITYO1"].Rows.Add(m);
-				f.RedrawMDIChildren();
-				s.ToolBarExecuteLast(null, null);
+				// 新規のレコードは一覧に加わって選ばれます
+				Click(s, "button5");
+				Assert.Equal(2, s.dataGridView1.Rows.Count);
+				Assert.Equal(1, s.dataGridView1.CurrentCell.RowIndex);
 				TestEnv.LastMessage = null;
 				Assert.True(Enter(s, "KSITYO_D_1_C11", "Chiyoda-ku"));
 				Assert.Contains("同じ市町村名が既に登録されています", TestEnv.LastMessage);
