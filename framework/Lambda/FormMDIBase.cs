@@ -221,7 +221,8 @@ namespace Hand.Fendevio.Lambda
 			}
 			else
 			{
-				ed_.Validating += (s, e) => { if (!_isCommitting && !CommitEditor(ed_, false)) e.Cancel = true; };
+				// 画面を閉じるときなどはすべての子コントロールが検査されます。隠れている（入力中でない）コントロールの古い値は書き込みません
+				ed_.Validating += (s, e) => { if (!_isCommitting && ed_ == CurrentEditor && !CommitEditor(ed_, false)) e.Cancel = true; };
 			}
 		}
 

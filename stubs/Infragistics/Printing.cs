@@ -2,6 +2,7 @@
 // Namespaces Infragistics.Win.Printing (UltraPrintPreviewControl over PrintPreviewControl)
 // and Infragistics.Win.UltraWinScrollBar (ScrollMode).
 using System.ComponentModel;
+using System.Drawing.Printing;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinScrollBar;
 
@@ -39,6 +40,18 @@ namespace Infragistics.Win.Printing
 		/// <summary>初期化の終了（何もしない）</summary>
 		public void EndInit()
 		{
+		}
+
+		/// <summary>
+		/// プレビューを描きます。Mono の PrintPreviewControl はプレビュー用の PrintController を文書に残すので、
+		/// 描いたあと元の PrintController に戻します（戻さないと、プレビューした文書の印刷がプリンターに届きません）。
+		/// </summary>
+		protected override void OnPaint(PaintEventArgs pevent)
+		{
+			PrintDocument doc = this.Document;
+			PrintController old = doc != null ? doc.PrintController : null;
+			base.OnPaint(pevent);
+			if (doc != null && old != null && !old.IsPreview) doc.PrintController = old;
 		}
 	}
 

@@ -84,6 +84,70 @@ namespace Hotei27.Tests
 		}
 
 		[Fact]
+		public void PreviewedReportStillPrintsToThePrinter()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				AddSiyory(f.DataManager, 1000m);
+				int pages = 0;
+				PrintController after = null;
+				TestEnv.OnNextDialog(d =>
+				{
+					HandPreviewDialog p = (HandPreviewDialog)d;
+					p.PreviewControl.Refresh();
+					Application.DoEvents();
+					pages = p.Document.PageCount;
+					after = p.Document.PrintController;
+					d.Close();
+				});
+				new PrintHotei(f.DataManager).Preview("SIYORY", -1, new bool[] { true });
+				// プレビューで描いたあとも、文書の印刷はプレビューではなくプリンターに行く
+				Assert.True(pages > 0);
+				Assert.NotNull(after);
+				Assert.False(after.IsPreview);
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
+		public void AtenaLabelPrintsTheRecipientFromTheChosenSlot()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				DataTable t = f.DataManager.T.Tables["SIYORY1"];
+				DataRow r = t.NewRow();
+				r["VIEWIDX"] = 1;
+				r["C1"] = 1;
+				r["C12"] = Convert.ChangeType("530", t.Columns["C12"].DataType);
+				r["C13"] = Convert.ChangeType("12", t.Columns["C13"].DataType);
+				r["C14"] = "Kyoto";
+				r["C15"] = "Tanaka";
+				t.Rows.Add(r);
+				// PrintAtenaDialog のラベル印刷のとおり、ATHENA_0 のレイアウトで作ってから ID に印刷対象を入れる
+				Type lt = typeof(PrintAtenaDialog).GetNestedType("DrawATENA_Label", BindingFlags.NonPublic);
+				DrawClass label = (DrawClass)Activator.CreateInstance(lt, "ATHENA_0", "HoteiPrn27.dll", f.DataManager);
+				lt.GetProperty("StartIndex").SetValue(label, 3, null);
+				lt.GetProperty("Keisyo").SetValue(label, " 様", null);
+				label.ID = "不動産の使用料等";
+				lt.GetMethod("SetPrintData").Invoke(label, new object[] { new bool[] { true }, t });
+				Dictionary<string, string> names = new Dictionary<string, string>();
+				label.onJudgeJyoken += (ref OutRecClass o, DataManager d, int recno) =>
+				{
+					if (o.FieldName.ToString() == "Athena_Name" && o.IsPrint && !string.IsNullOrEmpty(o.Text[0])) names[o.Jyoken.個別判定要素] = o.Text[0];
+				};
+				HandDocument doc = new HandDocument();
+				doc.DrawClassList.Add(label);
+				doc.PrintController = new PreviewPrintController();
+				doc.Print();
+				Assert.Equal(new[] { "3" }, names.Keys.ToArray());
+				Assert.Equal("Tanaka 様", names["3"]);
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
 		public void EveryPrintDialogOpensFromTheMainWindow()
 		{
 			FormMain f = TestEnv.StartMain();

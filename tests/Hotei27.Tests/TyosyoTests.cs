@@ -16,7 +16,7 @@ namespace Hotei27.Tests
 		private static void Enter(FormMDIBase s, string fno, int rec, string value)
 		{
 			s.MoveFieldNo(fno, rec);
-			Control ed = s.ActiveControl;
+			Control ed = (Control)s.Row.Editor;
 			if (ed is ComboBox && ((ComboBox)ed).Items.Contains(value)) ((ComboBox)ed).SelectedItem = value; else ed.Text = value;
 			((IInputCompo)ed).LeaveCell();
 			Application.DoEvents();
@@ -107,6 +107,202 @@ namespace Hotei27.Tests
 				g.Sort();
 				Assert.Equal(new[] { 270310, 270415, 270501 }, d.T.Tables["GOTRAN1"].Select("C301 > 0", "VIEWIDX").Select(r => (int)r["C301"]).ToArray());
 				Assert.Equal(270310, (int)d.T.Tables["GOTRAN1"].Select("", "VIEWIDX")[0]["C301"]);
+			}
+			finally { f.Dispose(); }
+		}
+
+		/// <summary>不動産の画面（SIYORY, YZRIUK, ASSENN）で、受給者を選んだレコードを count 件作ります（氏名 C15、金額 amountFno）。</summary>
+		private static FormMDIBaseHotei AddFudouRecords(FormMain f, string key, string amountFno, params string[] names)
+		{
+			f.MDIFormShow(key, "TYOSYO", key);
+			Application.DoEvents();
+			FormMDIBaseHotei s = (FormMDIBaseHotei)f.SearchChildForm(key + "_TYOSYO");
+			ToolBarDataSelect7 tb = (ToolBarDataSelect7)s.GetType().GetProperty("ToolBarDataSelect").GetValue(s, null);
+			for (int i = 0; i < names.Length; i++)
+			{
+				if (i > 0) tb.buttonNew.PerformClick();
+				Application.DoEvents();
+				Enter(s, key + "_D_1_C15", 0, names[i]);
+				Enter(s, key + "_D_1_" + amountFno, 0, ((i + 1) * 1000).ToString());
+				Enter(s, key + "_D_1_C11", 0, (i + 1).ToString());
+			}
+			return s;
+		}
+
+		[Fact]
+		public void D1_PaymentReportSubmitChoiceIsWrittenFromTheDialog()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				AddJukyusya(f, "Yamada", "Suzuki");
+				f.MDIFormShow("HOUSYU", "TYOSYO", "支払調書");
+				Application.DoEvents();
+				Table_HOUSYU_0 h = (Table_HOUSYU_0)f.SearchChildForm("HOUSYU_TYOSYO");
+				DataTable t = f.DataManager.T.Tables["HOUSYU1"];
+				Assert.Equal(2, t.Rows.Count);
+
+				// 提出区分：Suzuki だけ「提出する」（0）にして OK
+				TestEnv.OnNextDialog(dlg =>
+				{
+					DataGridView grid = dlg.Controls.OfType<DataGridView>().First();
+					// 受給者の順（Yamada, Suzuki）
+					for (int i = 0; i < grid.Rows.Count; i++) grid.Rows[i].Cells[3].Value = i == 1;
+					dlg.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
+				});
+				h.ToolBarExecuteTeisyutuKubun(null, EventArgs.Empty);
+				int suzuki = (int)f.DataManager.T.Tables["KJUKYU1"].Select("C15 = 'Suzuki'")[0]["C1"];
+				int yamada = (int)f.DataManager.T.Tables["KJUKYU1"].Select("C15 = 'Yamada'")[0]["C1"];
+				Assert.Equal(0, Convert.ToInt32(t.Select("VIEWIDX = " + suzuki)[0]["C103"]));
+				Assert.Equal(1, Convert.ToInt32(t.Select("VIEWIDX = " + yamada)[0]["C103"]));
+
+				// キャンセルでは書き込みません
+				TestEnv.OnNextDialog(dlg =>
+				{
+					DataGridView grid = dlg.Controls.OfType<DataGridView>().First();
+					for (int i = 0; i < grid.Rows.Count; i++) grid.Rows[i].Cells[3].Value = true;
+					dlg.Controls.OfType<Button>().First(b => b.Text == "キャンセル").PerformClick();
+				});
+				h.ToolBarExecuteTeisyutuKubun(null, EventArgs.Empty);
+				Assert.Equal(1, Convert.ToInt32(t.Select("VIEWIDX = " + yamada)[0]["C103"]));
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
+		public void D3_RetirementSlipRecordsAreAddedDeletedAndRefuseLettersInAnAmount()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				f.MDIFormShow("TAISYK", "TYOSYO", "退職所得の源泉徴収票");
+				Application.DoEvents();
+				Table_TAISYK_0 s = (Table_TAISYK_0)f.SearchChildForm("TAISYK_TYOSYO");
+				Enter(s, "TAISYK_D_1_C11", 0, "401");
+				Enter(s, "TAISYK_D_1_C19", 0, "Kato");
+				Enter(s, "TAISYK_D_1_C30", 0, "5000000");
+				s.ToolBarDataSelect.buttonNew.PerformClick();
+				Application.DoEvents();
+				Enter(s, "TAISYK_D_1_C11", 0, "402");
+				Enter(s, "TAISYK_D_1_C19", 0, "Mori");
+				Enter(s, "TAISYK_D_1_C30", 0, "3000000");
+				DataTable t = f.DataManager.T.Tables["TAISYK1"];
+				Assert.Equal(new[] { "Kato", "Mori" }, t.Select("", "VIEWIDX").Select(r => (string)r["C19"]).ToArray());
+				// 新しいレコードは「提出しない」（1）
+				Assert.Equal(1, Convert.ToInt32(t.Select("C19 = 'Mori'")[0]["C20"]));
+
+				// 金額に文字：受け付けず、値はそのまま
+				Enter(s, "TAISYK_D_1_C30", 0, "abc");
+				Assert.Equal(3000000m, t.Select("C19 = 'Mori'")[0]["C30"]);
+
+				// 最初のレコードを削除（確認に OK）
+				s.SelectReDraw((int)t.Select("C19 = 'Kato'")[0]["VIEWIDX"]);
+				Application.DoEvents();
+				s.ToolBarDataSelect.buttonDel.PerformClick();
+				Application.DoEvents();
+				Assert.Equal(new[] { "Mori" }, t.Select("", "VIEWIDX").Select(r => (string)r["C19"]).ToArray());
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
+		public void D4_RentReportTakesTheRecipientAndADeletedRecordsNameStaysOutOfTheNext()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				AddFudou(f, "Tanaka", "Sato", "Ito");
+				FormMDIBaseHotei s = AddFudouRecords(f, "SIYORY", "C88", "Sato", "Tanaka", "Ito");
+				DataTable t = f.DataManager.T.Tables["SIYORY1"];
+				DataTable k = f.DataManager.T.Tables["KFUDOU1"];
+				// 選んだ受給者の番号（C1）と氏名（C15）
+				foreach (DataRow r in t.Rows) Assert.Equal(k.Select("C16 = '" + r["C15"] + "'")[0]["C1"], r["C1"]);
+				Assert.Equal(3000m, t.Select("C15 = 'Ito'")[0]["C88"]);
+
+				// 氏名の欄で最後のレコードを削除し、画面を閉じても残りのレコードの氏名は変わりません
+				s.MoveFieldNo("SIYORY_D_1_C15", 0);
+				Application.DoEvents();
+				((ToolBarDataSelect7)((Table_SIYORY_0)s).ToolBarDataSelect).buttonDel.PerformClick();
+				Application.DoEvents();
+				s.Close();
+				Application.DoEvents();
+				Assert.Equal(new[] { "Sato", "Tanaka" }, t.Select("", "VIEWIDX").Select(r => (string)r["C15"]).ToArray());
+				Assert.Equal(new[] { "1", "2" }, t.Select("", "VIEWIDX").Select(r => Convert.ToString(r["C11"])).ToArray());
+				Assert.Equal(k.Select("C16 = 'Tanaka'")[0]["C1"], t.Select("C15 = 'Tanaka'")[0]["C1"]);
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
+		public void D5_PurchaseReportSearchFindsTheRecipientAndValuesSurviveSaveAndReopen()
+		{
+			string path = TestEnv.TempFile("yzriuk.hotei");
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				AddFudou(f, "Tanaka", "Sato", "Ito");
+				Table_YZRIUK_0 s = (Table_YZRIUK_0)AddFudouRecords(f, "YZRIUK", "C98", "Sato", "Tanaka", "Ito");
+				DataTable t = f.DataManager.T.Tables["YZRIUK1"];
+
+				// 検索：氏名 Sato を前へ検索
+				s.ToolBarExecuteAcceptance(null, EventArgs.Empty);
+				Application.DoEvents();
+				FormKFUDOUSearch search = Application.OpenForms.OfType<FormKFUDOUSearch>().Single();
+				((ComboBox)Find(search, "comboBox1")).SelectedItem = "氏名";
+				Find(search, "dialogTextBox1").Text = "Sato";
+				((Button)Find(search, "buttonPrev")).PerformClick();
+				Application.DoEvents();
+				Assert.Equal("Sato", Convert.ToString(s.GetActiveRow()["C15"]));
+				search.Close();
+				Application.DoEvents();
+
+				f.DataManager.FilePath = path;
+				f.Toolbars.PerformToolClick(f.Toolbars.Tools["保存"]);
+				Assert.False(f.DataManager.Modified);
+			}
+			finally { f.Dispose(); }
+
+			FormMain g = new FormMain { OpenAtStart = path };
+			g.Show();
+			Application.DoEvents();
+			try
+			{
+				DataTable t = g.DataManager.T.Tables["YZRIUK1"];
+				Assert.Equal(new[] { "Sato", "Tanaka", "Ito" }, t.Select("", "VIEWIDX").Select(r => (string)r["C15"]).ToArray());
+				Assert.Equal(new[] { 1000m, 2000m, 3000m }, t.Select("", "VIEWIDX").Select(r => (decimal)r["C98"]).ToArray());
+				Assert.Equal(g.DataManager.T.Tables["KFUDOU1"].Select("C16 = 'Ito'")[0]["C1"], t.Select("C15 = 'Ito'")[0]["C1"]);
+			}
+			finally { g.Dispose(); }
+		}
+
+		[Fact]
+		public void D6_BrokerageReportOpensAsTheCorrectionScreenForCorrectionData()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				AddFudou(f, "Tanaka", "Sato");
+				f.DataManager["KKIHON_T_1_1_7"].I = 1;
+				FormMDIBaseHotei s = AddFudouRecords(f, "ASSENN", "C61", "Sato", "Tanaka");
+				Assert.IsType<Table_ASSENN_1>(s);
+				// 訂正区分「追加」（1）
+				s.MoveFieldNo("ASSENN_D_1_C17", 0);
+				((RadioButton)((laRadioGroup)s.Row.Editor).RadioButton[1]).Checked = true;
+				Application.DoEvents();
+				DataTable t = f.DataManager.T.Tables["ASSENN1"];
+				Assert.Equal(new[] { "Sato", "Tanaka" }, t.Select("", "VIEWIDX").Select(r => (string)r["C15"]).ToArray());
+				Assert.Equal(1, Convert.ToInt32(t.Select("C15 = 'Tanaka'")[0]["C17"]));
+				Assert.Equal(2000m, t.Select("C15 = 'Tanaka'")[0]["C61"]);
+
+				// 受給者を削除すると、そのレコードの受給者はなくなります（Table_KFUDOU.BeforeButtonDelete）
+				Table_KFUDOU k = (Table_KFUDOU)f.SearchChildForm("KFUDOU_KIHON");
+				k.SelectReDraw((int)f.DataManager.T.Tables["KFUDOU1"].Select("C16 = 'Tanaka'")[0]["VIEWIDX"]);
+				Application.DoEvents();
+				((Button)Find(k, "button2")).PerformClick();
+				Application.DoEvents();
+				DataRow r2 = t.Select("C11 = 2")[0];
+				Assert.Equal(0, Convert.ToInt32(r2["C1"]));
+				Assert.Equal("", Convert.ToString(r2["C15"]));
 			}
 			finally { f.Dispose(); }
 		}

@@ -84,6 +84,9 @@ namespace Hand.Fendevio.Lambda.Controls
 			{
 				_dataRows = value;
 				Rebuild();
+				// RowList の合計（footer）は明細から計算された値を表示するため、明細を入れ直したら描き直します
+				RowList list = Parent as RowList;
+				if (list != null && list.meisai == this) list.footer.Redraw();
 			}
 		}
 

@@ -55,6 +55,8 @@ namespace Hand.Fendevio.Lambda.Print
 		#region フィールド
 
 		private readonly string _printdll;
+		/// <summary>レイアウトの名前（作ったときの ID。あとで ID を変えてもレイアウトは変わりません）</summary>
+		private readonly string _layoutId;
 		private PrintLayout _layout;
 		private List<string> _drawItems;
 		private string _documentName;
@@ -90,6 +92,7 @@ namespace Hand.Fendevio.Lambda.Print
 			: this()
 		{
 			ID = id_;
+			_layoutId = id_;
 			_printdll = printdll_;
 			DataManager = dm_;
 		}
@@ -175,7 +178,7 @@ namespace Hand.Fendevio.Lambda.Print
 		{
 			get
 			{
-				if (_layout == null) _layout = PrintLayout.Load(_printdll, ID);
+				if (_layout == null) _layout = PrintLayout.Load(_printdll, _layoutId ?? ID);
 				return _layout;
 			}
 		}
