@@ -43,6 +43,21 @@ namespace Hand.Fendevio.Hotei27
 		partial void CalcKMESAI()
 		{
 			DataRow[] rows = D.T.Tables["KMESAI1"].Select("");
+			// 入力しない項目（テキストの読込が読まない 差引、計、社保控除後、控除額計、差引支給額）を社員・処理月ごとに求めます：
+			// 03 差引 = 01 総支給金額 - 02 非課税分、08 計 = 04 + 05 + 06 + 07（社会保険料）、09 社保控除後 = 03 - 08、
+			// 14 控除額計 = 08 + 11 所得税 + 12 住民税 + 13 その他控除額、15 差引支給額 = 01 - 14
+			foreach (DataRow r in rows)
+			{
+				for (int tuki = 13; tuki <= 30; tuki++)
+				{
+					Func<int, decimal> c = k => Convert.ToDecimal(r["C" + tuki + k.ToString("00")]);
+					SetIfChanged(r, "C" + tuki + "03", c(1) - c(2));
+					SetIfChanged(r, "C" + tuki + "08", c(4) + c(5) + c(6) + c(7));
+					SetIfChanged(r, "C" + tuki + "09", c(3) - c(8));
+					SetIfChanged(r, "C" + tuki + "14", c(8) + c(11) + c(12) + c(13));
+					SetIfChanged(r, "C" + tuki + "15", c(1) - c(14));
+				}
+			}
 			for (int tuki = 1; tuki <= 18; tuki++)
 			{
 				for (int koumoku = 1; koumoku <= 15; koumoku++)
@@ -56,6 +71,12 @@ namespace Hand.Fendevio.Hotei27
 		}
 
 		#endregion
+
+		/// <summary>値が変わるときだけ書きます。</summary>
+		private static void SetIfChanged(DataRow r, string column, decimal value)
+		{
+			if (Convert.ToDecimal(r[column]) != value) r[column] = value;
+		}
 
 		#region 源泉徴収簿の月別明細
 

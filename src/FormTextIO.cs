@@ -481,7 +481,8 @@ namespace Hand.Fendevio.Hotei27
         private void InputSetting()
         {
             // A table is offered only when its file exists in the current folder with the current
-            // extension, and every offered file starts checked. Any exception while probing
+            // extension and its kind has readable identifiers (not 受給者, which is output only),
+            // and every offered file starts checked. Any exception while probing
             // disables all of them.
             try
             {
@@ -490,7 +491,7 @@ namespace Hand.Fendevio.Hotei27
                 foreach (TextIOTable t in IOTable)
                 {
                     string FilePath = lblFileDirectory.Text + @"\" + t.FileName + GetExtension();
-                    if (File.Exists(FilePath))
+                    if (File.Exists(FilePath) && t.TextIODef.IdentifierIn != string.Empty)
                     {
                         t.CheckBox.Enabled = true;
                         t.CheckBox.Checked = true;

@@ -104,9 +104,10 @@ namespace Hotei27.Tests
 				DataRow mesai = Linked(f, "KMESAI1", syain);
 				Assert.Equal("明細次郎", mesai["C14"]);
 
-				// １月：項目01 と 03
-				Type_(m, "KMESAI_D_1_C1301", "250000");
-				Type_(m, "KMESAI_D_1_C1303", "260000");
+				// １月：項目01 総支給金額と 02 非課税分、03 差引は計算されます
+				Type_(m, "KMESAI_D_1_C1301", "265000");
+				Type_(m, "KMESAI_D_1_C1302", "5000");
+				Assert.Equal(260000m, mesai["C1303"]);
 				Assert.Equal(260000m, f.DataManager["KMESAI_T_1_1_3"].C);
 				// ２月に替えて、前月分をコピー（項目01 だけ）
 				m.toolBarDataSelect41.comboBoxSyoriTuki.SelectedIndex = 1;
@@ -114,10 +115,11 @@ namespace Hotei27.Tests
 				Assert.True(m.toolBarDataSelect41.buttonZengetsuCopy.Enabled);
 				TestEnv.OnNextDialog(d => { ((FormCopyLastMonth1)d).checkBox2.Checked = true; d.DialogResult = DialogResult.OK; });
 				m.toolBarDataSelect41.buttonZengetsuCopy.PerformClick();
-				Assert.Equal(250000m, mesai["C1401"]);
-				Assert.Equal(0m, mesai["C1403"]);
-				Assert.Equal(250000m, f.DataManager["KMESAI_T_1_2_1"].C);
-				Type_(m, "KMESAI_D_1_C1403", "270000");
+				Assert.Equal(265000m, mesai["C1401"]);
+				Assert.Equal(0m, mesai["C1402"]);
+				Assert.Equal(265000m, f.DataManager["KMESAI_T_1_2_1"].C);
+				Type_(m, "KMESAI_D_1_C1401", "270000");
+				Assert.Equal(270000m, mesai["C1403"]);
 
 				// 源泉徴収簿へコピー（今の処理月の２月は選ばれた状態で開き、１月も選ぶ）
 				TestEnv.OnNextDialog(d =>
@@ -205,7 +207,7 @@ namespace Hotei27.Tests
 				DataRow syain = EnterEmployee(f, "9", "保存四郎");
 				f.MDIFormShow("KMESAI", "NENTYO", "給与・賞与の明細");
 				Application.DoEvents();
-				Type_((FormMDIBase)f.SearchChildForm("KMESAI_NENTYO"), "KMESAI_D_1_C1303", "123456");
+				Type_((FormMDIBase)f.SearchChildForm("KMESAI_NENTYO"), "KMESAI_D_1_C1301", "123456");
 				f.DataManager.FilePath = path;
 				f.Toolbars.PerformToolClick(f.Toolbars.Tools["保存"]);
 				Assert.False(f.DataManager.Modified);
@@ -219,7 +221,7 @@ namespace Hotei27.Tests
 				g.MDIFormShow("KMESAI", "NENTYO", "給与・賞与の明細");
 				Application.DoEvents();
 				Table_KMESAI m = (Table_KMESAI)g.SearchChildForm("KMESAI_NENTYO");
-				Assert.Equal("123456", m.RowList.meisai.GetData("KMESAI_D_1_C1303", 0));
+				Assert.Equal("123456", m.RowList.meisai.GetData("KMESAI_D_1_C1301", 0));
 				Assert.Equal(123456m, g.DataManager["KMESAI_T_1_1_3"].C);
 			}
 			finally { g.Dispose(); }
@@ -250,6 +252,25 @@ namespace Hotei27.Tests
 				Assert.Equal("", kobetu2["C428"]);
 				Assert.Equal("", kobetu2["C429"]);
 				Assert.Equal((byte)1, kobetu2["A_C428"]);
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
+		public void KmesaiComputesTheItemsThatAreNotEntered()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				DataRow r = f.DataManager.T.Tables["KMESAI1"].NewRow();
+				r["VIEWIDX"] = 1; r["C1"] = 1;
+				// 1 月分（C13nn）: 総支給 300,000、非課税 10,000、健康保険 15,000、雇用保険 1,000、所得税 5,000、住民税 8,000
+				r["C1301"] = 300000m; r["C1302"] = 10000m; r["C1304"] = 15000m; r["C1306"] = 1000m; r["C1311"] = 5000m; r["C1312"] = 8000m;
+				f.DataManager.T.Tables["KMESAI1"].Rows.Add(r);
+				f.DataManager.ForcedInvokeCalculate("KMESAI");
+				Assert.Equal(new[] { 290000m, 16000m, 274000m, 29000m, 271000m },
+					new[] { "C1303", "C1308", "C1309", "C1314", "C1315" }.Select(c => (decimal)r[c]).ToArray());
+				Assert.Equal(271000m, f.DataManager["KMESAI_T_1_1_15"].C);
 			}
 			finally { f.Dispose(); }
 		}

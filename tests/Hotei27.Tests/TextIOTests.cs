@@ -202,6 +202,42 @@ namespace Hotei27.Tests
 			finally { f.Dispose(); }
 		}
 
+		/// <summary>
+		/// 手書きの社員と給与（２月分）を読み込み（給与は社員No.と氏名で社員に結び付く）、その二つを出力します。
+		/// 同じフォルダの受給者ファイルは出力専用なので読込に出ません。
+		/// </summary>
+		[Fact]
+		public void ASyainAndKyuyoPairIsReadAndWrittenBack()
+		{
+			string dir = TempDir("textio-pair");
+			File.WriteAllText(Path.Combine(dir, "社員.csv"), "社員の一覧\r\nB001,B004,B008\r\n3,佐藤 三郎,名古屋市中区\r\n", SJIS);
+			File.WriteAllText(Path.Combine(dir, "給与(２月分).csv"), "C001,C002,C003,C006,C007,C008,C013,C018\r\n3,佐藤 三郎,\"280,000\",12000,0,0,5000,1\r\n", SJIS);
+			File.WriteAllText(Path.Combine(dir, "受給者(報酬料金等).csv"), "受給者No.,氏名\r\n5,弁護 士郎\r\n", SJIS);
+			ConfigManager.GetInstance().Setting.InputDirectory = dir;
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				TestEnv.OnNextDialog(w => { Assert.False(Field<CheckBox>(w, "chkKJUKYU").Enabled); PressOK(w); });
+				Click(f, "読込");
+				Assert.Contains("給与(２月分).csv", TestEnv.LastMessage);
+				DataRow saburo = f.DataManager.T.Tables["KSYAIN1"].Select("C11 = 3")[0];
+				Assert.Equal("佐藤　三郎", saburo["C14"]);
+
+				File.Delete(Path.Combine(dir, "社員.csv"));
+				File.Delete(Path.Combine(dir, "給与(２月分).csv"));
+				TestEnv.OnNextDialog(w => { Field<CheckBox>(w, "chkKSYAIN").Checked = true; Field<CheckBox>(w, "chkKMESAI2").Checked = true; PressOK(w); });
+				Click(f, "出力");
+				string[] syain = File.ReadAllLines(Path.Combine(dir, "社員.csv"), SJIS);
+				string[] kyuyo = File.ReadAllLines(Path.Combine(dir, "給与(２月分).csv"), SJIS);
+				Assert.StartsWith("3,,,佐藤　三郎,,\"\",\"\",名古屋市中区,", syain.Last());
+				Assert.DoesNotContain("税率", kyuyo[0]);
+				Assert.StartsWith("3,佐藤　三郎,\"280,000\",", kyuyo.Last());
+				Assert.Contains(",\"12,000\",", kyuyo.Last());
+				Assert.EndsWith(",1", kyuyo.Last());
+			}
+			finally { f.Dispose(); }
+		}
+
 		/// <summary>キーの列（氏名 B004）のない社員ファイルは、深刻なエラーを表示して読み込みません。</summary>
 		[Fact]
 		public void ReadingWithoutAKeyColumnIsReportedAndNothingIsRead()
