@@ -10,7 +10,7 @@ namespace Hand.Fendevio.Lambda.Controls
 	/// <summary>
 	/// 社員・受給者の並べ替えです。選んだ項目の順に VIEWIDX（表示の順）を付け直し、画面を表示し直します。
 	/// </summary>
-	public class FormSort1 : Form
+	public class FormSort1 : FormSortBase
 	{
 		/// <summary>並べ替える一覧</summary>
 		public enum SortID
@@ -25,10 +25,6 @@ namespace Hand.Fendevio.Lambda.Controls
 
 		private readonly FormMDIBaseHotei _mdi;
 		private readonly string _tableName;
-		private readonly ComboBox comboKey = new ComboBox();
-		private readonly RadioButton radioAsc = new RadioButton();
-		private readonly RadioButton radioDesc = new RadioButton();
-		private readonly List<KeyValuePair<string, string>> _keys = new List<KeyValuePair<string, string>>();
 
 		public FormSort1(FormMDIBaseHotei mdi_, SortID id_)
 		{
@@ -56,54 +52,14 @@ namespace Hand.Fendevio.Lambda.Controls
 			InitializeComponent();
 		}
 
-		private void InitializeComponent()
-		{
-			Label label1 = new Label();
-			Button buttonOK = new Button();
-			Button buttonCancel = new Button();
-			SuspendLayout();
-			label1.Text = "並べ替える項目";
-			label1.Location = new Point(12, 15);
-			label1.AutoSize = true;
-			comboKey.DropDownStyle = ComboBoxStyle.DropDownList;
-			comboKey.Location = new Point(120, 12);
-			comboKey.Width = 160;
-			foreach (KeyValuePair<string, string> k in _keys) comboKey.Items.Add(k.Key);
-			comboKey.SelectedIndex = 0;
-			radioAsc.Text = "昇順";
-			radioAsc.Checked = true;
-			radioAsc.Location = new Point(120, 44);
-			radioAsc.Size = new Size(70, 20);
-			radioDesc.Text = "降順";
-			radioDesc.Location = new Point(200, 44);
-			radioDesc.Size = new Size(70, 20);
-			buttonOK.Text = "OK";
-			buttonOK.Location = new Point(120, 80);
-			buttonOK.Click += new EventHandler(buttonOK_Click);
-			buttonCancel.Text = "キャンセル";
-			buttonCancel.Location = new Point(205, 80);
-			buttonCancel.DialogResult = DialogResult.Cancel;
-			Controls.AddRange(new Control[] { label1, comboKey, radioAsc, radioDesc, buttonOK, buttonCancel });
-			AcceptButton = buttonOK;
-			CancelButton = buttonCancel;
-			ClientSize = new Size(300, 116);
-			FormBorderStyle = FormBorderStyle.FixedDialog;
-			MaximizeBox = MinimizeBox = false;
-			ShowInTaskbar = false;
-			StartPosition = FormStartPosition.CenterParent;
-			Text = "並べ替え";
-			ResumeLayout(false);
-		}
-
 		/// <summary>並べ替えて、表示していたレコードを選び直します。</summary>
-		private void buttonOK_Click(object sender, EventArgs e)
+		protected override void Sort()
 		{
 			if (!_mdi.D.IsReadOnly)
 			{
 				DataTable t = _mdi.D.T.Tables[_tableName];
 				DataRow[] current = t.Select("VIEWIDX = " + _mdi.Index);
-				string order = _keys[comboKey.SelectedIndex].Value + (radioDesc.Checked ? " DESC" : " ASC") + ", VIEWIDX ASC";
-				DataRow[] rows = t.Select("", order);
+				DataRow[] rows = t.Select("", Order);
 				bool invoke = _mdi.D.InvokeEvent;
 				_mdi.D.InvokeEvent = false;
 				for (int i = 0; i < rows.Length; i++) rows[i]["VIEWIDX"] = i + 1;
@@ -114,7 +70,6 @@ namespace Hand.Fendevio.Lambda.Controls
 				_mdi.SelectDataReDraw();
 				_mdi.ReDraw();
 			}
-			DialogResult = DialogResult.OK;
 		}
 	}
 }
