@@ -1,7 +1,5 @@
 namespace Hand.Fendevio.Lambda.Controls
 {
-	using System;
-	using System.Drawing;
 	using System.Windows.Forms;
 
 	/// <summary>
@@ -31,44 +29,9 @@ namespace Hand.Fendevio.Lambda.Controls
 
 		public FormCopyGensen()
 		{
-			Label label = new Label();
-			Button buttonOK = new Button();
-			Button buttonCancel = new Button();
-			SuspendLayout();
-			label.AutoSize = true;
-			label.Location = new Point(12, 10);
-			label.Text = "源泉徴収簿へコピーする処理月を選んでください。";
-			Controls.Add(label);
-			System.Windows.Forms.CheckBox[] boxes = new System.Windows.Forms.CheckBox[] { checkBox2, checkBox3, checkBox4, checkBox5, checkBox6, checkBox7, checkBox8, checkBox9, checkBox10, checkBox11, checkBox12, checkBox13, checkBox14, checkBox15, checkBox16, checkBox17, checkBox18, checkBox19 };
-			string[] texts = new string[] { "１月", "２月", "３月", "４月", "５月", "６月", "７月", "８月", "９月", "10月", "11月", "12月分 １回目", "12月分 ２回目", "賞与 １回目", "賞与 ２回目", "賞与 ３回目", "賞与 ４回目", "賞与 ５回目" };
-			for (int i = 0; i < boxes.Length; i++)
-			{
-				boxes[i].AutoSize = true;
-				boxes[i].Location = new Point(20 + (i / 9) * 170, 34 + (i % 9) * 24);
-				boxes[i].Name = "checkBox" + (i + 2);
-				boxes[i].Text = texts[i];
-				Controls.Add(boxes[i]);
-			}
-			int bottom = 34 + Math.Min(boxes.Length, 9) * 24 + 10;
-			int width = 20 + ((boxes.Length - 1) / 9 + 1) * 170;
-			buttonOK.Text = "OK";
-			buttonOK.Location = new Point(width - 170, bottom);
-			buttonOK.DialogResult = DialogResult.OK;
-			buttonCancel.Text = "キャンセル";
-			buttonCancel.Location = new Point(width - 85, bottom);
-			buttonCancel.DialogResult = DialogResult.Cancel;
-			Controls.Add(buttonOK);
-			Controls.Add(buttonCancel);
-			AcceptButton = buttonOK;
-			CancelButton = buttonCancel;
-			ClientSize = new Size(Math.Max(width + 10, 260), bottom + 36);
-			FormBorderStyle = FormBorderStyle.FixedDialog;
-			MaximizeBox = MinimizeBox = false;
-			ShowInTaskbar = false;
-			StartPosition = FormStartPosition.CenterParent;
-			Text = "源泉徴収簿へコピー";
-			ResumeLayout(false);
-			PerformLayout();
+			CheckListDialog.Layout(this, "源泉徴収簿へコピー", "源泉徴収簿へコピーする処理月を選んでください。",
+				new System.Windows.Forms.CheckBox[] { checkBox2, checkBox3, checkBox4, checkBox5, checkBox6, checkBox7, checkBox8, checkBox9, checkBox10, checkBox11, checkBox12, checkBox13, checkBox14, checkBox15, checkBox16, checkBox17, checkBox18, checkBox19 },
+				new string[] { "１月", "２月", "３月", "４月", "５月", "６月", "７月", "８月", "９月", "10月", "11月", "12月分 １回目", "12月分 ２回目", "賞与 １回目", "賞与 ２回目", "賞与 ３回目", "賞与 ４回目", "賞与 ５回目" }, 9);
 		}
 	}
 }

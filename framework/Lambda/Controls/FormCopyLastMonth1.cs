@@ -1,7 +1,5 @@
 namespace Hand.Fendevio.Lambda.Controls
 {
-	using System;
-	using System.Drawing;
 	using System.Windows.Forms;
 
 	/// <summary>
@@ -23,44 +21,9 @@ namespace Hand.Fendevio.Lambda.Controls
 
 		public FormCopyLastMonth1()
 		{
-			Label label = new Label();
-			Button buttonOK = new Button();
-			Button buttonCancel = new Button();
-			SuspendLayout();
-			label.AutoSize = true;
-			label.Location = new Point(12, 10);
-			label.Text = "前月分からコピーする項目を選んでください。";
-			Controls.Add(label);
-			System.Windows.Forms.CheckBox[] boxes = new System.Windows.Forms.CheckBox[] { checkBox2, checkBox3, checkBox4, checkBox5, checkBox6, checkBox7, checkBox8, checkBox9, checkBox10, checkBox11 };
-			string[] texts = new string[] { "項目01", "項目02", "項目04", "項目05", "項目06", "項目07", "項目11", "項目12", "項目13", "項目16" };
-			for (int i = 0; i < boxes.Length; i++)
-			{
-				boxes[i].AutoSize = true;
-				boxes[i].Location = new Point(20 + (i / 10) * 170, 34 + (i % 10) * 24);
-				boxes[i].Name = "checkBox" + (i + 2);
-				boxes[i].Text = texts[i];
-				Controls.Add(boxes[i]);
-			}
-			int bottom = 34 + Math.Min(boxes.Length, 10) * 24 + 10;
-			int width = 20 + ((boxes.Length - 1) / 10 + 1) * 170;
-			buttonOK.Text = "OK";
-			buttonOK.Location = new Point(width - 170, bottom);
-			buttonOK.DialogResult = DialogResult.OK;
-			buttonCancel.Text = "キャンセル";
-			buttonCancel.Location = new Point(width - 85, bottom);
-			buttonCancel.DialogResult = DialogResult.Cancel;
-			Controls.Add(buttonOK);
-			Controls.Add(buttonCancel);
-			AcceptButton = buttonOK;
-			CancelButton = buttonCancel;
-			ClientSize = new Size(Math.Max(width + 10, 260), bottom + 36);
-			FormBorderStyle = FormBorderStyle.FixedDialog;
-			MaximizeBox = MinimizeBox = false;
-			ShowInTaskbar = false;
-			StartPosition = FormStartPosition.CenterParent;
-			Text = "前月分をコピー";
-			ResumeLayout(false);
-			PerformLayout();
+			CheckListDialog.Layout(this, "前月分をコピー", "前月分からコピーする項目を選んでください。",
+				new System.Windows.Forms.CheckBox[] { checkBox2, checkBox3, checkBox4, checkBox5, checkBox6, checkBox7, checkBox8, checkBox9, checkBox10, checkBox11 },
+				new string[] { "項目01", "項目02", "項目04", "項目05", "項目06", "項目07", "項目11", "項目12", "項目13", "項目16" }, 10);
 		}
 	}
 }

@@ -1,7 +1,5 @@
 namespace Hand.Fendevio.Lambda.Controls
 {
-	using System;
-	using System.Drawing;
 	using System.Windows.Forms;
 
 	/// <summary>
@@ -17,44 +15,9 @@ namespace Hand.Fendevio.Lambda.Controls
 
 		public FormCopyLastMonth2()
 		{
-			Label label = new Label();
-			Button buttonOK = new Button();
-			Button buttonCancel = new Button();
-			SuspendLayout();
-			label.AutoSize = true;
-			label.Location = new Point(12, 10);
-			label.Text = "前月分からコピーする項目を選んでください。";
-			Controls.Add(label);
-			System.Windows.Forms.CheckBox[] boxes = new System.Windows.Forms.CheckBox[] { checkBox2, checkBox3, checkBox4, checkBox5 };
-			string[] texts = new string[] { "総支給金額", "社会保険料等", "扶養親族等の数", "算出税額" };
-			for (int i = 0; i < boxes.Length; i++)
-			{
-				boxes[i].AutoSize = true;
-				boxes[i].Location = new Point(20 + (i / 4) * 170, 34 + (i % 4) * 24);
-				boxes[i].Name = "checkBox" + (i + 2);
-				boxes[i].Text = texts[i];
-				Controls.Add(boxes[i]);
-			}
-			int bottom = 34 + Math.Min(boxes.Length, 4) * 24 + 10;
-			int width = 20 + ((boxes.Length - 1) / 4 + 1) * 170;
-			buttonOK.Text = "OK";
-			buttonOK.Location = new Point(width - 170, bottom);
-			buttonOK.DialogResult = DialogResult.OK;
-			buttonCancel.Text = "キャンセル";
-			buttonCancel.Location = new Point(width - 85, bottom);
-			buttonCancel.DialogResult = DialogResult.Cancel;
-			Controls.Add(buttonOK);
-			Controls.Add(buttonCancel);
-			AcceptButton = buttonOK;
-			CancelButton = buttonCancel;
-			ClientSize = new Size(Math.Max(width + 10, 260), bottom + 36);
-			FormBorderStyle = FormBorderStyle.FixedDialog;
-			MaximizeBox = MinimizeBox = false;
-			ShowInTaskbar = false;
-			StartPosition = FormStartPosition.CenterParent;
-			Text = "前月分をコピー";
-			ResumeLayout(false);
-			PerformLayout();
+			CheckListDialog.Layout(this, "前月分をコピー", "前月分からコピーする項目を選んでください。",
+				new System.Windows.Forms.CheckBox[] { checkBox2, checkBox3, checkBox4, checkBox5 },
+				new string[] { "総支給金額", "社会保険料等", "扶養親族等の数", "算出税額" }, 4);
 		}
 	}
 }
