@@ -6,10 +6,13 @@ namespace Hand.Fendevio.Hotei27
 
 	/// <summary>
 	/// インポートウィザード：インポートファイルの指定（給与データ）。読み込む給与明細の月（13～25：1月分～12月分2回目）とファイルを選びます。
+	/// 賞与データ（UserControl9）は回の並びだけが違うので、この画面を使います。
 	/// </summary>
 	public class UserControl8 : UserControl
 	{
 		private FormTextIO3 importForm;
+		/// <summary>回の一覧の先頭の処理月（KMESAI1 の C13nn なら 13）</summary>
+		private readonly int firstSlot = 13;
 		private Panel panel1;
 		private Label label1;
 		private GroupBox groupBox1;
@@ -29,10 +32,22 @@ namespace Hand.Fendevio.Hotei27
 			this.importForm = form_;
 		}
 
+		/// <summary>kind_（給与・賞与）の、firstSlot_ から始まる回 items_ を選ぶ画面にします。</summary>
+		protected UserControl8(FormTextIO3 form_, int firstSlot_, string kind_, object[] items_, string name_)
+			: this(form_)
+		{
+			this.firstSlot = firstSlot_;
+			this.label1.Text = "読み込む" + kind_ + "の回とインポートするファイルを指定してください。";
+			this.groupBox1.Text = kind_ + "の回";
+			this.comboBoxSlot.Items.Clear();
+			this.comboBoxSlot.Items.AddRange(items_);
+			this.Name = name_;
+		}
+
 		/// <summary>ページを表示します。</summary>
 		public void ShowInitialPanel()
 		{
-			int i = this.importForm.textImportManager.KyuyoSlot - 13;
+			int i = this.importForm.textImportManager.KyuyoSlot - this.firstSlot;
 			this.comboBoxSlot.SelectedIndex = (i >= 0 && i < this.comboBoxSlot.Items.Count) ? i : 0;
 		}
 
@@ -45,7 +60,7 @@ namespace Hand.Fendevio.Hotei27
 		/// <summary>回を記録してファイルを読み込みます（読めなければ false）。</summary>
 		public bool CheckInputData()
 		{
-			this.importForm.textImportManager.KyuyoSlot = 13 + this.comboBoxSlot.SelectedIndex;
+			this.importForm.textImportManager.KyuyoSlot = this.firstSlot + this.comboBoxSlot.SelectedIndex;
 			return UserControl1.ReadImportFile(this.importForm, this.textBoxFile.Text, this.importForm.textImportManager.IsTab);
 		}
 
