@@ -23,6 +23,32 @@ namespace Hand.Fendevio.Hotei27
 		}
 
 		/// <summary>
+		/// ツールバーの 検索：社員の検索画面を開きます（開いていれば前に出します）。社員情報の画面の 検索 と同じです。
+		/// </summary>
+		public override void ToolBarExecuteEmployeeSerch(object sender, EventArgs e)
+		{
+			try
+			{
+				if (this.Row.Editor != null)
+				{
+					((IInputCompo)this.Row.Editor).LeaveCell();
+				}
+				if (this._formEmployeeSerch == null)
+				{
+					this._formEmployeeSerch = new FormEmployeeSerch(this);
+					this._formEmployeeSerch.FormClosed += delegate { this._formEmployeeSerch = null; };
+					this.AddOwnedForm(this._formEmployeeSerch);
+					this._formEmployeeSerch.Show();
+				}
+				else
+				{
+					this._formEmployeeSerch.Activate();
+				}
+			}
+			catch { }
+		}
+
+		/// <summary>
 		/// 他の画面に移るとき、社員の検索画面を閉じます。
 		/// </summary>
 		private void Table_KOBETU_Deactivate(object sender, EventArgs e)

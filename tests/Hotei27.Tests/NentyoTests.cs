@@ -92,6 +92,28 @@ namespace Hotei27.Tests
 		}
 
 		[Fact]
+		public void KobetuSearchButtonFindsTheEmployee()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				EnterEmployee(f, "1", "検索一郎");
+				EnterEmployee(f, "2", "検索二郎");
+				f.MDIFormShow("KOBETU", "NENTYO", "個別入力");
+				Application.DoEvents();
+				Table_KOBETU k = (Table_KOBETU)f.SearchChildForm("KOBETU_NENTYO");
+				k.ToolBarDataSelect.buttonSerach_Click(null, EventArgs.Empty);
+				Form d = k.OwnedForms.Single();
+				d.Controls.OfType<TextBox>().Single().Text = "2";
+				d.Controls.OfType<Button>().Single(b => b.Text == "次へ検索(&Z)").PerformClick();
+				Application.DoEvents();
+				Assert.Equal("検索二郎", k.ToolBarDataSelect.comboBoxKobetu.Text);
+				d.Close();
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
 		public void KmesaiCopiesTheLastMonthAndIntoTheWithholdingLedger()
 		{
 			FormMain f = TestEnv.StartMain();
