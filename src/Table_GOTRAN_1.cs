@@ -73,6 +73,7 @@ namespace Hand.Fendevio.Hotei27
 			
 		private void comboBox1_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
+			DBReDraw();
 			MoveFieldNo("GOTRAN_D_1_C301",0);
 			ReDraw();
 		}

@@ -111,6 +111,45 @@ namespace Hotei27.Tests
 			finally { f.Dispose(); }
 		}
 
+		[Fact]
+		public void D2_OnePersonInputShowsAndTakesTheChosenRecipientsPayments()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				AddJukyusya(f, "Yamada", "Suzuki");
+				f.MDIFormShow("GOTRAN", "TYOSYO", "支払毎入力");
+				Application.DoEvents();
+				Table_GOTRAN_0 g = (Table_GOTRAN_0)f.SearchChildForm("GOTRAN_TYOSYO");
+				Enter(g, "GOTRAN_D_1_C301", 0, "270415");
+				Enter(g, "GOTRAN_D_1_C303", 0, "Suzuki");
+				Enter(g, "GOTRAN_D_1_C309", 0, "100000");
+				Enter(g, "GOTRAN_D_1_C301", 1, "270501");
+				Enter(g, "GOTRAN_D_1_C303", 1, "Yamada");
+				Enter(g, "GOTRAN_D_1_C309", 1, "30000");
+				DataTable kjukyu = f.DataManager.T.Tables["KJUKYU1"];
+				int suzuki = (int)kjukyu.Select("C15 = 'Suzuki'")[0]["C1"];
+				decimal[] shown = null;
+				TestEnv.OnNextDialog(dlg =>
+				{
+					Table_GOTRAN_1 t = (Table_GOTRAN_1)dlg;
+					t.toolBarDataSelect51.comboBox1.SelectedItem = "Suzuki";
+					Application.DoEvents();
+					DataRow[] rows = ((RowList)Find(t, "rowList1")).DataRows;
+					Assert.All(rows, r => Assert.Equal(suzuki, (int)r["C1"]));
+					Enter(t, "GOTRAN_D_1_C301", 1, "270620");
+					Enter(t, "GOTRAN_D_1_C309", 1, "20000");
+					shown = ((RowList)Find(t, "rowList1")).DataRows.Select(r => (decimal)r["C309"]).Where(x => x > 0).ToArray();
+					TestEnv.Answers.Enqueue(DialogResult.Cancel);	// HOTEI029 並べ替えますか
+					dlg.Close();
+				});
+				g.ItininBetuNyuryoku();
+				Assert.Equal(new[] { 100000m, 20000m }, shown);
+				Assert.Equal(120000m, f.DataManager.T.Tables["GOTRAN1"].Select("C1 = " + suzuki).Sum(r => (decimal)r["C309"]));
+			}
+			finally { f.Dispose(); }
+		}
+
 		/// <summary>不動産の画面（SIYORY, YZRIUK, ASSENN）で、受給者を選んだレコードを count 件作ります（氏名 C15、金額 amountFno）。</summary>
 		private static FormMDIBaseHotei AddFudouRecords(FormMain f, string key, string amountFno, params string[] names)
 		{
