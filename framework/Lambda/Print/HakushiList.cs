@@ -5,6 +5,9 @@ namespace Hand.Fendevio.Lambda.Print
 	using System.Collections.Generic;
 	using System.Drawing;
 	using System.Windows.Forms;
+	using Infragistics.Win.Misc;
+	using Infragistics.Win.UltraWinEditors;
+	using Infragistics.Win.UltraWinTabControl;
 
 	/// <summary>
 	/// 白紙印刷のダイアログのタブに並ぶ帳票の一覧です。
@@ -220,6 +223,71 @@ namespace Hand.Fendevio.Lambda.Print
 				if (string.IsNullOrEmpty(doc.DocumentName) || doc.DocumentName == "document") doc.DocumentName = Convert.ToString(r.Cells[2].Value);
 			}
 			return doc.DrawClassList.Count == 0 ? null : doc;
+		}
+
+		#endregion
+
+		#region 画面
+
+		/// <summary>
+		/// ダイアログの panel3 に帳票の一覧を置きます：タブ（pages_、一覧 grids_ のないタブは隠します）、その下に
+		/// カラーを除く（panel4_ の exceptColor_）とプレビュー（preview_）。範囲のボタンが押されたら rangeClick_（ID, 帳票名）です。
+		/// </summary>
+		public static void LayoutPages(Panel panel3_, UltraTabControl tab_, UltraTabPageControl[] pages_, HandDataGridView[] grids_,
+			Panel panel4_, UltraCheckEditor exceptColor_, UltraButton preview_, Action<string, string> rangeClick_)
+		{
+			UltraTab[] tabs = new UltraTab[pages_.Length];
+			for (int i = 0; i < pages_.Length; i++)
+			{
+				tabs[i] = new UltraTab();
+				tabs[i].TabPage = pages_[i];
+				tabs[i].Text = "帳票" + (i + 1);
+				tabs[i].Visible = i < grids_.Length;
+				pages_[i].Name = "tabPage" + (i + 1);
+				tab_.Controls.Add(pages_[i]);
+				if (i < grids_.Length)
+				{
+					grids_[i].Dock = DockStyle.Fill;
+					grids_[i].Name = "handDataGridView" + (i + 1);
+					grids_[i].CellContentClick += (sender, e) =>
+					{
+						DataGridView g = (DataGridView)sender;
+						if (e.RowIndex < 0 || e.ColumnIndex != HandDataGridView.COL_RANGE) return;
+						if (!(g.Rows[e.RowIndex].Cells[e.ColumnIndex] is DataGridViewButtonCell)) return;
+						rangeClick_(Convert.ToString(g.Rows[e.RowIndex].Cells[HandDataGridView.COL_ID].Value), Convert.ToString(g.Rows[e.RowIndex].Cells[2].Value));
+					};
+					pages_[i].Controls.Add(grids_[i]);
+				}
+			}
+			tab_.Dock = DockStyle.Fill;
+			tab_.Name = "tabPrintList";
+			tab_.Tabs.AddRange(tabs);
+			exceptColor_.AutoSize = true;
+			exceptColor_.Location = new Point(8, 6);
+			exceptColor_.Name = "checkBoxExceptColor";
+			exceptColor_.Text = "カラーの帳票を除く";
+			panel4_.Controls.Add(exceptColor_);
+			panel4_.Dock = DockStyle.Bottom;
+			panel4_.Name = "panel4";
+			panel4_.Size = new Size(618, 32);
+			preview_.Dock = DockStyle.Bottom;
+			preview_.Name = "buttonPreview";
+			preview_.Size = new Size(618, 32);
+			preview_.Text = "プレビュー(&V)";
+			panel3_.Controls.Add(tab_);
+			panel3_.Controls.Add(panel4_);
+			panel3_.Controls.Add(preview_);
+		}
+
+		/// <summary>選んでいるタブの一覧です（なければ null）。</summary>
+		public static DataGridView CurrentGrid(UltraTabControl tab_)
+		{
+			if (tab_.SelectedTab == null || tab_.SelectedTab.TabPage == null) return null;
+			foreach (Control c in tab_.SelectedTab.TabPage.Controls)
+			{
+				if (c is DataGridView) return (DataGridView)c;
+			}
+			return null;
 		}
 
 		#endregion

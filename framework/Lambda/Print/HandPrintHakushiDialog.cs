@@ -125,42 +125,25 @@ namespace Hand.Fendevio.Lambda.Print
 				(r, c) => 1);
 		}
 
-		private void grid_CellContentClick(object sender, DataGridViewCellEventArgs e)
-		{
-			DataGridView g = (DataGridView)sender;
-			if (e.RowIndex < 0 || e.ColumnIndex != HandDataGridView.COL_RANGE) return;
-			if (!(g.Rows[e.RowIndex].Cells[e.ColumnIndex] is DataGridViewButtonCell)) return;
-			string id = Convert.ToString(g.Rows[e.RowIndex].Cells[HandDataGridView.COL_ID].Value);
-			if (onRangeButtonClick != null) onRangeButtonClick(id, Convert.ToString(g.Rows[e.RowIndex].Cells[2].Value));
-		}
 
 		private void buttonAllSelect_Click(object sender, EventArgs e)
 		{
-			DataGridView g = CurrentGrid();
+			DataGridView g = HakushiList.CurrentGrid(tabPrintList);
 			if (g != null) HakushiList.SelectRows(new[] { g }, r => true, HandDataGridView.COL_PRINT);
 		}
 
 		private void buttonTeishutsuSelect_Click(object sender, EventArgs e)
 		{
-			DataGridView g = CurrentGrid();
+			DataGridView g = HakushiList.CurrentGrid(tabPrintList);
 			if (g != null) HakushiList.SelectRows(new[] { g }, r => Convert.ToString(r.Cells[6].Value) == "1", HandDataGridView.COL_PRINT);
 		}
 
 		private void buttonHikaeSelect_Click(object sender, EventArgs e)
 		{
-			DataGridView g = CurrentGrid();
+			DataGridView g = HakushiList.CurrentGrid(tabPrintList);
 			if (g != null) HakushiList.SelectRows(new[] { g }, r => Convert.ToString(r.Cells[7].Value) == "1", HandDataGridView.COL_HIKAE);
 		}
 
-		private DataGridView CurrentGrid()
-		{
-			if (tabPrintList.SelectedTab == null || tabPrintList.SelectedTab.TabPage == null) return null;
-			foreach (Control c in tabPrintList.SelectedTab.TabPage.Controls)
-			{
-				if (c is DataGridView) return (DataGridView)c;
-			}
-			return null;
-		}
 
 		/// <summary>選んだ帳票をプレビューします。</summary>
 		private void buttonPreview_Click(object sender, EventArgs e)
@@ -189,7 +172,6 @@ namespace Hand.Fendevio.Lambda.Print
 
 		private void InitializeComponent()
 		{
-			UltraTab[] tabs = new UltraTab[7];
 			this.tabPrintList = new UltraTabControl();
 			this.tabPage1 = new UltraTabPageControl();
 			this.tabPage2 = new UltraTabPageControl();
@@ -208,43 +190,10 @@ namespace Hand.Fendevio.Lambda.Print
 			this.buttonPreview = new Infragistics.Win.Misc.UltraButton();
 			this.panel3.SuspendLayout();
 			this.SuspendLayout();
-			UltraTabPageControl[] pages = { tabPage1, tabPage2, tabPage3, tabPage4, tabPage5, tabPage6, tabPage7 };
-			HandDataGridView[] grids = { handDataGridView1, handDataGridView2, handDataGridView3, handDataGridView4, handDataGridView5 };
-			for (int i = 0; i < pages.Length; i++)
-			{
-				tabs[i] = new UltraTab();
-				tabs[i].TabPage = pages[i];
-				tabs[i].Text = "帳票" + (i + 1);
-				tabs[i].Visible = i < grids.Length;
-				pages[i].Name = "tabPage" + (i + 1);
-				this.tabPrintList.Controls.Add(pages[i]);
-				if (i < grids.Length)
-				{
-					grids[i].Dock = DockStyle.Fill;
-					grids[i].Name = "handDataGridView" + (i + 1);
-					grids[i].CellContentClick += new DataGridViewCellEventHandler(this.grid_CellContentClick);
-					pages[i].Controls.Add(grids[i]);
-				}
-			}
-			this.tabPrintList.Dock = DockStyle.Fill;
-			this.tabPrintList.Name = "tabPrintList";
-			this.tabPrintList.Tabs.AddRange(tabs);
-			this.checkBoxExceptColor.AutoSize = true;
-			this.checkBoxExceptColor.Location = new Point(8, 6);
-			this.checkBoxExceptColor.Name = "checkBoxExceptColor";
-			this.checkBoxExceptColor.Text = "カラーの帳票を除く";
-			this.panel4.Controls.Add(this.checkBoxExceptColor);
-			this.panel4.Dock = DockStyle.Bottom;
-			this.panel4.Name = "panel4";
-			this.panel4.Size = new Size(618, 32);
-			this.buttonPreview.Dock = DockStyle.Bottom;
-			this.buttonPreview.Name = "buttonPreview";
-			this.buttonPreview.Size = new Size(618, 32);
-			this.buttonPreview.Text = "プレビュー(&V)";
+			HakushiList.LayoutPages(this.panel3, this.tabPrintList, new UltraTabPageControl[] { tabPage1, tabPage2, tabPage3, tabPage4, tabPage5, tabPage6, tabPage7 },
+				new HandDataGridView[] { handDataGridView1, handDataGridView2, handDataGridView3, handDataGridView4, handDataGridView5 },
+				this.panel4, this.checkBoxExceptColor, this.buttonPreview, (id, title) => { if (onRangeButtonClick != null) onRangeButtonClick(id, title); });
 			this.buttonPreview.Click += new EventHandler(this.buttonPreview_Click);
-			this.panel3.Controls.Add(this.tabPrintList);
-			this.panel3.Controls.Add(this.panel4);
-			this.panel3.Controls.Add(this.buttonPreview);
 			this.buttonAllSelect.Click += new EventHandler(this.buttonAllSelect_Click);
 			this.buttonTeishutsuSelect.Click += new EventHandler(this.buttonTeishutsuSelect_Click);
 			this.buttonHikaeSelect.Click += new EventHandler(this.buttonHikaeSelect_Click);
