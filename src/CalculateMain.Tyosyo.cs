@@ -43,13 +43,22 @@ namespace Hand.Fendevio.Hotei27
 		/// <summary>
 		/// 支払毎入力から集計する受給者（HOUSYU1 の C105 が 0）の支払調書の欄を、その受給者の支払毎入力（GOTRAN1 の C1 が HOUSYU1 の VIEWIDX）から作ります。
 		/// 区分（C304）ごと、C106 が 1 なら区分及び細目（C305）ごとに、支払金額（C309）、未払金額（C311）、源泉徴収税額（C310）を合計し、最初の 6 つを欄に入れます。
+		/// どの支払調書にも、受給者（KJUKYU1）の受給者番号（C11）・氏名（C15）と、欄の支払金額の計（C173）を入れます
+		/// （提出区分の設定、白紙印刷の範囲が読みます）。
 		/// </summary>
 		partial void CalcHOUSYU()
 		{
 			DataTable gotran = D.T.Tables["GOTRAN1"];
 			foreach (DataRow housyu in D.T.Tables["HOUSYU1"].Rows)
 			{
-				if (housyu["C105"] == DBNull.Value || Convert.ToInt32(housyu["C105"]) != 0) continue;
+				DataRow[] jukyu = D.T.Tables["KJUKYU1"].Select("C1 = " + Convert.ToInt32(housyu["VIEWIDX"]));
+				housyu["C11"] = jukyu.Length > 0 ? jukyu[0]["C11"] : 0m;
+				housyu["C15"] = jukyu.Length > 0 ? jukyu[0]["C15"] : "";
+				if (housyu["C105"] == DBNull.Value || Convert.ToInt32(housyu["C105"]) != 0)
+				{
+					SumHOUSYU(housyu);
+					continue;
+				}
 				bool saimoku = housyu["C106"] != DBNull.Value && Convert.ToInt32(housyu["C106"]) == 1;
 
 				List<string> keys = new List<string>();
@@ -80,7 +89,16 @@ namespace Hand.Fendevio.Hotei27
 					housyu[c + "6"] = has ? sums[keys[i]][2] : 0m;
 				}
 				housyu.EndEdit();
+				SumHOUSYU(housyu);
 			}
+		}
+
+		/// <summary>支払調書の欄の支払金額（C1x4）の計を C173 に入れます。</summary>
+		private static void SumHOUSYU(DataRow housyu_)
+		{
+			decimal sum = 0m;
+			foreach (int slot in HOUSYU_SLOTS) sum += TyosyoKingaku(housyu_["C1" + slot + "4"]);
+			housyu_["C173"] = sum;
 		}
 
 		#endregion

@@ -26,7 +26,8 @@ namespace Hand.Fendevio.Hotei27
 				case "KMESAI": CalcKMESAI(); break;
 				case "TMESAI": CalcTMESAI(); break;
 				case "KOBETU": CalcKOBETU(); break;
-				case "HOUSYU": CalcHOUSYU(); break;
+				case "HOUSYU":
+				case "KJUKYU": CalcHOUSYU(); break;
 				case "GOTRAN": CalcGOTRAN(); break;
 				case "NIPPAN": CalcNIPPAN(); break;
 				case "NNOTOK": CalcNNOTOK(); break;

@@ -84,6 +84,33 @@ namespace Hotei27.Tests
 		}
 
 		[Fact]
+		public void HakushiRangeOfThePaymentReportListsTheRecipients()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				TyosyoTests.AddJukyusya(f, "Yamada", "Suzuki");
+				string[] names = null;
+				TestEnv.OnNextDialog(d =>
+				{
+					DataGridView g = All(d).OfType<DataGridView>().Single(x => x.Name == "handDataGridView2");
+					DataGridViewRow row = g.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[8].Value == "HOUSYU");
+					TestEnv.OnNextDialog(r =>
+					{
+						names = All(r).OfType<CheckedListBox>().Single().Items.Cast<object>().Select(x => x.ToString()).ToArray();
+						r.Close();
+					});
+					typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic)
+						.Invoke(g, new object[] { new DataGridViewCellEventArgs(HandDataGridView.COL_RANGE, row.Index) });
+					d.Close();
+				});
+				Click(f, "HAKUSI_ITIRAN");
+				Assert.Equal(new[] { "Yamada", "Suzuki" }, names);
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
 		public void PreviewedReportStillPrintsToThePrinter()
 		{
 			FormMain f = TestEnv.StartMain();

@@ -35,7 +35,7 @@ namespace Hotei27.Tests
 		}
 
 		/// <summary>受給者（報酬料金等）を受給者の画面で n 人作ります（名前 name1, name2 ...）。</summary>
-		private static void AddJukyusya(FormMain f, params string[] names)
+		internal static void AddJukyusya(FormMain f, params string[] names)
 		{
 			f.MDIFormShow("KJUKYU", "KIHON", "受給者(報酬料金等)情報");
 			Application.DoEvents();
@@ -101,6 +101,10 @@ namespace Hotei27.Tests
 				Assert.Equal(150000m, h["C114"]);
 				Assert.Equal(15315m, h["C116"]);
 				Assert.Equal("", h["C121"]);
+				// 提出区分の設定が読む受給者番号・氏名・金額
+				Assert.Equal(2m, h["C11"]);
+				Assert.Equal("Suzuki", h["C15"]);
+				Assert.Equal(150000m, h["C173"]);
 
 				// 並べ替え（支払年月日の昇順、入力のない行は後ろ）
 				TestEnv.OnNextDialog(dlg => ((Form)dlg).AcceptButton.PerformClick());
