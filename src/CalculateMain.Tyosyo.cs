@@ -54,51 +54,46 @@ namespace Hand.Fendevio.Hotei27
 				DataRow[] jukyu = D.T.Tables["KJUKYU1"].Select("C1 = " + Convert.ToInt32(housyu["VIEWIDX"]));
 				housyu["C11"] = jukyu.Length > 0 ? jukyu[0]["C11"] : 0m;
 				housyu["C15"] = jukyu.Length > 0 ? jukyu[0]["C15"] : "";
-				if (housyu["C105"] == DBNull.Value || Convert.ToInt32(housyu["C105"]) != 0)
-				{
-					SumHOUSYU(housyu);
-					continue;
-				}
-				bool saimoku = housyu["C106"] != DBNull.Value && Convert.ToInt32(housyu["C106"]) == 1;
-
-				List<string> keys = new List<string>();
-				Dictionary<string, decimal[]> sums = new Dictionary<string, decimal[]>();
-				foreach (DataRow g in gotran.Select("C1 = " + Convert.ToInt32(housyu["VIEWIDX"]), "VIEWIDX"))
-				{
-					string key = Convert.ToString(g["C304"]);
-					if (saimoku && Convert.ToString(g["C305"]) != "") key += "　" + Convert.ToString(g["C305"]);
-					if (key == "" && TyosyoKingaku(g["C309"]) == 0 && TyosyoKingaku(g["C310"]) == 0 && TyosyoKingaku(g["C311"]) == 0) continue;
-					if (!sums.ContainsKey(key))
-					{
-						keys.Add(key);
-						sums[key] = new decimal[3];
-					}
-					sums[key][0] += TyosyoKingaku(g["C309"]);
-					sums[key][1] += TyosyoKingaku(g["C311"]);
-					sums[key][2] += TyosyoKingaku(g["C310"]);
-				}
-
-				housyu.BeginEdit();
-				for (int i = 0; i < HOUSYU_SLOTS.Length; i++)
-				{
-					string c = "C1" + HOUSYU_SLOTS[i];
-					bool has = i < keys.Count;
-					housyu[c + "1"] = has ? keys[i] : "";
-					housyu[c + "4"] = has ? sums[keys[i]][0] : 0m;
-					housyu[c + "5"] = has ? sums[keys[i]][1] : 0m;
-					housyu[c + "6"] = has ? sums[keys[i]][2] : 0m;
-				}
-				housyu.EndEdit();
-				SumHOUSYU(housyu);
+				if (housyu["C105"] != DBNull.Value && Convert.ToInt32(housyu["C105"]) == 0) FillHOUSYU(housyu, gotran);
+				decimal sum = 0m;
+				foreach (int slot in HOUSYU_SLOTS) sum += TyosyoKingaku(housyu["C1" + slot + "4"]);
+				housyu["C173"] = sum;
 			}
 		}
 
-		/// <summary>支払調書の欄の支払金額（C1x4）の計を C173 に入れます。</summary>
-		private static void SumHOUSYU(DataRow housyu_)
+		/// <summary>支払調書の欄（区分、支払金額、未払金額、源泉徴収税額）を、その受給者の支払毎入力から作ります。</summary>
+		private static void FillHOUSYU(DataRow housyu, DataTable gotran)
 		{
-			decimal sum = 0m;
-			foreach (int slot in HOUSYU_SLOTS) sum += TyosyoKingaku(housyu_["C1" + slot + "4"]);
-			housyu_["C173"] = sum;
+			bool saimoku = housyu["C106"] != DBNull.Value && Convert.ToInt32(housyu["C106"]) == 1;
+
+			List<string> keys = new List<string>();
+			Dictionary<string, decimal[]> sums = new Dictionary<string, decimal[]>();
+			foreach (DataRow g in gotran.Select("C1 = " + Convert.ToInt32(housyu["VIEWIDX"]), "VIEWIDX"))
+			{
+				string key = Convert.ToString(g["C304"]);
+				if (saimoku && Convert.ToString(g["C305"]) != "") key += "　" + Convert.ToString(g["C305"]);
+				if (key == "" && TyosyoKingaku(g["C309"]) == 0 && TyosyoKingaku(g["C310"]) == 0 && TyosyoKingaku(g["C311"]) == 0) continue;
+				if (!sums.ContainsKey(key))
+				{
+					keys.Add(key);
+					sums[key] = new decimal[3];
+				}
+				sums[key][0] += TyosyoKingaku(g["C309"]);
+				sums[key][1] += TyosyoKingaku(g["C311"]);
+				sums[key][2] += TyosyoKingaku(g["C310"]);
+			}
+
+			housyu.BeginEdit();
+			for (int i = 0; i < HOUSYU_SLOTS.Length; i++)
+			{
+				string c = "C1" + HOUSYU_SLOTS[i];
+				bool has = i < keys.Count;
+				housyu[c + "1"] = has ? keys[i] : "";
+				housyu[c + "4"] = has ? sums[keys[i]][0] : 0m;
+				housyu[c + "5"] = has ? sums[keys[i]][1] : 0m;
+				housyu[c + "6"] = has ? sums[keys[i]][2] : 0m;
+			}
+			housyu.EndEdit();
 		}
 
 		#endregion

@@ -152,13 +152,11 @@ namespace Hand.Fendevio.Hotei27
 				});
 		}
 
-
 		private void buttonAllSelect_Click(object sender, EventArgs e)
 		{
 			DataGridView g = HakushiList.CurrentGrid(tabPrintList);
 			if (g != null) HakushiList.SelectRows(new[] { g }, r => onSelectAll(DataManager, Convert.ToString(r.Cells[HandDataGridView.COL_ID].Value)), HandDataGridView.COL_PRINT);
 		}
-
 
 		/// <summary>選んだ帳票をプレビューします。</summary>
 		private void buttonPreview_Click(object sender, EventArgs e)

@@ -125,7 +125,6 @@ namespace Hand.Fendevio.Lambda.Print
 				(r, c) => 1);
 		}
 
-
 		private void buttonAllSelect_Click(object sender, EventArgs e)
 		{
 			DataGridView g = HakushiList.CurrentGrid(tabPrintList);
@@ -143,7 +142,6 @@ namespace Hand.Fendevio.Lambda.Print
 			DataGridView g = HakushiList.CurrentGrid(tabPrintList);
 			if (g != null) HakushiList.SelectRows(new[] { g }, r => Convert.ToString(r.Cells[7].Value) == "1", HandDataGridView.COL_HIKAE);
 		}
-
 
 		/// <summary>選んだ帳票をプレビューします。</summary>
 		private void buttonPreview_Click(object sender, EventArgs e)
