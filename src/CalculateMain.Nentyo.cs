@@ -29,6 +29,7 @@ namespace Hand.Fendevio.Hotei27
 					}
 				}
 			}
+			CalcNentyo();
 		}
 
 		#endregion
@@ -86,10 +87,29 @@ namespace Hand.Fendevio.Hotei27
 		/// <summary>
 		/// 処理月ごとの合計の行：TMESAI_T_1_{処理月 1～18}_{1～4} に、全社員の KOBETU1 の金額の列の合計を入れます。
 		/// 列は画面の明細と同じく、処理月 1～13 は C141 / C161 / C191 / C231 + (処理月 - 1)、14 以降は 1 つ先の列（C155 ...）です。
+		/// 源泉徴収簿が変わると年末調整も変わるため、続けて年末調整をします。
 		/// </summary>
 		partial void CalcTMESAI()
 		{
 			DataRow[] rows = D.T.Tables["KOBETU1"].Select("");
+			// 社員ごとに、控除後の金額（C191～C203、C205～C209）= 総支給金額 - 社会保険料等、
+			// 給料・手当等と賞与等の計（総支給金額 C154 / C160、算出税額 C244 / C250）を求めます
+			foreach (DataRow r in rows)
+			{
+				decimal kyuyo = 0, syoyo = 0, kyuyoZei = 0, syoyoZei = 0;
+				for (int tuki = 1; tuki <= 18; tuki++)
+				{
+					int n = tuki - 1 + (tuki > 13 ? 1 : 0);
+					decimal sikyu = Convert.ToDecimal(r["C" + (141 + n)]);
+					decimal zei = Convert.ToDecimal(r["C" + (231 + n)]);
+					SetIfChanged(r, "C" + (191 + n), sikyu - Convert.ToDecimal(r["C" + (161 + n)]));
+					if (tuki <= 13) { kyuyo += sikyu; kyuyoZei += zei; } else { syoyo += sikyu; syoyoZei += zei; }
+				}
+				SetIfChanged(r, "C154", kyuyo);
+				SetIfChanged(r, "C160", syoyo);
+				SetIfChanged(r, "C244", kyuyoZei);
+				SetIfChanged(r, "C250", syoyoZei);
+			}
 			for (int tuki = 1; tuki <= 18; tuki++)
 			{
 				for (int i = 0; i < TmesaiGokeiBase.Length; i++)
@@ -98,6 +118,7 @@ namespace Hand.Fendevio.Hotei27
 					D[string.Format("TMESAI_T_1_{0}_{1}", tuki, i + 1)].C = Sum(rows, column);
 				}
 			}
+			CalcNentyo();
 		}
 
 		#endregion
@@ -105,7 +126,8 @@ namespace Hand.Fendevio.Hotei27
 		#region 個別入力
 
 		/// <summary>
-		/// 個別入力の 給料・手当等 のタブは源泉徴収簿（KOBETU1）を入力するため、源泉徴収簿の月別明細の合計を計算し直します。
+		/// 個別入力の 給料・手当等 のタブは源泉徴収簿（KOBETU1）を入力するため、源泉徴収簿の月別明細の合計を計算し直し、
+		/// 年末調整をします（CalcTMESAI）。
 		/// </summary>
 		partial void CalcKOBETU()
 		{

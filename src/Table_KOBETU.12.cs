@@ -141,24 +141,110 @@ namespace Hand.Fendevio.Hotei27
 		}
 		#endregion
 
+		#region 年末調整の入力と源泉徴収票の連動の項目
+		/// <summary>
+		/// 年末調整に使う入力と源泉徴収票の金額の項目を、それぞれのタブの明細の下に足します（画面の読込の前に呼びます）。
+		/// 扶養控除等：C411 寡婦・寡夫、C412 勤労学生、C413 勤労学生控除を受ける（計算）、その他：C637 住宅借入金等特別控除額、
+		/// 保険料控除申告書：C801～C805 生命保険料、源泉徴収票：C1053 連動する・しない と C1068 / C1067 / C1070 の金額です。
+		/// </summary>
+		private void AddNentyoCells()
+		{
+			AddCells(rowList2, 20, 10, 20, new string[] {
+				"寡婦・寡夫;KOBETU_D_2_C411;20;文字列型;10;0;editor=laComboBox2;items=|寡婦|特別の寡婦|寡夫",
+				"勤労学生;KOBETU_D_2_C412;20;文字列型;8;0;editor=laComboBox2;items=|勤労学生",
+				"勤労学生控除（1：受ける）;KOBETU_D_2_C413;5;数値型;1;0;attr=1" });
+			AddCells(rowList4, 20, 26, 20, new string[] { "住宅借入金等特別控除額;KOBETU_D_2_C637;17;数値型;10;0;comma" });
+			string[] seimei = {
+				"一般の生命保険料（新）;KOBETU_D_4_C801;17;数値型;10;0;comma",
+				"一般の生命保険料（旧）;KOBETU_D_4_C802;17;数値型;10;0;comma",
+				"介護医療保険料;KOBETU_D_4_C803;17;数値型;10;0;comma",
+				"個人年金保険料（新）;KOBETU_D_4_C804;17;数値型;10;0;comma",
+				"個人年金保険料（旧）;KOBETU_D_4_C805;17;数値型;10;0;comma" };
+			AddCells(rowList7, 16, 47, 16, seimei);
+			AddCells(rowList17, 16, 47, 16, seimei);
+			AddCells(rowList15, 16, 23, 16, seimei);
+			RowList[] genhyo = { rowList4_2, rowList4_3, rowList4_4, rowList9, rowList10, rowList11 };
+			string[] rendo = { "laRadioGroup4_2_1", "laRadioGroup4_3_3", "laRadioGroup4_4_3", "laRadioGroup3", "laRadioGroup5", "laRadioGroup8" };
+			for (int i = 0; i < genhyo.Length; i++)
+			{
+				AddCells(genhyo[i], 16, 16, 16, new string[] {
+					"年末調整と;KOBETU_D_6_C1053;34;数値型;1;0;editor=" + rendo[i],
+					"給与所得控除後の金額;KOBETU_D_6_C1068;17;数値型;10;0;comma",
+					"所得控除の額の合計額;KOBETU_D_6_C1067;17;数値型;10;0;comma",
+					"源泉徴収税額;KOBETU_D_6_C1070;17;数値型;10;0;comma" });
+			}
+		}
+
+		/// <summary>rowList_ の明細の y_ 行目から、1 行に 1 つずつ「見出し;項目;幅;型;…」の見出し（幅 captionWidth_）とセル（列 x_）を足します。</summary>
+		private static void AddCells(RowList rowList_, int x_, int y_, int captionWidth_, string[] items_)
+		{
+			foreach (string item in items_)
+			{
+				string[] p = item.Split(new char[] { ';' }, 4);
+				rowList_.MeisaiFixedCells.Add(FixedCell.Parse(string.Format("{0};0,{1},{2},1", p[0], y_, captionWidth_)));
+				rowList_.MeisaiCells.Add(Cell.Parse(string.Format("{0};{1},{2},{3},1;{4}", p[1], x_, y_, p[2], p[3])));
+				y_++;
+			}
+		}
+		#endregion
+
 		#region 入力チェック（給与・賞与の明細、源泉徴収簿の月別明細から）
 		/// <summary>
 		/// 寡婦（寡夫）の入力チェックです。扶養控除等（KOBETU2）と年末調整（KOBETU5）の行を受け取り、区分のフラグを書き換えたら true を返します
 		/// （呼び出し側は true のとき KOBETU を再計算します）。isActiveOnly_ は選んだ社員の行だけを受け取ったときに true です。
-		/// どの項目を見て、どのフラグを書き換えるかを決めるものが src にないため、ここでは何も書き換えず false を返します。
+		/// 寡婦（C411 が 寡婦 か 特別の寡婦）は、扶養親族である子があり合計所得（KOBETU5 C1007）が 500 万円以下なら 特別の寡婦、そうでなければ 寡婦 にします。
+		/// 子は、氏名があり所得の見積額が 38 万円以下で、区分が 年少・一般・特定 の扶養親族です。
 		/// </summary>
 		public static bool InputKafuCheckExecute(DataRow[] rowsKobetu2_, DataRow[] rowsKobetu5_, DataManager d_, bool isActiveOnly_)
 		{
-			return false;
+			bool changed = false;
+			foreach (DataRow k2 in rowsKobetu2_)
+			{
+				string kafu = k2["C411"].ToString();
+				if (kafu != "寡婦" && kafu != "特別の寡婦") continue;
+				bool isKo = false;
+				for (int b = 440; b <= 620; b += 20)
+				{
+					string kubun = k2["C" + (b + 9)].ToString();
+					isKo |= k2["C" + (b + 1)].ToString() != "" && (decimal)k2["C" + (b + 7)] <= 380000m && (kubun == "年少" || kubun == "一般" || kubun == "特定");
+				}
+				string kubunNew = isKo && GokeiShotoku(k2, rowsKobetu5_) <= 5000000m ? "特別の寡婦" : "寡婦";
+				if (kafu != kubunNew)
+				{
+					k2["C411"] = kubunNew;
+					changed = true;
+				}
+			}
+			return changed;
 		}
 
 		/// <summary>
 		/// 勤労学生の入力チェックです。引数と戻り値は InputKafuCheckExecute と同じです。
-		/// どの項目を見て、どのフラグを書き換えるかを決めるものが src にないため、ここでは何も書き換えず false を返します。
+		/// 勤労学生（C412）で合計所得（KOBETU5 C1007）が 65 万円以下なら、勤労学生控除を受けるフラグ（C413）を 1、そうでなければ 0 にします。
 		/// </summary>
 		public static bool InputKinroCheckExecute(DataRow[] rowsKobetu2_, DataRow[] rowsKobetu5_, DataManager d_, bool isActiveOnly_)
 		{
-			return false;
+			bool changed = false;
+			foreach (DataRow k2 in rowsKobetu2_)
+			{
+				byte flag = (byte)(k2["C412"].ToString() == "勤労学生" && GokeiShotoku(k2, rowsKobetu5_) <= 650000m ? 1 : 0);
+				if ((byte)k2["C413"] != flag)
+				{
+					k2["C413"] = flag;
+					changed = true;
+				}
+			}
+			return changed;
+		}
+
+		/// <summary>社員の合計所得（年末調整の給与所得控除後の給与等の金額、KOBETU5 C1007）です。</summary>
+		private static decimal GokeiShotoku(DataRow k2_, DataRow[] rowsKobetu5_)
+		{
+			foreach (DataRow k5 in rowsKobetu5_)
+			{
+				if (Equals(k5["VIEWIDX"], k2_["VIEWIDX"])) return (decimal)k5["C1007"];
+			}
+			return 0;
 		}
 		#endregion
 	}

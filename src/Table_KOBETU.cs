@@ -206,6 +206,7 @@ namespace Hand.Fendevio.Hotei27
         public Table_KOBETU(DataManager dataManager_)
         {
             InitializeComponent();
+            this.AddNentyoCells();
             D = dataManager_;
 
             // Layout stays suspended while tabs are removed and the grid, select bar and handlers
@@ -229,10 +230,13 @@ namespace Hand.Fendevio.Hotei27
                     (new KeyEventHandler(comboBoxKobetu_KeyDown));
                 //---社員情報画面の表示
                 toolBarDataSelect31.buttonSyain.Click += (new EventHandler(buttonSyain_Click));
-                // Puts the submission settings into automatic mode with this screen's submission
-                // code, before any employee is drawn.
-                TeisyutuSettei.IsAutoSettei = true;
-                TeisyutuSettei.TeisyutuKubun = "C1062";
+                // 提出区分の一覧は社員（KSYAIN1）の社員No.・氏名と、その社員の年末調整の給与総額、源泉徴収票（KOBETU6）の提出区分です。
+                // 提出区分は一覧で入力します。
+                TeisyutuSettei.IsAutoSettei = false;
+                TeisyutuSettei.TeisyutuKubun = "KOBETU6.C1062";
+                TeisyutuSettei.JyukyusyaNo = "C11";
+                TeisyutuSettei.Simei = "C14";
+                TeisyutuSettei.Kingaku = "KOBETU5.C1005";
 
                 //イベント設定
                 ((Control)ultraTabControl1).Paint += (new PaintEventHandler(this.ultraTabControl1_Paint));

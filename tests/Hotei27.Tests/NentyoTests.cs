@@ -296,5 +296,71 @@ namespace Hotei27.Tests
 			}
 			finally { f.Dispose(); }
 		}
+
+		/// <summary>個別入力で社員 index_ を選び、１月～４月と賞与１回目に 総支給金額・社会保険料等・算出税額 を入力します。</summary>
+		private static void EnterLedger(Table_KOBETU k, int index_, decimal sikyu, decimal syaho, decimal zei, decimal syoyo, decimal syoyoSyaho, decimal syoyoZei)
+		{
+			k.ToolBarDataSelect.comboBoxKobetu.SelectedIndex = index_;
+			Application.DoEvents();
+			for (int n = 0; n < 4; n++)
+			{
+				Type_(k, "KOBETU_D_1_C" + (141 + n), sikyu.ToString());
+				Type_(k, "KOBETU_D_1_C" + (161 + n), syaho.ToString());
+				Type_(k, "KOBETU_D_1_C" + (231 + n), zei.ToString());
+			}
+			Type_(k, "KOBETU_D_1_C155", syoyo.ToString());
+			Type_(k, "KOBETU_D_1_C175", syoyoSyaho.ToString());
+			Type_(k, "KOBETU_D_1_C245", syoyoZei.ToString());
+		}
+
+		/// <summary>年末調整の結果：給与総額、徴収税額、給与所得控除後、所得控除額の合計額、課税給与所得、算出所得税額、年調所得税額、年調年税額、過不足</summary>
+		private static decimal[] Nentyo(FormMain f, DataRow syain)
+		{
+			DataRow k5 = Linked(f, "KOBETU5", syain);
+			return new[] { "C1005", "C1006", "C1007", "C1009", "C1017", "C1018", "C1044", "C1023", "C1024" }.Select(c => (decimal)k5[c]).ToArray();
+		}
+
+		[Fact]
+		public void KobetuComputesTheYearEndAdjustmentFromTheLedgerAndTheDeclarations()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				DataRow a = EnterEmployee(f, "1", "配偶者有");
+				DataRow b = EnterEmployee(f, "2", "扶養有");
+				f.DataManager["X_NENBUN"].I = 27;
+				f.MDIFormShow("KOBETU", "NENTYO", "個別入力");
+				Application.DoEvents();
+				Table_KOBETU k = (Table_KOBETU)f.SearchChildForm("KOBETU_NENTYO");
+				// 配偶者有：給料 350,000 × 4（社保 50,000、税 8,000）、賞与 700,000（社保 100,000、税 40,000）、配偶者（所得 0）
+				EnterLedger(k, 0, 350000, 50000, 8000, 700000, 100000, 40000);
+				Type_(k, "KOBETU_D_2_C421", "配偶者花子");
+				// 給与所得控除後 2,100,000 × 70% - 180,000 = 1,290,000、控除 300,000 + 380,000 + 380,000、
+				// 課税 230,000 × 5% = 11,500、× 102.1% = 11,741 → 11,700、徴収 72,000 との差 -60,300
+				Assert.Equal(new[] { 2100000m, 72000m, 1290000m, 1060000m, 230000m, 11500m, 11500m, 11700m, -60300m }, Nentyo(f, a));
+				Assert.Equal("11700", k.Controls.Find("rowList8", true).Cast<RowList>().Concat(k.Controls.Find("rowList6", true).Cast<RowList>())
+					.First(r => r.meisai.Cells.Any(c => c.FieldName == "KOBETU_D_5_C1023")).meisai.GetData("KOBETU_D_5_C1023", 0));
+
+				// 扶養有：給料 400,000 × 4（社保 60,000、税 9,000）、賞与 830,000（社保 120,000、税 45,000）、
+				// 特定扶養親族（平成8年生まれ、19 歳）、一般の生命保険料（新）60,000 と介護医療保険料 30,000
+				EnterLedger(k, 1, 400000, 60000, 9000, 830000, 120000, 45000);
+				Type_(k, "KOBETU_D_2_C441", "扶養一郎");
+				Type_(k, "KOBETU_D_2_C443", "平成");
+				Type_(k, "KOBETU_D_2_C444", "8");
+				Type_(k, "KOBETU_D_2_C445", "5");
+				Type_(k, "KOBETU_D_2_C446", "1");
+				Type_(k, "KOBETU_D_4_C801", "60000");
+				Type_(k, "KOBETU_D_4_C803", "30000");
+				// 2,430,000 は 4,000 円未満を切り捨てて 2,428,000 × 70% - 180,000 = 1,519,600、
+				// 控除 社保 360,000 + 生命 35,000 + 25,000 + 特定扶養 630,000 + 基礎 380,000 = 1,430,000、
+				// 課税 89,600 → 89,000 × 5% = 4,450、× 102.1% = 4,543 → 4,500、徴収 81,000 との差 -76,500
+				Assert.Equal(new[] { 2430000m, 81000m, 1519600m, 1430000m, 89000m, 4450m, 4450m, 4500m, -76500m }, Nentyo(f, b));
+
+				// 源泉徴収票（連動する）：支払金額、給与所得控除後の金額、所得控除の額の合計額、源泉徴収税額
+				DataRow k6 = Linked(f, "KOBETU6", b);
+				Assert.Equal(new[] { 2430000m, 1519600m, 1430000m, 4500m }, new[] { "C1066", "C1068", "C1067", "C1070" }.Select(c => (decimal)k6[c]).ToArray());
+			}
+			finally { f.Dispose(); }
+		}
 	}
 }

@@ -63,20 +63,37 @@ namespace Hand.Fendevio.Lambda.Controls
 
 		private static string Value(DataRow r_, string column_)
 		{
-			return string.IsNullOrEmpty(column_) || !r_.Table.Columns.Contains(column_) ? "" : Convert.ToString(r_[column_]);
+			r_ = Linked(r_, ref column_);
+			return r_ == null || string.IsNullOrEmpty(column_) || !r_.Table.Columns.Contains(column_) ? "" : Convert.ToString(r_[column_]);
+		}
+
+		/// <summary>
+		/// 列が「テーブル.列」のとき、r_ に結び付いたそのテーブルの行（VIEWIDX = r_ の C1、なければ null）を返し、column_ を列の名前にします。
+		/// それ以外は r_ です（個別入力の社員の行から、源泉徴収票の提出区分と年末調整の金額を読み書きします）。
+		/// </summary>
+		private static DataRow Linked(DataRow r_, ref string column_)
+		{
+			int dot = string.IsNullOrEmpty(column_) ? -1 : column_.IndexOf('.');
+			if (dot < 0) return r_;
+			DataRow[] rows = r_.Table.DataSet.Tables[column_.Substring(0, dot)].Select("VIEWIDX = " + Convert.ToString(r_["C1"]));
+			column_ = column_.Substring(dot + 1);
+			return rows.Length == 0 ? null : rows[0];
 		}
 
 		/// <summary>チェックを提出区分の列に書き込みます。</summary>
 		private void buttonOK_Click(object sender, EventArgs e)
 		{
 			grid.EndEdit();
-			if (!_d.IsReadOnly && !_settei.IsAutoSettei && _rows.Length > 0 && _rows[0].Table.Columns.Contains(_settei.TeisyutuKubun))
+			if (!_d.IsReadOnly && !_settei.IsAutoSettei)
 			{
-				DataColumn c = _rows[0].Table.Columns[_settei.TeisyutuKubun];
 				for (int i = 0; i < _rows.Length; i++)
 				{
+					string column = _settei.TeisyutuKubun;
+					DataRow r = Linked(_rows[i], ref column);
+					if (r == null || !r.Table.Columns.Contains(column)) continue;
+					DataColumn c = r.Table.Columns[column];
 					int v = Equals(grid.Rows[i].Cells[3].Value, true) ? 0 : 1;
-					if (Value(_rows[i], c.ColumnName) != v.ToString()) _rows[i][c] = c.DataType == typeof(string) ? (object)v.ToString() : Convert.ChangeType(v, c.DataType);
+					if (Value(r, c.ColumnName) != v.ToString()) r[c] = c.DataType == typeof(string) ? (object)v.ToString() : Convert.ChangeType(v, c.DataType);
 				}
 			}
 			DialogResult = DialogResult.OK;

@@ -33,6 +33,22 @@ namespace Hand.Fendevio.Lambda.Controls
 				r.BackColor = SystemColors.Control;
 				Controls.Add(r);
 			}
+			// 明細を横にスクロールすると（スクロールバー、ホイール、入力するセルへの移動）、見出しと合計も同じだけずらします
+			meisai.Scroll += delegate { SyncScroll(); };
+			meisai.ControlAdded += (s, e) => { if (e.Control is Rows) e.Control.LocationChanged += delegate { SyncScroll(); }; };
+		}
+
+		/// <summary>見出しと合計の横の位置を明細のスクロールの位置に合わせます。</summary>
+		private void SyncScroll()
+		{
+			int x = meisai.AutoScrollPosition.X;
+			foreach (Row r in new Row[] { header, footer })
+			{
+				foreach (Control c in r.Controls)
+				{
+					if (c is Rows && c.Left != x) c.Left = x;
+				}
+			}
 		}
 
 		#region プロパティ
@@ -93,6 +109,7 @@ namespace Hand.Fendevio.Lambda.Controls
 			header.Rebuild();
 			footer.Rebuild();
 			meisai.Rebuild();
+			SyncScroll();
 		}
 
 		/// <summary>明細の表示をやめます。</summary>

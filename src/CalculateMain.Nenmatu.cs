@@ -1,0 +1,235 @@
+namespace Hand.Fendevio.Hotei27
+{
+	using System;
+	using System.Data;
+	using Hand.Fendevio.Lambda;
+
+	/// <summary>
+	/// 年末調整（平成27年分）の計算です。社員ごとに、源泉徴収簿（KOBETU1）の給与・賞与と税額、扶養控除等（KOBETU2）、
+	/// 保険料控除等（KOBETU3）または保険料控除申告書（KOBETU4）から、年末調整（KOBETU5）を求め、
+	/// 源泉徴収票（KOBETU6）が 連動する（C1053 = 0）ときはその金額を写します。
+	/// </summary>
+	public partial class CalculateMain
+	{
+		#region 年末調整
+
+		/// <summary>年末調整をする上限の給与総額</summary>
+		public const decimal NentyoJogen = 20000000m;
+
+		/// <summary>
+		/// すべての社員（KSYAIN1）の年末調整をします。
+		/// KOBETU5：C1005 給与総額、C1006 徴収税額、C1007 給与所得控除後の給与等の金額、C1009 所得控除額の合計額、
+		/// C1017 差引課税給与所得金額、C1018 算出所得税額、C1044 年調所得税額、C1023 年調年税額、C1024 差引超過額又は不足額（C1023 - C1006）。
+		/// 年末調整は 甲欄（KOBETU2 C401 = 0）で給与総額が 2,000 万円以下の社員だけで、それ以外は C1005 と C1006 だけを求めます。
+		/// </summary>
+		private void CalcNentyo()
+		{
+			foreach (DataRow syain in D.T.Tables["KSYAIN1"].Rows)
+			{
+				if (syain.RowState == DataRowState.Deleted) continue;
+				string where = "VIEWIDX = " + Convert.ToString(syain["C1"]);
+				DataRow k1 = First("KOBETU1", where), k2 = First("KOBETU2", where), k5 = First("KOBETU5", where);
+				if (k1 == null || k2 == null || k5 == null) continue;
+				CalcNentyo(k1, k2, First("KOBETU3", where), First("KOBETU4", where), k5);
+				DataRow k6 = First("KOBETU6", where);
+				if (k6 == null) continue;
+				bool isRendo = Convert.ToInt32(k6["C1053"]) == 0;
+				if (isRendo) RendoGENHYO(k2, k5, k6);
+				// 連動するときの金額は入力できません
+				foreach (string col in new string[] { "A_C1066", "A_C1067", "A_C1068", "A_C1070" })
+				{
+					if (Convert.ToByte(k6[col]) != (isRendo ? 1 : 0)) k6[col] = (byte)(isRendo ? 1 : 0);
+				}
+			}
+		}
+
+		/// <summary>table の where の最初の行（なければ null）です。</summary>
+		private DataRow First(string table, string where)
+		{
+			DataRow[] rows = D.T.Tables[table].Select(where);
+			return rows.Length == 0 ? null : rows[0];
+		}
+
+		/// <summary>1 人の年末調整です。</summary>
+		private void CalcNentyo(DataRow k1, DataRow k2, DataRow k3, DataRow k4, DataRow k5)
+		{
+			Func<DataRow, string, decimal> c = (r, col) => r == null || r[col] == DBNull.Value ? 0m : Convert.ToDecimal(r[col]);
+			// 給料・手当等の計（C154）と賞与等の計（C160）、前職分（C326 支払金額、C327 徴収税額、C328 社会保険料等）
+			decimal kyuyo = c(k1, "C154") + c(k1, "C160") + c(k1, "C326");
+			decimal zei = c(k1, "C244") + c(k1, "C250") + c(k1, "C327");
+			SetIfChanged(k5, "C1005", kyuyo);
+			SetIfChanged(k5, "C1006", zei);
+
+			decimal kojogo = 0, kojo = 0, kazei = 0, sansyutu = 0, nencho = 0, nenzei = 0;
+			bool isNentyo = Convert.ToInt32(k2["C401"]) == 0 && kyuyo <= NentyoJogen;
+			if (isNentyo)
+			{
+				kojogo = KyuyoShotoku(kyuyo);
+				SetIfChanged(k5, "C1007", kojogo);
+				// 寡婦と勤労学生の区分は合計所得（給与所得）で決まります
+				Table_KOBETU.InputKafuCheckExecute(new DataRow[] { k2 }, new DataRow[] { k5 }, D, true);
+				Table_KOBETU.InputKinroCheckExecute(new DataRow[] { k2 }, new DataRow[] { k5 }, D, true);
+
+				// 社会保険料等：給与等から（各月の C161～C173、C175～C179 と前職分）と申告による分、小規模企業共済等掛金
+				decimal syaho = c(k1, "C328");
+				for (int col = 161; col <= 179; col++) if (col != 174) syaho += c(k1, "C" + col);
+				bool isSinkokusyo = D["KKIHON_T_1_1_4"].I == 0;
+				syaho += isSinkokusyo ? c(k4, "C1455") + c(k4, "C1456") : c(k3, "C753") + c(k3, "C768");
+				decimal syokibo = isSinkokusyo ? c(k4, "C892") : c(k3, "C758");
+				// 生命保険料：C801 一般（新）、C802 一般（旧）、C803 介護医療、C804 個人年金（新）、C805 個人年金（旧）
+				decimal seimei = Math.Min(120000m,
+					SeimeiKubun(c(k4, "C801"), c(k4, "C802")) + SeimeiKubun(c(k4, "C803"), 0) + SeimeiKubun(c(k4, "C804"), c(k4, "C805")));
+				// 地震保険料：保険料控除申告書の 3 行（C905/C915/C925）は区分（C906/C916/C926）が 1 なら旧長期損害保険料
+				decimal jisin = 0, kyucyoki = 0;
+				if (isSinkokusyo)
+				{
+					foreach (int n in new int[] { 90, 91, 92 })
+					{
+						if (c(k4, "C" + n + "6") == 1) kyucyoki += c(k4, "C" + n + "5"); else jisin += c(k4, "C" + n + "5");
+					}
+				}
+				else
+				{
+					kyucyoki = c(k3, "C761");
+				}
+				decimal jisinKojo = Math.Min(50000m, Math.Min(50000m, jisin) + KyucyokiKojo(kyucyoki));
+				kojo = syaho + syokibo + seimei + jisinKojo + JintekiKojo(k2, kojogo);
+				kazei = Math.Max(0, Math.Floor((kojogo - kojo) / 1000m) * 1000m);
+				sansyutu = Zeigaku(kazei);
+				nencho = Math.Max(0, sansyutu - c(k2, "C637"));
+				nenzei = Math.Floor(nencho * 1.021m / 100m) * 100m;
+			}
+			SetIfChanged(k5, "C1007", kojogo);
+			SetIfChanged(k5, "C1009", kojo);
+			SetIfChanged(k5, "C1017", kazei);
+			SetIfChanged(k5, "C1018", sansyutu);
+			SetIfChanged(k5, "C1044", nencho);
+			SetIfChanged(k5, "C1023", nenzei);
+			SetIfChanged(k5, "C1024", isNentyo ? nenzei - zei : 0);
+		}
+
+		/// <summary>
+		/// 源泉徴収票（KOBETU6）の金額：C1066 支払金額、C1068 給与所得控除後の金額、C1067 所得控除の額の合計額、
+		/// C1070 源泉徴収税額（年末調整をした社員は年調年税額、しない社員は徴収税額）。
+		/// </summary>
+		private static void RendoGENHYO(DataRow k2, DataRow k5, DataRow k6)
+		{
+			bool isNentyo = Convert.ToInt32(k2["C401"]) == 0 && Convert.ToDecimal(k5["C1005"]) <= NentyoJogen;
+			SetIfChanged(k6, "C1066", Convert.ToDecimal(k5["C1005"]));
+			SetIfChanged(k6, "C1068", Convert.ToDecimal(k5["C1007"]));
+			SetIfChanged(k6, "C1067", Convert.ToDecimal(k5["C1009"]));
+			SetIfChanged(k6, "C1070", Convert.ToDecimal(k5[isNentyo ? "C1023" : "C1006"]));
+		}
+
+		/// <summary>給与所得控除後の給与等の金額（所得税法別表第五、平成27年分）です。</summary>
+		public static decimal KyuyoShotoku(decimal kyuyo)
+		{
+			if (kyuyo < 651000m) return 0;
+			if (kyuyo < 1619000m) return kyuyo - 650000m;
+			if (kyuyo < 1620000m) return 969000m;
+			if (kyuyo < 1622000m) return 970000m;
+			if (kyuyo < 1624000m) return 972000m;
+			if (kyuyo < 1628000m) return 974000m;
+			decimal a = Math.Floor(kyuyo / 4000m) * 4000m;
+			if (kyuyo < 1800000m) return a * 0.6m;
+			if (kyuyo < 3600000m) return a * 0.7m - 180000m;
+			if (kyuyo < 6600000m) return a * 0.8m - 540000m;
+			if (kyuyo < 10000000m) return Math.Floor(kyuyo * 0.9m) - 1200000m;
+			if (kyuyo < 15000000m) return Math.Floor(kyuyo * 0.95m) - 1700000m;
+			return kyuyo - 2450000m;
+		}
+
+		/// <summary>生命保険料の 1 つの区分の控除額：新契約と旧契約の合計は 40,000 円まで、旧契約だけの額が大きければそれ（50,000 円まで）。</summary>
+		private static decimal SeimeiKubun(decimal sin, decimal kyu)
+		{
+			decimal s = sin <= 20000m ? sin : sin <= 40000m ? sin / 2 + 10000m : sin <= 80000m ? sin / 4 + 20000m : 40000m;
+			decimal k = kyu <= 25000m ? kyu : kyu <= 50000m ? kyu / 2 + 12500m : kyu <= 100000m ? kyu / 4 + 25000m : 50000m;
+			return Math.Max(Math.Ceiling(k), Math.Min(40000m, Math.Ceiling(s) + Math.Ceiling(k)));
+		}
+
+		/// <summary>旧長期損害保険料の控除額です。</summary>
+		private static decimal KyucyokiKojo(decimal kyu)
+		{
+			return Math.Ceiling(kyu <= 10000m ? kyu : kyu <= 20000m ? kyu / 2 + 5000m : 15000m);
+		}
+
+		/// <summary>
+		/// 配偶者控除、配偶者特別控除、扶養控除、障害者・寡婦（寡夫）・勤労学生控除と基礎控除の合計です（shotoku は本人の合計所得）。
+		/// 配偶者特別控除は本人の合計所得が 1,000 万円以下のときだけです。
+		/// 配偶者：C421 氏名、C427 所得の見積額、C428 同居、C429 区分（一般・老人）、C430 障害者（一般・特別）。
+		/// 扶養親族 10 人：C440 + 20 × n から、+1 氏名、+7 所得の見積額、+8 同居、+9 区分（一般・特定・老人・老親等・年少）、+10 障害者。
+		/// 本人：C409 一般の障害者、C410 特別障害者、C411 寡婦・特別の寡婦・寡夫、C413 勤労学生（控除を受ける）。
+		/// </summary>
+		private static decimal JintekiKojo(DataRow k2, decimal shotoku)
+		{
+			decimal kojo = 380000m;
+			decimal haiShotoku = Convert.ToDecimal(k2["C427"]);
+			if (Convert.ToString(k2["C421"]) != "")
+			{
+				if (haiShotoku <= 380000m)
+				{
+					kojo += Convert.ToString(k2["C429"]) == "老人" ? 480000m : 380000m;
+					kojo += Syogai(Convert.ToString(k2["C430"]), Convert.ToString(k2["C428"]));
+				}
+				else if (shotoku <= 10000000m)
+				{
+					kojo += HaigusyaTokubetu(haiShotoku);
+				}
+			}
+			for (int n = 0; n < 10; n++)
+			{
+				int b = 440 + 20 * n;
+				if (Convert.ToString(k2["C" + (b + 1)]) == "" || Convert.ToDecimal(k2["C" + (b + 7)]) > 380000m) continue;
+				switch (Convert.ToString(k2["C" + (b + 9)]))
+				{
+					case "一般": kojo += 380000m; break;
+					case "特定": kojo += 630000m; break;
+					case "老人": kojo += 480000m; break;
+					case "老親等": kojo += 580000m; break;
+				}
+				kojo += Syogai(Convert.ToString(k2["C" + (b + 10)]), Convert.ToString(k2["C" + (b + 8)]));
+			}
+			kojo += Convert.ToInt32(k2["C410"]) == 1 ? 400000m : Convert.ToInt32(k2["C409"]) == 1 ? 270000m : 0;
+			switch (Convert.ToString(k2["C411"]))
+			{
+				case "寡婦":
+				case "寡夫": kojo += 270000m; break;
+				case "特別の寡婦": kojo += 350000m; break;
+			}
+			if (Convert.ToInt32(k2["C413"]) == 1) kojo += 270000m;
+			return kojo;
+		}
+
+		/// <summary>配偶者・扶養親族の障害者控除：特別（同居なら同居特別障害者）か、それ以外の入力は一般の障害者です。</summary>
+		private static decimal Syogai(string syogai, string dokyo)
+		{
+			if (syogai == "") return 0;
+			if (syogai.IndexOf("特別") >= 0) return dokyo == "同居" ? 750000m : 400000m;
+			return 270000m;
+		}
+
+		/// <summary>配偶者特別控除の額（配偶者の合計所得から）です。</summary>
+		public static decimal HaigusyaTokubetu(decimal haiShotoku)
+		{
+			if (haiShotoku <= 380000m || haiShotoku >= 760000m) return 0;
+			if (haiShotoku < 400000m) return 380000m;
+			if (haiShotoku >= 750000m) return 30000m;
+			// 40 万円から 5 万円ごとに 36 万円から 5 万円ずつ減ります
+			return 360000m - Math.Floor((haiShotoku - 400000m) / 50000m) * 50000m;
+		}
+
+		/// <summary>課税給与所得金額（1,000 円未満切捨て後）の算出所得税額（速算表）です。</summary>
+		public static decimal Zeigaku(decimal kazei)
+		{
+			if (kazei <= 1950000m) return kazei * 0.05m;
+			if (kazei <= 3300000m) return kazei * 0.1m - 97500m;
+			if (kazei <= 6950000m) return kazei * 0.2m - 427500m;
+			if (kazei <= 9000000m) return kazei * 0.23m - 636000m;
+			if (kazei <= 18000000m) return kazei * 0.33m - 1536000m;
+			if (kazei <= 40000000m) return kazei * 0.4m - 2796000m;
+			return kazei * 0.45m - 4796000m;
+		}
+
+		#endregion
+	}
+}
