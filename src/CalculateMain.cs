@@ -11,7 +11,7 @@ namespace Hand.Fendevio.Hotei27
 	public partial class CalculateMain : CalcManager
 	{
 		/// <summary>計算のあるキー（全体の再計算の順）</summary>
-		public static readonly string[] Keys = { "KSYAIN", "KMESAI", "TMESAI", "KOBETU", "HOUSYU", "GOTRAN", "NIPPAN", "NNOTOK", "NHOSYU" };
+		public static readonly string[] Keys = { "KSYAIN", "KMESAI", "TMESAI", "KOBETU", "HOUSYU", "GOTRAN", "NIPPAN", "NNOTOK", "NHOSYU", "GHOTEI" };
 
 		public CalculateMain(DataManager d) : base(d) { }
 
@@ -33,6 +33,8 @@ namespace Hand.Fendevio.Hotei27
 				case "NNOTOK": CalcNNOTOK(); break;
 				case "NHOSYU": CalcNHOSYU(); break;
 			}
+			// 合計表は集計する調書（源泉徴収票、支払調書）が変わるたびに計算し直します
+			if (Array.IndexOf(GHOTEI_SOURCES, key) >= 0) CalcGHOTEI();
 		}
 
 		partial void CalcKSYAIN();
@@ -44,6 +46,10 @@ namespace Hand.Fendevio.Hotei27
 		partial void CalcNIPPAN();
 		partial void CalcNNOTOK();
 		partial void CalcNHOSYU();
+		partial void CalcGHOTEI();
+
+		/// <summary>合計表を計算し直すキー（合計表と、合計表が集計する調書の画面）</summary>
+		private static readonly string[] GHOTEI_SOURCES = { "GHOTEI", "KKIHON", "KSYAIN", "KOBETU", "TAISYK", "HOUSYU", "KJUKYU", "GOTRAN", "SIYORY", "YZRIUK", "ASSENN", "HIKYJU", "HAITOU", "KFUDOU" };
 
 		#endregion
 

@@ -71,6 +71,8 @@ namespace Hand.Fendevio.Hotei27
 		{
 			InitializeComponent();
 			D = dataManager_;
+			// 新規分のデータでは、すべての調書を集計した合計のタブを開きます
+			if (Table_KKIHON.GetDenshiTeisyutuKubun(D) == Table_KKIHON.DenshiTeisyutuKubun.新規分) tabControl1.SelectedIndex = 3;
 		}
 
 		/// <summary>
