@@ -47,6 +47,7 @@ namespace Hand.Fendevio.Hotei27
             switch ( this.ID )
             {
                 case "GENHYO":
+                case "GENHYO_C":
                 case "GENHYO_9":
                     #region 給与支払報告書
                     if ( items_.Length > 0 )
@@ -135,6 +136,7 @@ namespace Hand.Fendevio.Hotei27
                     #endregion
                     break;
                 case "GENHYO_3":
+                case "GENHYO_3_C":
                 case "GENHYO_7":
                 case "GENHYO_8":
                     #region 給与支払報告書（個人別明細書）

@@ -34,6 +34,8 @@ namespace Hand.Fendevio.Hotei27
 			{ "GENHYO_7", "PrintGENHYO" },
 			{ "GENHYO_8", "PrintGENHYO" },
 			{ "GENHYO_9", "PrintGENHYO" },
+			{ "GENHYO_C", "PrintGENHYO" },
+			{ "GENHYO_3_C", "PrintGENHYO" },
 			// 源泉徴収票 訂正分
 			{ "GENHYO_4", "PrintGNEHYO_TEISEI" },
 			// 扶養控除等申告書
