@@ -59,7 +59,8 @@ namespace Hand.Fendevio.Hotei27
 		/// <summary>
 		/// 法定調書合計表の各欄の 総額（人員 1、支払金額 2、源泉徴収税額 3）、調書提出分（人員 4、支払金額 5、源泉徴収税額 6）と
 		/// 提出枚数（10）を、欄の調書から計算します。支払金額も源泉徴収税額もない調書は数えません。
-		/// タブ 4（合計）はすべての調書、訂正分のデータではタブ 1（追加）・2（訂正）・3（無効）がその異動の調書です。
+		/// 訂正分のデータでは、タブ 1（追加）・2（訂正）・3（無効）がその異動の調書、タブ 4（合計）がそのすべてです。
+		/// 新規分のデータでは、タブ 4（合計）がすべての調書です。
 		/// 災害減免等（7～9）と摘要（11）は入力のままです。
 		/// </summary>
 		partial void CalcGHOTEI()
@@ -68,17 +69,15 @@ namespace Hand.Fendevio.Hotei27
 			foreach (GokeiRan ran in GOKEI_RAN)
 			{
 				DataRow[] rows = ran.No == 1 ? HoteiUtility.GetSortKOBETU(D, "6") : D.T.Tables[ran.Table].Select(string.Empty, "VIEWIDX");
-				// タブ 1 追加（異動 2）、2 訂正（異動 1）、3 無効（異動 3）、4 合計（すべて）
-				int[] ido = { 2, 1, 3, -1 };
+				// タブ 1 追加（異動 2）、2 訂正（異動 1）、3 無効（異動 3）、4 合計（訂正分は異動のあるもの、新規分はすべて）
+				int[] ido = { 2, 1, 3 };
 				for (int tab = 1; tab <= 4; tab++)
 				{
 					List<DataRow> target = new List<DataRow>();
-					if (tab == 4 || teisei)
+					foreach (DataRow row in rows)
 					{
-						foreach (DataRow row in rows)
-						{
-							if (tab == 4 || GokeiInt(row[ran.Ido]) == ido[tab - 1]) target.Add(row);
-						}
+						int i = GokeiInt(row[ran.Ido]);
+						if (tab == 4 ? !teisei || Array.IndexOf(ido, i) >= 0 : teisei && i == ido[tab - 1]) target.Add(row);
 					}
 					SetGokeiRan(ran, tab, target);
 				}
