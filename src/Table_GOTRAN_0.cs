@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.ComponentModel;
@@ -101,6 +101,7 @@ namespace Hand.Fendevio.Hotei27
 			{
 				if(dlg.ShowDialog() == DialogResult.OK)
 				{
+					DBReDraw();
 					ReDraw();
 					MoveFieldNo(GetActiveFldNo(),0);
 				}
