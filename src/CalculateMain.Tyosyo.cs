@@ -98,6 +98,21 @@ namespace Hand.Fendevio.Hotei27
 
 		#endregion
 
+		#region 退職所得の源泉徴収票
+
+		/// <summary>
+		/// 退職所得の源泉徴収票の支払金額の計（C81）を、支払金額の一般（C30）、特定役員（C40）、その他（C50）の合計にします（提出区分の設定が読みます）。
+		/// </summary>
+		partial void CalcTAISYK()
+		{
+			foreach (DataRow row in D.T.Tables["TAISYK1"].Rows)
+			{
+				row["C81"] = TyosyoKingaku(row["C30"]) + TyosyoKingaku(row["C40"]) + TyosyoKingaku(row["C50"]);
+			}
+		}
+
+		#endregion
+
 		private static decimal TyosyoKingaku(object value_)
 		{
 			return value_ == null || value_ == DBNull.Value ? 0m : Convert.ToDecimal(value_);

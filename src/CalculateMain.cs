@@ -11,7 +11,7 @@ namespace Hand.Fendevio.Hotei27
 	public partial class CalculateMain : CalcManager
 	{
 		/// <summary>計算のあるキー（全体の再計算の順）</summary>
-		public static readonly string[] Keys = { "KSYAIN", "KMESAI", "TMESAI", "KOBETU", "HOUSYU", "GOTRAN", "NIPPAN", "NNOTOK", "NHOSYU" };
+		public static readonly string[] Keys = { "KSYAIN", "KMESAI", "TMESAI", "KOBETU", "HOUSYU", "GOTRAN", "NIPPAN", "NNOTOK", "NHOSYU", "TAISYK" };
 
 		public CalculateMain(DataManager d) : base(d) { }
 
@@ -32,6 +32,7 @@ namespace Hand.Fendevio.Hotei27
 				case "NIPPAN": CalcNIPPAN(); break;
 				case "NNOTOK": CalcNNOTOK(); break;
 				case "NHOSYU": CalcNHOSYU(); break;
+				case "TAISYK": CalcTAISYK(); break;
 			}
 		}
 
@@ -44,6 +45,7 @@ namespace Hand.Fendevio.Hotei27
 		partial void CalcNIPPAN();
 		partial void CalcNNOTOK();
 		partial void CalcNHOSYU();
+		partial void CalcTAISYK();
 
 		#endregion
 

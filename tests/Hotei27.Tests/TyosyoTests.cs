@@ -111,6 +111,8 @@ namespace Hotei27.Tests
 				g.Sort();
 				Assert.Equal(new[] { 270310, 270415, 270501 }, d.T.Tables["GOTRAN1"].Select("C301 > 0", "VIEWIDX").Select(r => (int)r["C301"]).ToArray());
 				Assert.Equal(270310, (int)d.T.Tables["GOTRAN1"].Select("", "VIEWIDX")[0]["C301"]);
+				// 開いている画面も並べ替えた順
+				Assert.Equal(new[] { 270310, 270415, 270501 }, ((RowList)Find(g, "rowList1")).DataRows.Take(3).Select(r => (int)r["C301"]).ToArray());
 			}
 			finally { f.Dispose(); }
 		}
@@ -244,6 +246,51 @@ namespace Hotei27.Tests
 				s.ToolBarDataSelect.buttonDel.PerformClick();
 				Application.DoEvents();
 				Assert.Equal(new[] { "Mori" }, t.Select("", "VIEWIDX").Select(r => (string)r["C19"]).ToArray());
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
+		public void D3_RetirementSubmitChoiceListsTheRecordsTotalPaid()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				f.MDIFormShow("TAISYK", "TYOSYO", "退職所得の源泉徴収票");
+				Application.DoEvents();
+				Table_TAISYK_0 s = (Table_TAISYK_0)f.SearchChildForm("TAISYK_TYOSYO");
+				Enter(s, "TAISYK_D_1_C19", 0, "Kato");
+				Enter(s, "TAISYK_D_1_C30", 0, "5000000");
+				Enter(s, "TAISYK_D_1_C40", 0, "1000000");
+				Enter(s, "TAISYK_D_1_C50", 0, "200000");
+				string shown = null;
+				TestEnv.OnNextDialog(dlg =>
+				{
+					shown = Convert.ToString(dlg.Controls.OfType<DataGridView>().First().Rows[0].Cells[2].Value);
+					dlg.Close();
+				});
+				s.ToolBarExecuteTeisyutuKubun(null, EventArgs.Empty);
+				Assert.Equal("6,200,000", shown);
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
+		public void D3_PreviousSubmissionTakesInputWhenTheBasicSettingIsOn()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				f.DataManager["KKIHON_T_1_1_7"].I = 1;
+				f.DataManager["DKIHON_T_1_1_2"].I = 1;
+				f.MDIFormShow("TAISYK", "TYOSYO", "退職所得の源泉徴収票");
+				Application.DoEvents();
+				Table_TAISYK_1 s = (Table_TAISYK_1)f.SearchChildForm("TAISYK_TYOSYO");
+				Enter(s, "TAISYK_D_1_C19", 0, "Kato");
+				s.tabControl1.SelectedIndex = 1;
+				Application.DoEvents();
+				Enter(s, "TAISYK_D_1_C130", 0, "4000000");
+				Assert.Equal(4000000m, f.DataManager.T.Tables["TAISYK1"].Select("C19 = 'Kato'")[0]["C130"]);
 			}
 			finally { f.Dispose(); }
 		}
