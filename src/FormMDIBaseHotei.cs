@@ -784,6 +784,15 @@ namespace Hand.Fendevio.Hotei27
         {
         }
 
+        /// <summary>
+        /// 訂正分の画面の前回提出分の欄（list_ のセル）を、基本情報の「前回提出分の入力を行う」（DKIHON_T_1_1_2 が 1）なら入力できるように、そうでなければ表示だけにします。
+        /// </summary>
+        protected void SetZenkaiAttribute(RowList list_)
+        {
+            byte attribute = D["DKIHON_T_1_1_2"].I == 1 ? FieldAttribute.Normal : FieldAttribute.Display;
+            foreach (Cell cell in list_.meisai.Cells) cell.Attribute = attribute;
+        }
+
         #region Event
 
         /// <summary>

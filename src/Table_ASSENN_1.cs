@@ -113,6 +113,7 @@ namespace Hand.Fendevio.Hotei27
         //R
         public override void SelectDataReDraw()
         {
+            this.SetZenkaiAttribute(this.rowList3);
             // This runs before the Select so that any rows it creates are included in the result.
             this.D.CreateInitDBRows(this.TableName, 1);
             

@@ -130,6 +130,7 @@ namespace Hand.Fendevio.Hotei27
 		/// </summary>
 		public override void SelectDataReDraw()
 		{
+			this.SetZenkaiAttribute(this.rowList2);
 			this.D.CreateInitDBRows(this.TableName, 1);
 
 			// Only rows whose Column1 equals Index are shown, sorted by SortColumn.

@@ -178,6 +178,7 @@ namespace Hand.Fendevio.Hotei27
 		/// </summary>
 		public override void SelectDataReDraw() 
 		{
+            this.SetZenkaiAttribute(this.rowList2);
             this.D.CreateInitDBRows(this.TableName, 1);
             //検索:昇順
             this.currentRow.meisai.DataRows = this.D.T.Tables[this.TableName].Select(

@@ -179,6 +179,7 @@ namespace Hand.Fendevio.Hotei27
         /// </summary>
         public override void SelectDataReDraw()
         {
+            this.SetZenkaiAttribute(this.rowList3);
             //必要な数のデータを作成します。
             D.CreateInitDBRows(TableName, 1);
 
