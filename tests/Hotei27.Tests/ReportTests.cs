@@ -65,7 +65,7 @@ namespace Hotei27.Tests
 		}
 
 		/// <summary>PrintHotei の文書（プレビューと同じもの）を描きます。</summary>
-		private static Dictionary<string, List<Drawn>> Draw(DataManager d, string id, int index, bool[] items)
+		internal static Dictionary<string, List<Drawn>> Draw(DataManager d, string id, int index, bool[] items)
 		{
 			HandDocument doc = new PrintHotei(d).CreateDocument(id, index, items);
 			Assert.NotNull(doc);
@@ -73,7 +73,7 @@ namespace Hotei27.Tests
 		}
 
 		/// <summary>項目 field の印字した文字（印字しないものは除く）</summary>
-		private static string[] Printed(Dictionary<string, List<Drawn>> drawn, string field)
+		internal static string[] Printed(Dictionary<string, List<Drawn>> drawn, string field)
 		{
 			List<Drawn> l;
 			return drawn.TryGetValue(field, out l) ? l.Where(x => x.IsPrint).Select(x => x.Text).ToArray() : new string[0];
