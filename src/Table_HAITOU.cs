@@ -87,13 +87,13 @@ namespace Hand.Fendevio.Hotei27
         {
             base.SetDefaultValue();
 
-            // ※配当等の提出区分。デフォルト値は [1]-[提出する]
+            // ※配当等の提出区分。デフォルト値は [0]-[提出する]
             try
             {
                 base.D.InvokeEvent = false;
                 // Sets only the last row, taken to be the one just added. With an empty table the
                 // index is -1, and the catch ignores the failure.
-                base.D.T.Tables[this.TableName].Rows[base.D.T.Tables[this.TableName].Rows.Count - 1]["C16"] = 1;
+                base.D.T.Tables[this.TableName].Rows[base.D.T.Tables[this.TableName].Rows.Count - 1]["C16"] = 0;
             }
             catch
             {

@@ -163,7 +163,7 @@ namespace Hand.Fendevio.Hotei27
                 // Sets C16 on the last row only. With no rows the index is -1 and the exception is
                 // swallowed, so nothing is set. Events stay off during the write so it raises no
                 // recalculation.
-                this.D.T.Tables[this.TableName].Rows[this.D.T.Tables[this.TableName].Rows.Count - 1]["C16"] = 1;
+                this.D.T.Tables[this.TableName].Rows[this.D.T.Tables[this.TableName].Rows.Count - 1]["C16"] = 0;
             }
             catch { }
 

@@ -73,10 +73,10 @@ namespace Hand.Fendevio.Hotei27
 			try
 			{
 				base.D.InvokeEvent = false;
-				// The newly added row is the last one, and C16 defaults to 1 with events off so
+				// The newly added row is the last one, and C16 defaults to 0 (提出する) with events off so
 				// the assignment triggers no change handling. On an empty table the index is -1,
 				// and the exception is swallowed.
-				base.D.T.Tables[this.TableName].Rows[base.D.T.Tables[this.TableName].Rows.Count - 1]["C16"] = 1;
+				base.D.T.Tables[this.TableName].Rows[base.D.T.Tables[this.TableName].Rows.Count - 1]["C16"] = 0;
 			}
 			catch
 			{

@@ -98,7 +98,7 @@ namespace Hand.Fendevio.Hotei27
 				// The last row of the table is taken as the new one. C16 is the column mapped to
 				// TeisyutuKubun above. With an empty table the index is -1, and the exception is
 				// swallowed.
-				this.D.T.Tables[TableName].Rows[this.D.T.Tables[TableName].Rows.Count - 1]["C16"] = 1;
+				this.D.T.Tables[TableName].Rows[this.D.T.Tables[TableName].Rows.Count - 1]["C16"] = 0;
 			} catch {
 			}
 			D.InvokeEvent = true;

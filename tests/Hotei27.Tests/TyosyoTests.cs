@@ -296,6 +296,58 @@ namespace Hotei27.Tests
 		}
 
 		[Fact]
+		public void D7_NonResidentTakesItsTaxKindAndAmountsByKindAndPrintsThem()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				f.MDIFormShow("HIKYJU", "TYOSYO", "非居住者等");
+				Application.DoEvents();
+				Table_HIKYJU s = (Table_HIKYJU)f.SearchChildForm("HIKYJU_TYOSYO");
+				Enter(s, "HIKYJU_D_1_C15", 0, "Smith");
+				// 課税区分「軽減分」（1）
+				s.MoveFieldNo("HIKYJU_D_1_C19", 0);
+				((RadioButton)((laRadioGroup)s.Row.Editor).RadioButton[1]).Checked = true;
+				Application.DoEvents();
+				Enter(s, "HIKYJU_D_1_C34", 0, "800000");
+				Enter(s, "HIKYJU_D_1_C35", 0, "80000");
+				DataRow r = f.DataManager.T.Tables["HIKYJU1"].Select("C15 = 'Smith'")[0];
+				Assert.Equal(1, Convert.ToInt32(r["C19"]));
+				var drawn = ReportTests.Draw(f.DataManager, "HIKYJU", Convert.ToInt32(r["VIEWIDX"]), new bool[0]);
+				Assert.Contains("800,000", ReportTests.Printed(drawn, "HIKYJU_D_1_C34"));
+				Assert.Contains("80,000", ReportTests.Printed(drawn, "HIKYJU_D_1_C35"));
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Theory]
+		[InlineData("HAITOU", "HAITO")]
+		[InlineData("HIKYJU", "TYOSYO")]
+		public void D7_NewDividendAndNonResidentRecordsAreListedAsSubmitted(string key, string group)
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				f.MDIFormShow(key, group, key);
+				Application.DoEvents();
+				FormMDIBaseHotei s = (FormMDIBaseHotei)f.SearchChildForm(key + "_" + group);
+				Enter(s, key + "_D_1_C15", 0, "Smith");
+				((ToolBarDataSelect7)s.GetType().GetProperty("ToolBarDataSelect").GetValue(s, null)).buttonNew.PerformClick();
+				Application.DoEvents();
+				Enter(s, key + "_D_1_C15", 0, "Jones");
+				bool[] submitted = null;
+				TestEnv.OnNextDialog(dlg =>
+				{
+					submitted = dlg.Controls.OfType<DataGridView>().First().Rows.Cast<DataGridViewRow>().Select(r => Equals(r.Cells[3].Value, true)).ToArray();
+					dlg.Close();
+				});
+				s.ToolBarExecuteTeisyutuKubun(null, EventArgs.Empty);
+				Assert.Equal(new[] { true, true }, submitted);
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
 		public void D4_RentReportTakesTheRecipientAndADeletedRecordsNameStaysOutOfTheNext()
 		{
 			FormMain f = TestEnv.StartMain();
