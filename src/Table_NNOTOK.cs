@@ -51,6 +51,8 @@ namespace Hand.Fendevio.Hotei27
 
             //変数初期化
             this.D= dataManager_;
+            // 半期の 2 行は一覧を作る前に用意します（初めて開いたときから一覧に出ます）
+            this.D.CreateInitDBRows("NNOTOK1", 2);
             base.InitializeHoteiGrid("NNOTOK1", "VIEWIDX", false, FormMDIBaseHotei.MDIType.HalfYear);
 
             // ツールバー初期化
@@ -138,18 +140,19 @@ namespace Hand.Fendevio.Hotei27
                 
                 // The search starts one row above the current one and takes the nearest editable
                 // row at or above it.
-                int i = this.dataGridView1.CurrentCell.RowIndex - 1;
-                if (i < 0)
-                {
-                    return;
-                }
-                for (int a =  i; a >= 0; a--) 
+                int i = -1;
+                for (int a = this.dataGridView1.CurrentCell.RowIndex - 1; a >= 0; a--) 
                 {
                     if (this.IsInput[a])
                     {
                         i = a;
                         break;
                     }
+                }
+                // 前に入力できる行がなければ移動しません
+                if (i < 0)
+                {
+                    return;
                 }
 
                 // Column 0 holds the row key that SelectReDraw expects, not the row index.
@@ -172,20 +175,21 @@ namespace Hand.Fendevio.Hotei27
                     return;
                 }
                 
-                int i = this.dataGridView1.CurrentCell.RowIndex + 1;
-                if (i > this.dataGridView1.Rows.Count - 1)
-                {
-                    return;
-                }
+                int i = -1;
                 // The loop is bounded by IsInput.Length, so only the two flagged rows can be
                 // reached.
-                for (int a =  i; a < this.IsInput.Length; a++) 
+                for (int a = this.dataGridView1.CurrentCell.RowIndex + 1; a < this.IsInput.Length && a < this.dataGridView1.Rows.Count; a++) 
                 {
                     if (this.IsInput[a])
                     {
                         i = a;
                         break;
                     }
+                }
+                // 次に入力できる行がなければ移動しません
+                if (i < 0)
+                {
+                    return;
                 }
 
                 this.SelectReDraw(int.Parse(this.dataGridView1.Rows[i].Cells[0].Value.ToString()));
@@ -383,6 +387,8 @@ namespace Hand.Fendevio.Hotei27
                 {
                     this.InitDataSelect();
                 }
+                // 前へ・次へは、行が移らなくても新しい入力可否で設定し直します
+                this.dataGridView1_CellEnter(this.dataGridView1, null);
             }
             catch{}
             // This sits outside the try so the layout is resumed even if an update above throws.

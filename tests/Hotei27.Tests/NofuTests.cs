@@ -211,14 +211,15 @@ namespace Hotei27.Tests
 				f.DataManager["KKIHON_T_1_1_18"].S = "0";
 				f.DataManager["NIPPAN_T_1_1_1"].S = "麹町";
 				f.SetMenuList("NOFU", "納付書");
-				// 半期の 2 行は初めて開いたときに作られます（一覧はその次の表示から）
-				Click(f, "NNOTOK_NOFU");
-				f.ChildFormClose("NNOTOK_NOFU");
+				// 半期の 2 行は初めて開いたときから一覧にあります
 				Click(f, "NNOTOK_NOFU");
 				Table_NNOTOK s = (Table_NNOTOK)f.SearchChildForm("NNOTOK_NOFU");
 				Assert.Equal(new[] { false, true }, s.IsInput);
 				Assert.Equal(1, s.dataGridView1.CurrentCell.RowIndex);
 				Assert.False(s.ToolBarDataSelect.buttonPrev.Enabled);
+				// 前へ：前の半期は特例なしなので移りません
+				s.ToolBarExecutePrev(null, EventArgs.Empty);
+				Assert.Equal(1, s.dataGridView1.CurrentCell.RowIndex);
 				Assert.Equal("麹町", Shown(s, "NIPPAN_T_1_1_1"));
 
 				Input(s, "NNOTOK_D_1_C18", "30000");

@@ -348,6 +348,27 @@ namespace Hotei27.Tests
 		}
 
 		[Fact]
+		public void N3_SpecialPeriodSlipListsBothHalvesAtFirstOpenAndNextSkipsTheExcludedHalf()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				// 1～6 月は特例あり（0）、7～12 月は特例なし（1）
+				f.DataManager["KKIHON_T_1_1_6"].S = "0";
+				f.DataManager["KKIHON_T_1_1_18"].S = "1";
+				f.MDIFormShow("NNOTOK", "NOFU", "納付書(納期特例用)");
+				Application.DoEvents();
+				Table_NNOTOK s = (Table_NNOTOK)f.SearchChildForm("NNOTOK_NOFU");
+				Assert.Equal(2, s.dataGridView1.Rows.Count);
+				Assert.Equal(0, s.dataGridView1.CurrentCell.RowIndex);
+				Assert.False(s.ToolBarDataSelect.buttonNext.Enabled);
+				s.ToolBarExecuteNext(null, EventArgs.Empty);
+				Assert.Equal(0, s.dataGridView1.CurrentCell.RowIndex);
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
 		public void D4_RentReportTakesTheRecipientAndADeletedRecordsNameStaysOutOfTheNext()
 		{
 			FormMain f = TestEnv.StartMain();
