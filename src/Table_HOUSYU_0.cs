@@ -33,6 +33,11 @@ namespace Hand.Fendevio.Hotei27
         private laRadioGroup laRadioGroup4;
         private laRadioButton laRadioButton7;
         private laRadioButton laRadioButton8;
+        private laRadioGroup laRadioGroup5;
+        private laRadioButton laRadioButton9;
+        private laRadioButton laRadioButton10;
+        private laRadioButton laRadioButton11;
+        private laRadioButton laRadioButton12;
         private laRadioGroup laRadioGroup3;
         private laRadioButton laRadioButton5;
         private laRadioButton laRadioButton6;
@@ -276,6 +281,11 @@ namespace Hand.Fendevio.Hotei27
             System.Data.DataRow[] Rows = this.D.T.Tables[TableName].Select(this.Column1.ColumnName + " = " + Index, "");
             // Takes the first matching row's C1 and loads the HOUSYU1 rows whose VIEWIDX equals
             // it. At least one row must match Index, or Rows[0] throws.
+            // 訂正区分（異動なし・訂正・追加・無効）は訂正分のデータでだけ入力します
+            foreach (Cell cell in this.rowList1.meisai.Cells)
+            {
+                if (cell.FieldName == "HOUSYU_D_1_C101") cell.Attribute = this.D["KKIHON_T_1_1_7"].I != 0 ? FieldAttribute.Normal : FieldAttribute.LightGray;
+            }
             this.rowList1.meisai.DataRows = this.D.T.Tables["HOUSYU1"].Select("VIEWIDX = " + Rows[0]["C1"].ToString(), "");
         }
 
@@ -389,6 +399,11 @@ namespace Hand.Fendevio.Hotei27
             this.laRadioGroup4 = new Hand.Fendevio.Lambda.Controls.laRadioGroup();
             this.laRadioButton7 = new Hand.Fendevio.Lambda.Controls.laRadioButton();
             this.laRadioButton8 = new Hand.Fendevio.Lambda.Controls.laRadioButton();
+            this.laRadioGroup5 = new Hand.Fendevio.Lambda.Controls.laRadioGroup();
+            this.laRadioButton9 = new Hand.Fendevio.Lambda.Controls.laRadioButton();
+            this.laRadioButton10 = new Hand.Fendevio.Lambda.Controls.laRadioButton();
+            this.laRadioButton11 = new Hand.Fendevio.Lambda.Controls.laRadioButton();
+            this.laRadioButton12 = new Hand.Fendevio.Lambda.Controls.laRadioButton();
             this.toolBarDataSelect11 = new ToolBarDataSelect1();
             this.splitContainer1.Panel2.SuspendLayout();
             this.splitContainer1.SuspendLayout();
@@ -397,6 +412,7 @@ namespace Hand.Fendevio.Hotei27
             this.laRadioGroup2.SuspendLayout();
             this.laRadioGroup3.SuspendLayout();
             this.laRadioGroup4.SuspendLayout();
+            this.laRadioGroup5.SuspendLayout();
             this.SuspendLayout();
             // 
             // splitContainer1
@@ -405,6 +421,7 @@ namespace Hand.Fendevio.Hotei27
             // 
             // splitContainer1.Panel2
             // 
+            this.splitContainer1.Panel2.Controls.Add(this.laRadioGroup5);
             this.splitContainer1.Panel2.Controls.Add(this.laRadioGroup4);
             this.splitContainer1.Panel2.Controls.Add(this.laRadioGroup3);
             this.splitContainer1.Panel2.Controls.Add(this.laRadioGroup2);
@@ -748,6 +765,72 @@ namespace Hand.Fendevio.Hotei27
             this.laRadioButton8.Text = "区分及び細目ごと";
             this.laRadioButton8.UseVisualStyleBackColor = true;
             // 
+            // laRadioGroup5
+            // 
+            this.laRadioGroup5.BackColor = System.Drawing.Color.LightGray;
+            this.laRadioGroup5.Cell = null;
+            this.laRadioGroup5.Controls.Add(this.laRadioButton9);
+            this.laRadioGroup5.Controls.Add(this.laRadioButton10);
+            this.laRadioGroup5.Controls.Add(this.laRadioButton11);
+            this.laRadioGroup5.Controls.Add(this.laRadioButton12);
+            this.laRadioGroup5.CurrentRecordNum = 0;
+            this.laRadioGroup5.DataItem = null;
+            this.laRadioGroup5.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.laRadioGroup5.ForeColor = System.Drawing.Color.Black;
+            this.laRadioGroup5.IsDBFirstSetting = true;
+            this.laRadioGroup5.Location = new System.Drawing.Point(148, 167);
+            this.laRadioGroup5.Name = "laRadioGroup5";
+            this.laRadioGroup5.RadioButton.Add(this.laRadioButton9);
+            this.laRadioGroup5.RadioButton.Add(this.laRadioButton10);
+            this.laRadioGroup5.RadioButton.Add(this.laRadioButton11);
+            this.laRadioGroup5.RadioButton.Add(this.laRadioButton12);
+            this.laRadioGroup5.Size = new System.Drawing.Size(339, 17);
+            this.laRadioGroup5.TabIndex = 11;
+            // 
+            // laRadioButton9
+            // 
+            this.laRadioButton9.AutoSize = true;
+            this.laRadioButton9.Location = new System.Drawing.Point(3, 0);
+            this.laRadioButton9.Name = "laRadioButton9";
+            this.laRadioButton9.Size = new System.Drawing.Size(81, 17);
+            this.laRadioButton9.TabIndex = 0;
+            this.laRadioButton9.TabStop = true;
+            this.laRadioButton9.Text = "異動なし";
+            this.laRadioButton9.UseVisualStyleBackColor = true;
+            // 
+            // laRadioButton10
+            // 
+            this.laRadioButton10.AutoSize = true;
+            this.laRadioButton10.Location = new System.Drawing.Point(92, 0);
+            this.laRadioButton10.Name = "laRadioButton10";
+            this.laRadioButton10.Size = new System.Drawing.Size(60, 17);
+            this.laRadioButton10.TabIndex = 1;
+            this.laRadioButton10.TabStop = true;
+            this.laRadioButton10.Text = "訂正";
+            this.laRadioButton10.UseVisualStyleBackColor = true;
+            // 
+            // laRadioButton11
+            // 
+            this.laRadioButton11.AutoSize = true;
+            this.laRadioButton11.Location = new System.Drawing.Point(160, 0);
+            this.laRadioButton11.Name = "laRadioButton11";
+            this.laRadioButton11.Size = new System.Drawing.Size(60, 17);
+            this.laRadioButton11.TabIndex = 2;
+            this.laRadioButton11.TabStop = true;
+            this.laRadioButton11.Text = "追加";
+            this.laRadioButton11.UseVisualStyleBackColor = true;
+            // 
+            // laRadioButton12
+            // 
+            this.laRadioButton12.AutoSize = true;
+            this.laRadioButton12.Location = new System.Drawing.Point(228, 0);
+            this.laRadioButton12.Name = "laRadioButton12";
+            this.laRadioButton12.Size = new System.Drawing.Size(60, 17);
+            this.laRadioButton12.TabIndex = 3;
+            this.laRadioButton12.TabStop = true;
+            this.laRadioButton12.Text = "無効";
+            this.laRadioButton12.UseVisualStyleBackColor = true;
+            // 
             // toolBarDataSelect11
             // 
             this.toolBarDataSelect11.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -776,6 +859,8 @@ namespace Hand.Fendevio.Hotei27
             this.laRadioGroup3.PerformLayout();
             this.laRadioGroup4.ResumeLayout(false);
             this.laRadioGroup4.PerformLayout();
+            this.laRadioGroup5.ResumeLayout(false);
+            this.laRadioGroup5.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
 

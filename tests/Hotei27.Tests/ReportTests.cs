@@ -39,7 +39,7 @@ namespace Hotei27.Tests
 		/// <summary>
 		/// 文書の描画クラスを印刷のとおり 1 ページずつ Bitmap に描き、項目ごとに最後に描いた結果を返します（同じ項目はページの順に後のもの）。
 		/// </summary>
-		private static Dictionary<string, List<Drawn>> Draw(IEnumerable<DrawClass> draws)
+		internal static Dictionary<string, List<Drawn>> Draw(IEnumerable<DrawClass> draws)
 		{
 			Dictionary<string, List<Drawn>> result = new Dictionary<string, List<Drawn>>();
 			foreach (DrawClass dc in draws)

@@ -369,6 +369,44 @@ namespace Hotei27.Tests
 		}
 
 		[Fact]
+		public void D1_PaymentReportIsCorrectedInCorrectionDataAndPrintedFromTheCorrectionDialog()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				f.DataManager["KKIHON_T_1_1_7"].I = 1;
+				AddJukyusya(f, "Suzuki");
+				f.MDIFormShow("HOUSYU", "TYOSYO", "支払調書");
+				Application.DoEvents();
+				Table_HOUSYU_0 h = (Table_HOUSYU_0)f.SearchChildForm("HOUSYU_TYOSYO");
+				Enter(h, "HOUSYU_D_1_C107", 0, "now");
+				Enter(h, "HOUSYU_D_1_C207", 0, "before");
+				// 訂正区分「訂正」（1）
+				h.MoveFieldNo("HOUSYU_D_1_C101", 0);
+				((RadioButton)((laRadioGroup)h.Row.Editor).RadioButton[1]).Checked = true;
+				Application.DoEvents();
+				Assert.Equal(1, Convert.ToInt32(f.DataManager.T.Tables["HOUSYU1"].Rows[0]["C101"]));
+
+				// 白紙印刷(訂正分)：今回分と前回分の 2 件を選んだ一覧
+				Hand.Fendevio.Lambda.Print.RangeData range = null;
+				TestEnv.OnNextDialog(dlg =>
+				{
+					System.Collections.Hashtable items = (System.Collections.Hashtable)dlg.GetType().GetProperty("RangeItems", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(dlg, null);
+					range = (Hand.Fendevio.Lambda.Print.RangeData)items["HOUSYU"];
+					dlg.Close();
+				});
+				f.Toolbars.PerformToolClick(f.Toolbars.Tools["HAKUST_ITIRAN"]);
+				Assert.Equal(new[] { true, true }, range.IsSelect);
+				Hand.Fendevio.Lambda.Print.PrintClass p = PrintHotei.Load("HOUSYU", f.DataManager, false);
+				p.SetSelectedItems(range.IsSelect, range.ViewIDX, range.TargetTeisei);
+				var drawn = ReportTests.Draw(p.DrawClasses);
+				Assert.Contains("now", ReportTests.Printed(drawn, "HOUSYU_D_1_C107"));
+				Assert.Contains("before", ReportTests.Printed(drawn, "HOUSYU_D_2_C107"));
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
 		public void D4_RentReportTakesTheRecipientAndADeletedRecordsNameStaysOutOfTheNext()
 		{
 			FormMain f = TestEnv.StartMain();

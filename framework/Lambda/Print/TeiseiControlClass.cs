@@ -8,7 +8,7 @@ namespace Hand.Fendevio.Lambda.Print
 
 	/// <summary>
 	/// 訂正分（前回提出分を無効にして出し直す支払調書）の印刷を組み立てます。
-	/// 前回提出分の値は同じ表の C1nn 列（今回の Cnn に対応）にあり、SET_&lt;表&gt; はそれを Cnn に移したレコードを作ります。
+	/// 前回提出分の値は同じ表の C1nn 列（今回の Cnn に対応。列が C1nn の報酬・料金等は C2nn）にあり、SET_&lt;表&gt; はそれを今回の列に移したレコードを作ります。
 	/// </summary>
 	public static class TeiseiControlClass
 	{
@@ -30,7 +30,7 @@ namespace Hand.Fendevio.Lambda.Print
 		/// <summary>非居住者等の前回提出分</summary>
 		public static DataRow[] SET_HIKYJU1(DB.HIKYJU1Row row_, int viewidx_) { return PreviousRecord(row_, viewidx_); }
 		/// <summary>報酬・料金等の前回提出分</summary>
-		public static DataRow[] SET_HOUSYU1(DB.HOUSYU1Row row_, int viewidx_) { return PreviousRecord(row_, viewidx_); }
+		public static DataRow[] SET_HOUSYU1(DB.HOUSYU1Row row_, int viewidx_) { return PreviousRecord(row_, viewidx_, 4); }
 		/// <summary>不動産の使用料等の前回提出分</summary>
 		public static DataRow[] SET_SIYORY1(DB.SIYORY1Row row_, int viewidx_) { return PreviousRecord(row_, viewidx_); }
 		/// <summary>退職所得の前回提出分</summary>
@@ -48,14 +48,24 @@ namespace Hand.Fendevio.Lambda.Print
 		/// </summary>
 		private static DataRow[] PreviousRecord(DataRow row_, int viewidx_)
 		{
+			return PreviousRecord(row_, viewidx_, 3);
+		}
+
+		/// <summary>
+		/// 同じ表の写しに、名前が length_ 文字の今回の列（C と番号）へ、番号に 100 を足した前回の列の値を移したレコードを 1 件作ります
+		/// （3 文字なら Cnn ← C1nn、4 文字なら C1nn ← C2nn）。
+		/// </summary>
+		private static DataRow[] PreviousRecord(DataRow row_, int viewidx_, int length_)
+		{
 			DataTable t = row_.Table.Clone();
 			DataRow n = t.NewRow();
 			n.ItemArray = row_.ItemArray;
 			foreach (DataColumn c in t.Columns)
 			{
 				string name = c.ColumnName;
-				if (name.Length != 3 || name[0] != 'C') continue;
-				string src = "C1" + name.Substring(1);
+				int no;
+				if (name.Length != length_ || name[0] != 'C' || !int.TryParse(name.Substring(1), out no)) continue;
+				string src = "C" + (no + 100);
 				if (!row_.Table.Columns.Contains(src) || row_[src] == DBNull.Value) continue;
 				SetConverted(n, c, row_[src]);
 			}
