@@ -111,6 +111,8 @@ namespace Hotei27.Tests
 				g.Sort();
 				Assert.Equal(new[] { 270310, 270415, 270501 }, d.T.Tables["GOTRAN1"].Select("C301 > 0", "VIEWIDX").Select(r => (int)r["C301"]).ToArray());
 				Assert.Equal(270310, (int)d.T.Tables["GOTRAN1"].Select("", "VIEWIDX")[0]["C301"]);
+				// 開いている画面も並べ替えた順
+				Assert.Equal(new[] { 270310, 270415, 270501 }, ((RowList)Find(g, "rowList1")).DataRows.Take(3).Select(r => (int)r["C301"]).ToArray());
 			}
 			finally { f.Dispose(); }
 		}
@@ -244,6 +246,162 @@ namespace Hotei27.Tests
 				s.ToolBarDataSelect.buttonDel.PerformClick();
 				Application.DoEvents();
 				Assert.Equal(new[] { "Mori" }, t.Select("", "VIEWIDX").Select(r => (string)r["C19"]).ToArray());
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
+		public void D3_RetirementSubmitChoiceListsTheRecordsTotalPaid()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				f.MDIFormShow("TAISYK", "TYOSYO", "退職所得の源泉徴収票");
+				Application.DoEvents();
+				Table_TAISYK_0 s = (Table_TAISYK_0)f.SearchChildForm("TAISYK_TYOSYO");
+				Enter(s, "TAISYK_D_1_C19", 0, "Kato");
+				Enter(s, "TAISYK_D_1_C30", 0, "5000000");
+				Enter(s, "TAISYK_D_1_C40", 0, "1000000");
+				Enter(s, "TAISYK_D_1_C50", 0, "200000");
+				string shown = null;
+				TestEnv.OnNextDialog(dlg =>
+				{
+					shown = Convert.ToString(dlg.Controls.OfType<DataGridView>().First().Rows[0].Cells[2].Value);
+					dlg.Close();
+				});
+				s.ToolBarExecuteTeisyutuKubun(null, EventArgs.Empty);
+				Assert.Equal("6,200,000", shown);
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
+		public void D3_PreviousSubmissionTakesInputWhenTheBasicSettingIsOn()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				f.DataManager["KKIHON_T_1_1_7"].I = 1;
+				f.DataManager["DKIHON_T_1_1_2"].I = 1;
+				f.MDIFormShow("TAISYK", "TYOSYO", "退職所得の源泉徴収票");
+				Application.DoEvents();
+				Table_TAISYK_1 s = (Table_TAISYK_1)f.SearchChildForm("TAISYK_TYOSYO");
+				Enter(s, "TAISYK_D_1_C19", 0, "Kato");
+				s.tabControl1.SelectedIndex = 1;
+				Application.DoEvents();
+				Enter(s, "TAISYK_D_1_C130", 0, "4000000");
+				Assert.Equal(4000000m, f.DataManager.T.Tables["TAISYK1"].Select("C19 = 'Kato'")[0]["C130"]);
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
+		public void D7_NonResidentTakesItsTaxKindAndAmountsByKindAndPrintsThem()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				f.MDIFormShow("HIKYJU", "TYOSYO", "非居住者等");
+				Application.DoEvents();
+				Table_HIKYJU s = (Table_HIKYJU)f.SearchChildForm("HIKYJU_TYOSYO");
+				Enter(s, "HIKYJU_D_1_C15", 0, "Smith");
+				// 課税区分「軽減分」（1）
+				s.MoveFieldNo("HIKYJU_D_1_C19", 0);
+				((RadioButton)((laRadioGroup)s.Row.Editor).RadioButton[1]).Checked = true;
+				Application.DoEvents();
+				Enter(s, "HIKYJU_D_1_C34", 0, "800000");
+				Enter(s, "HIKYJU_D_1_C35", 0, "80000");
+				DataRow r = f.DataManager.T.Tables["HIKYJU1"].Select("C15 = 'Smith'")[0];
+				Assert.Equal(1, Convert.ToInt32(r["C19"]));
+				var drawn = ReportTests.Draw(f.DataManager, "HIKYJU", Convert.ToInt32(r["VIEWIDX"]), new bool[0]);
+				Assert.Contains("800,000", ReportTests.Printed(drawn, "HIKYJU_D_1_C34"));
+				Assert.Contains("80,000", ReportTests.Printed(drawn, "HIKYJU_D_1_C35"));
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Theory]
+		[InlineData("HAITOU", "HAITO")]
+		[InlineData("HIKYJU", "TYOSYO")]
+		public void D7_NewDividendAndNonResidentRecordsAreListedAsSubmitted(string key, string group)
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				f.MDIFormShow(key, group, key);
+				Application.DoEvents();
+				FormMDIBaseHotei s = (FormMDIBaseHotei)f.SearchChildForm(key + "_" + group);
+				Enter(s, key + "_D_1_C15", 0, "Smith");
+				((ToolBarDataSelect7)s.GetType().GetProperty("ToolBarDataSelect").GetValue(s, null)).buttonNew.PerformClick();
+				Application.DoEvents();
+				Enter(s, key + "_D_1_C15", 0, "Jones");
+				bool[] submitted = null;
+				TestEnv.OnNextDialog(dlg =>
+				{
+					submitted = dlg.Controls.OfType<DataGridView>().First().Rows.Cast<DataGridViewRow>().Select(r => Equals(r.Cells[3].Value, true)).ToArray();
+					dlg.Close();
+				});
+				s.ToolBarExecuteTeisyutuKubun(null, EventArgs.Empty);
+				Assert.Equal(new[] { true, true }, submitted);
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
+		public void N3_SpecialPeriodSlipListsBothHalvesAtFirstOpenAndNextSkipsTheExcludedHalf()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				// 1～6 月は特例あり（0）、7～12 月は特例なし（1）
+				f.DataManager["KKIHON_T_1_1_6"].S = "0";
+				f.DataManager["KKIHON_T_1_1_18"].S = "1";
+				f.MDIFormShow("NNOTOK", "NOFU", "納付書(納期特例用)");
+				Application.DoEvents();
+				Table_NNOTOK s = (Table_NNOTOK)f.SearchChildForm("NNOTOK_NOFU");
+				Assert.Equal(2, s.dataGridView1.Rows.Count);
+				Assert.Equal(0, s.dataGridView1.CurrentCell.RowIndex);
+				Assert.False(s.ToolBarDataSelect.buttonNext.Enabled);
+				s.ToolBarExecuteNext(null, EventArgs.Empty);
+				Assert.Equal(0, s.dataGridView1.CurrentCell.RowIndex);
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
+		public void D1_PaymentReportIsCorrectedInCorrectionDataAndPrintedFromTheCorrectionDialog()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				f.DataManager["KKIHON_T_1_1_7"].I = 1;
+				AddJukyusya(f, "Suzuki");
+				f.MDIFormShow("HOUSYU", "TYOSYO", "支払調書");
+				Application.DoEvents();
+				Table_HOUSYU_0 h = (Table_HOUSYU_0)f.SearchChildForm("HOUSYU_TYOSYO");
+				Enter(h, "HOUSYU_D_1_C107", 0, "now");
+				Enter(h, "HOUSYU_D_1_C207", 0, "before");
+				// 訂正区分「訂正」（1）
+				h.MoveFieldNo("HOUSYU_D_1_C101", 0);
+				((RadioButton)((laRadioGroup)h.Row.Editor).RadioButton[1]).Checked = true;
+				Application.DoEvents();
+				Assert.Equal(1, Convert.ToInt32(f.DataManager.T.Tables["HOUSYU1"].Rows[0]["C101"]));
+
+				// 白紙印刷(訂正分)：今回分と前回分の 2 件を選んだ一覧
+				Hand.Fendevio.Lambda.Print.RangeData range = null;
+				TestEnv.OnNextDialog(dlg =>
+				{
+					System.Collections.Hashtable items = (System.Collections.Hashtable)dlg.GetType().GetProperty("RangeItems", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(dlg, null);
+					range = (Hand.Fendevio.Lambda.Print.RangeData)items["HOUSYU"];
+					dlg.Close();
+				});
+				f.Toolbars.PerformToolClick(f.Toolbars.Tools["HAKUST_ITIRAN"]);
+				Assert.Equal(new[] { true, true }, range.IsSelect);
+				Hand.Fendevio.Lambda.Print.PrintClass p = PrintHotei.Load("HOUSYU", f.DataManager, false);
+				p.SetSelectedItems(range.IsSelect, range.ViewIDX, range.TargetTeisei);
+				var drawn = ReportTests.Draw(p.DrawClasses);
+				Assert.Contains("now", ReportTests.Printed(drawn, "HOUSYU_D_1_C107"));
+				Assert.Contains("before", ReportTests.Printed(drawn, "HOUSYU_D_2_C107"));
 			}
 			finally { f.Dispose(); }
 		}
