@@ -13,7 +13,7 @@ namespace Hand.Fendevio.Hotei27
 		#region 支払毎入力
 
 		/// <summary>
-		/// 支払毎入力の合計（支払金額 C309、源泉徴収税額 C310、消費税 C312）を GOTRAN_T_1_1_7 / 8 / 6 に入れ、支払調書を集計し直します。
+		/// 支払毎入力の合計（支払金額 C309、源泉徴収税額 C310、消費税 C312）を GOTRAN_T_1_1_7 / 8 / 6 に入れ、支払調書と報酬等の納付書を集計し直します。
 		/// </summary>
 		partial void CalcGOTRAN()
 		{
@@ -31,6 +31,7 @@ namespace Hand.Fendevio.Hotei27
 			D["GOTRAN_T_1_1_6"].C = shouhiGt;
 
 			CalcHOUSYU();
+			CalcNHOSYU();
 		}
 
 		#endregion

@@ -611,6 +611,12 @@ namespace Hand.Fendevio.Hotei27
 					case "賞与データ":
 						using (FormTextIO3 f = new FormTextIO3(TextImportManager.InputType.賞与データ, _dataManager, messageManagerKobetu, this)) f.ShowDialog(this);
 						break;
+					case "源泉所得税納付管理表":
+						new PrintHotei(_dataManager).Preview(PrintNofuKanri.NKANRI, -1, null);
+						break;
+					case "報酬等の源泉所得税納付管理表":
+						new PrintHotei(_dataManager).Preview(PrintNofuKanri.HKANRI, -1, null);
+						break;
 					default:
 						MainMenuExecute(e.Tool.Key);
 						break;

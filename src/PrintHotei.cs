@@ -92,6 +92,9 @@ namespace Hand.Fendevio.Hotei27
 			{ "NHOSYU", "PrintNHOSYU" },
 			{ "NHOSYU_1", "PrintNHOSYU" },
 			{ "NHOSYU_2", "PrintNHOSYU" },
+			// 源泉所得税納付管理表・報酬等の源泉所得税納付管理表（一覧）
+			{ "NKANRI", "PrintNofuKanri" },
+			{ "HKANRI", "PrintNofuKanri" },
 			// 給与所得の源泉徴収票等の法定調書合計表（合計分・追加分・訂正分・無効分）
 			{ "GHOTEI", "PrintGHOTEI" },
 			{ "GHOTEI_1", "PrintGHOTEI" },

@@ -488,6 +488,8 @@ namespace Hand.Fendevio.Hotei27 {
                                 ((FormMain)this.MdiParent).ChildFormClose("HOUSYU_TYOSYO");
                                 ((FormMain)this.MdiParent).ChildFormClose("GOTRAN_TYOSYO");
                                 ((FormMain)this.MdiParent).ChildFormClose("NHOSYU_NOFU");
+                                // 連動になったら報酬等の納付書の月を支払毎入力から作り直す
+                                this.D.ForcedInvokeCalculate("NHOSYU");
     
                                 break;
                             case "KKIHON_T_1_1_6":
