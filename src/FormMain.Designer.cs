@@ -630,6 +630,7 @@ namespace Hand.Fendevio.Hotei27
 			this.mainMenuDataSet.Clear();
 			DataSetNewProc();
 			DefaultValueSet();
+			_dataManager.FilePath = "";
 			_dataManager.Modified = false;
 			DataChanged();
 		}
@@ -714,6 +715,7 @@ namespace Hand.Fendevio.Hotei27
 		/// <summary>
 		/// 今のデータを翌年分に繰り越します。社員・市町村・受給者の情報と基本情報を引き継ぎ、
 		/// 年ごとの金額のデータを消して年分を 1 つ進めた、名前のない新しいデータにします。
+		/// 社員には、新しい社員と同じく個別入力と給与明細の行を作り直します。
 		/// </summary>
 		private void DataCarryOver()
 		{
@@ -723,6 +725,10 @@ namespace Hand.Fendevio.Hotei27
 			foreach (DataTable dt in _dataManager.T.Tables)
 			{
 				if (Array.IndexOf(CarryOverTables, dt.TableName) < 0) dt.Clear();
+			}
+			foreach (DataRow syain in _dataManager.T.Tables["KSYAIN1"].Rows)
+			{
+				HoteiUtility.CreateSyainDetailRows(_dataManager, Convert.ToInt32(syain["C1"]), Convert.ToInt32(syain["VIEWIDX"]));
 			}
 			_dataManager["X_NENBUN"].I = _dataManager["X_NENBUN"].I + 1;
 			_dataManager.FilePath = "";

@@ -93,18 +93,7 @@ namespace Hand.Fendevio.Hotei27
 					row["VIEWIDX"] = viewidx;
 					row["C1"] = no;
 					t.Rows.Add(row);
-					if (tableName == "KSYAIN1")
-					{
-						foreach (string detail in new string[] { "KOBETU1", "KOBETU2", "KOBETU3", "KOBETU4", "KOBETU5", "KOBETU6", "KOBETU7", "KMESAI1" })
-						{
-							DataTable dt = d.T.Tables[detail];
-							if (dt == null || dt.Select("VIEWIDX = " + no).Length > 0) continue;
-							DataRow r = dt.NewRow();
-							r["VIEWIDX"] = no;
-							if (dt.Columns.Contains("C1")) r["C1"] = viewidx;
-							dt.Rows.Add(r);
-						}
-					}
+					if (tableName == "KSYAIN1") CreateSyainDetailRows(d, no, viewidx);
 				}
 			}
 			catch (Exception e)
@@ -112,6 +101,22 @@ namespace Hand.Fendevio.Hotei27
 				DebugMessageShow(e.ToString());
 			}
 			d.InvokeEvent = invoke;
+		}
+
+		/// <summary>
+		/// 社員（C1 が no、VIEWIDX が viewidx）の個別入力（KOBETU1～7）と給与明細（KMESAI1）の行のうち、ないものを作ります。
+		/// </summary>
+		public static void CreateSyainDetailRows(DataManager d, int no, int viewidx)
+		{
+			foreach (string detail in new string[] { "KOBETU1", "KOBETU2", "KOBETU3", "KOBETU4", "KOBETU5", "KOBETU6", "KOBETU7", "KMESAI1" })
+			{
+				DataTable dt = d.T.Tables[detail];
+				if (dt == null || dt.Select("VIEWIDX = " + no).Length > 0) continue;
+				DataRow r = dt.NewRow();
+				r["VIEWIDX"] = no;
+				if (dt.Columns.Contains("C1")) r["C1"] = viewidx;
+				dt.Rows.Add(r);
+			}
 		}
 
 		/// <summary>rows（column の順）で使われていない最小の番号（1 から）を返します。</summary>

@@ -100,27 +100,81 @@ namespace Hotei27.Tests
 		}
 
 		[Fact]
+		public void NewDataAndCloseDataForgetTheFile()
+		{
+			string path = MakeSavedFile("forget.hotei", 27);
+			byte[] saved = File.ReadAllBytes(path);
+			foreach (string key in new[] { "データを閉じる", "新規作成" })
+			{
+				FormMain g = new FormMain { OpenAtStart = path };
+				g.Show();
+				Application.DoEvents();
+				try
+				{
+					Click(g, key);
+					Assert.DoesNotContain("forget.hotei", g.Text);
+					g.DataManager["X_MEMO"].S = "新しいデータ";
+					bool asked = false;
+					TestEnv.OnNextDialog(d => { asked = d is Form; d.Close(); });
+					Click(g, "保存");
+					Assert.True(asked, key);
+					Assert.Equal(saved, File.ReadAllBytes(path));
+				}
+				finally { g.Dispose(); }
+			}
+		}
+
+		/// <summary>項目 fno に移って text を入力し、確定します。</summary>
+		private static void Type_(FormMain f, string form, string fno, string text)
+		{
+			FormMDIBase s = (FormMDIBase)f.SearchChildForm(form);
+			s.MoveFieldNo(fno, 0);
+			s.ActiveControl.Text = text;
+			((Hand.Fendevio.Lambda.Controls.IInputCompo)s.ActiveControl).LeaveCell();
+			Application.DoEvents();
+		}
+
+		[Fact]
 		public void CarryOverKeepsMastersAndClearsTheYear()
 		{
 			string path = MakeSavedFile("carry.hotei", 27);
+			string next = TestEnv.TempFile("carry28.hotei");
 			FormMain g = new FormMain { OpenAtStart = path };
 			g.Show();
 			Application.DoEvents();
 			try
 			{
 				DataRow m = g.DataManager.T.Tables["KMESAI1"].NewRow();
-				m["VIEWIDX"] = 1; m["C1"] = 1;
+				m["VIEWIDX"] = 1; m["C1"] = 1; m["C1301"] = 1000m;
 				g.DataManager.T.Tables["KMESAI1"].Rows.Add(m);
 				TestEnv.Answers.Enqueue(DialogResult.OK);
 				TestEnv.Answers.Enqueue(DialogResult.No);
 				Click(g, "データ繰越B");
 				Assert.Equal(28, g.DataManager["X_NENBUN"].I);
 				Assert.Equal(2, g.DataManager.T.Tables["KSYAIN1"].Rows.Count);
-				Assert.Empty(g.DataManager.T.Tables["KMESAI1"].Rows);
+				Assert.Empty(g.DataManager.T.Tables["KMESAI1"].Select("C1301 <> 0"));
 				Assert.Equal("", g.DataManager.FilePath);
 				Assert.True(g.DataManager.Modified);
+				// 繰り越した社員の 1 月の給与を、給与・賞与の明細と個別入力に入力します
+				g.MDIFormShow("KMESAI", "NENTYO", "給与・賞与の明細");
+				Application.DoEvents();
+				Type_(g, "KMESAI_NENTYO", "KMESAI_D_1_C1301", "265000");
+				g.MDIFormShow("KOBETU", "NENTYO", "個別入力");
+				Application.DoEvents();
+				Type_(g, "KOBETU_NENTYO", "KOBETU_D_1_C141", "300000");
+				g.DataManager.FilePath = next;
+				Click(g, "保存");
 			}
 			finally { TestEnv.Answers.Clear(); g.Dispose(); }
+			FormMain h = new FormMain { OpenAtStart = next };
+			h.Show();
+			Application.DoEvents();
+			try
+			{
+				Assert.Equal(265000m, h.DataManager.T.Tables["KMESAI1"].Select("VIEWIDX = 1")[0]["C1301"]);
+				Assert.Equal(300000m, h.DataManager.T.Tables["KOBETU1"].Select("VIEWIDX = 1")[0]["C141"]);
+			}
+			finally { h.Dispose(); }
 		}
 
 		[Fact]
