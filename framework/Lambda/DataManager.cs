@@ -124,8 +124,8 @@ namespace Hand.Fendevio.Lambda
 			}
 			foreach (DataTable dt in _t.Tables)
 			{
-				dt.ColumnChanged -= OnChanged;
-				dt.ColumnChanged += OnChanged;
+				dt.ColumnChanging -= OnColumnChanging;
+				dt.ColumnChanging += OnColumnChanging;
 				dt.RowDeleted -= OnChanged;
 				dt.RowDeleted += OnChanged;
 				dt.TableNewRow -= OnChanged;
@@ -134,6 +134,12 @@ namespace Hand.Fendevio.Lambda
 		}
 
 		private void OnChanged(object sender, EventArgs e) { Modified = true; }
+
+		/// <summary>列の値が変わるときだけ変更とします（同じ値を書き直しても変更ではありません）。</summary>
+		private void OnColumnChanging(object sender, DataColumnChangeEventArgs e)
+		{
+			if (!Equals(e.Row[e.Column], e.ProposedValue)) Modified = true;
+		}
 
 		/// <summary>単一項目の行を返します（なければ作成します）。</summary>
 		internal DataRow ItemRow(string name, bool create)

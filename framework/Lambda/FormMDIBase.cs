@@ -617,7 +617,6 @@ namespace Hand.Fendevio.Lambda
 				if (changed || e.Value != value)
 				{
 					row.SetData(cell.FieldName, recNo, e.Value);
-					D.Modified = true;
 					if (D.InvokeEvent && Name.Length >= 6) D.ForcedInvokeCalculate(Name.Substring(0, 6));
 					FormMDIBase_CalculatedCell(cell.FieldName);
 					// 計算で変わったほかの画面も表示し直します

@@ -216,11 +216,14 @@ namespace Hand.Fendevio.Lambda
 		/// <summary>キーとグループの画面を作ります（なければ null）。</summary>
 		protected virtual Form CreateMDIForm(string key, string group) { return null; }
 
-		/// <summary>画面 key_group を表示します。開いていれば前に出します。</summary>
+		/// <summary>画面 key_group を表示します。開いていれば前に出します。
+		/// 画面が開くときに作る行や書く値は、データの変更としません。</summary>
 		public void MDIFormShow(string key, string group, string caption)
 		{
+			bool modified = _dataManager.Modified;
 			Form f = SearchChildForm(key + "_" + group) as Form;
-			if (f == null)
+			bool created = f == null;
+			if (created)
 			{
 				f = CreateMDIForm(key, group);
 				if (f == null) return;
@@ -230,6 +233,7 @@ namespace Hand.Fendevio.Lambda
 				f.Show();
 			}
 			f.Activate();
+			if (created) _dataManager.Modified = modified;
 		}
 
 		/// <summary>画面をダイアログとして開く用意をします（名前 key_group、題名 caption）。位置は呼び出し側が決めます。</summary>

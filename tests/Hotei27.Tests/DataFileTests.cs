@@ -158,7 +158,9 @@ namespace Hotei27.Tests
 				// 繰り越した社員の 1 月の給与を、給与・賞与の明細と個別入力に入力します
 				g.MDIFormShow("KMESAI", "NENTYO", "給与・賞与の明細");
 				Application.DoEvents();
+				g.DataManager.Modified = false;
 				Type_(g, "KMESAI_NENTYO", "KMESAI_D_1_C1301", "265000");
+				Assert.True(g.DataManager.Modified);
 				g.MDIFormShow("KOBETU", "NENTYO", "個別入力");
 				Application.DoEvents();
 				Type_(g, "KOBETU_NENTYO", "KOBETU_D_1_C141", "300000");
@@ -175,6 +177,25 @@ namespace Hotei27.Tests
 				Assert.Equal(300000m, h.DataManager.T.Tables["KOBETU1"].Select("VIEWIDX = 1")[0]["C141"]);
 			}
 			finally { h.Dispose(); }
+		}
+
+		[Fact]
+		public void OpeningAndClosingScreensLeavesTheDataUnchanged()
+		{
+			FormMain f = TestEnv.StartMain();
+			foreach (string[] s in new[] { new[] { "KKIHON", "KIHON", "基本情報" }, new[] { "KSYAIN", "KIHON", "社員情報" }, new[] { "GOTRAN", "TYOSYO", "支払毎入力" } })
+			{
+				f.MDIFormShow(s[0], s[1], s[2]);
+				Application.DoEvents();
+				SendKeys.SendWait("{TAB}{TAB}");
+				Application.DoEvents();
+			}
+			while (f.MdiChildren.Length > 0) Click(f, "閉じる");
+			Assert.False(f.DataManager.Modified);
+			TestEnv.LastMessage = null;
+			Click(f, "終了");
+			Assert.Null(TestEnv.LastMessage);
+			Assert.True(f.IsDisposed);
 		}
 
 		[Fact]
