@@ -515,6 +515,8 @@ namespace Hand.Fendevio.Hotei27
 		/// </summary>
 		protected override void OnShown(EventArgs e)
 		{
+			// コンストラクタが付けた題名を製品名にします（データのファイル名はこの後ろに付けます）
+			FormBase.ProductName = this.Text;
 			if (_isStartCheckOK)
 			{
 				DataChanged();
@@ -705,7 +707,7 @@ namespace Hand.Fendevio.Hotei27
 			{
 				this.Toolbars.EndUpdate();
 			}
-			this.Text = "魔法陣 法定調書･年末調整 平成27年改訂版"
+			this.Text = FormBase.ProductName
 				+ (string.IsNullOrEmpty(_dataManager.FilePath) ? "" : " - " + System.IO.Path.GetFileName(_dataManager.FilePath));
 		}
 

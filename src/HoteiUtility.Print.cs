@@ -53,7 +53,7 @@ namespace Hand.Fendevio.Hotei27
 		}
 
 		/// <summary>
-		/// 白紙印刷のヘッダー・フッターの既定（ヘッダーは印字しない、フッターは中央に「魔法陣 法定調書･年末調整」）を設定します。
+		/// 白紙印刷のヘッダー・フッターの既定（ヘッダーは印字しない、フッターは中央に製品名）を設定します。
 		/// </summary>
 		public static void SetHeaderFooter(HandHeaderFooter headerFooter_)
 		{

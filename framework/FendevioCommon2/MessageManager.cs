@@ -20,8 +20,14 @@ namespace Hand.Fendevio.FendevioCommon2
 		public MessageManager() { }
 		public MessageManager(IContainer container) { if (container != null) container.Add(this); }
 
-		/// <summary>題名</summary>
-		public string Caption { get; set; } = "魔法陣 法定調書･年末調整";
+		private string _caption;
+
+		/// <summary>題名（設定されていなければ製品名）</summary>
+		public string Caption
+		{
+			get { return _caption ?? FormBase.ProductName; }
+			set { _caption = value; }
+		}
 
 		/// <summary>詳細メッセージを表示するか</summary>
 		public bool IsDetailMessageDisp { get; set; }

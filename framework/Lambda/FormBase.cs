@@ -14,8 +14,8 @@ namespace Hand.Fendevio.Lambda
 		/// <summary>ツールチップ</summary>
 		protected UltraToolTipManager ultraToolTipManagerBase = new UltraToolTipManager();
 
-		/// <summary>製品名</summary>
-		public const string ProductName = "魔法陣 法定調書･年末調整";
+		/// <summary>製品名（メイン画面がコンストラクタで付けた題名。メイン画面が表示されるときに入ります）</summary>
+		public static string ProductName { get; set; } = "";
 
 		public FormBase()
 		{

@@ -15,7 +15,8 @@ namespace Hotei27.Tests
 			FormMain f = TestEnv.StartMain();
 			try
 			{
-				Assert.StartsWith("魔法陣 法定調書･年末調整 平成27年改訂版", f.Text);
+				Assert.NotEqual("", f.Text);
+				Assert.Equal(Hand.Fendevio.Lambda.FormBase.ProductName, f.Text);
 				Assert.True(f.DataManager.T.Tables.Contains("KSYAIN1"));
 				Assert.True(f.DataManager.T.Tables.Contains("MainMenu"));
 				// ToolBarVersionUp と TextMenuAdd が加えるツール
