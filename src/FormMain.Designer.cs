@@ -583,6 +583,9 @@ namespace Hand.Fendevio.Hotei27
 					case "メモ":
 						MemoEdit();
 						break;
+					case "設定":
+						using (FormSetting f = new FormSetting()) f.ShowDialog(this);
+						break;
 					case "終了":
 						Close();
 						break;

@@ -37,5 +37,34 @@ namespace Hotei27.Tests
 				f.Dispose();
 			}
 		}
+
+		[Fact]
+		public void SettingTurnsTheStartPageBackOnAndIsSaved()
+		{
+			FormMain f = TestEnv.StartMain();
+			Hand.Fendevio.Lambda.ConfigManager config = Hand.Fendevio.Lambda.ConfigManager.GetInstance();
+			try
+			{
+				TestEnv.OnNextDialog(d =>
+				{
+					FormSetting s = (FormSetting)d;
+					Assert.False(s.checkBoxStartPage.Checked);
+					s.checkBoxStartPage.Checked = true;
+					s.radioButtonUtf8.Checked = true;
+					d.AcceptButton.PerformClick();
+				});
+				f.Toolbars.PerformToolClick(f.Toolbars.Tools["設定"]);
+				config.Load();
+				Assert.True(config.Setting.IsStartPageShow);
+				Assert.Equal(1, config.Setting.TextEncoding);
+			}
+			finally
+			{
+				f.Dispose();
+				config.Setting.IsStartPageShow = false;
+				config.Setting.TextEncoding = 0;
+				config.Save();
+			}
+		}
 	}
 }
