@@ -592,6 +592,9 @@ namespace Hand.Fendevio.Hotei27
 					case "閉じる":
 						if (this.ActiveMdiChild != null) this.ActiveMdiChild.Close();
 						break;
+					case "タブ表示":
+						TabViewChanged();
+						break;
 					case "ヘルプ表示":
 						ShowHelp.Open();
 						break;

@@ -39,6 +39,31 @@ namespace Hotei27.Tests
 		}
 
 		[Fact]
+		public void TabViewShowsTheOpenScreensAsTabs()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				f.MDIFormShow("KKIHON", "KIHON", "基本情報");
+				f.MDIFormShow("KSYAIN", "KIHON", "社員情報");
+				f.Toolbars.PerformToolClick(f.Toolbars.Tools["タブ表示"]);
+				Application.DoEvents();
+				TabControl tabs = f.Controls.OfType<TabControl>().Single();
+				Assert.True(tabs.Visible);
+				Assert.Equal(new[] { "基本情報", "社員情報" }, tabs.TabPages.Cast<TabPage>().Select(p => p.Text).ToArray());
+				Assert.Equal(FormWindowState.Maximized, f.ActiveMdiChild.WindowState);
+				tabs.SelectedIndex = 0;
+				Application.DoEvents();
+				Assert.Equal("KKIHON_KIHON", f.ActiveMdiChild.Name);
+				f.Toolbars.PerformToolClick(f.Toolbars.Tools["タブ表示"]);
+				Application.DoEvents();
+				Assert.False(tabs.Visible);
+				Assert.Equal(FormWindowState.Normal, f.ActiveMdiChild.WindowState);
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
 		public void SettingTurnsTheStartPageBackOnAndIsSaved()
 		{
 			FormMain f = TestEnv.StartMain();
