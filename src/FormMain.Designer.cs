@@ -515,6 +515,8 @@ namespace Hand.Fendevio.Hotei27
 		/// </summary>
 		protected override void OnShown(EventArgs e)
 		{
+			// コンストラクタが付けた題名を製品名にします（データのファイル名はこの後ろに付けます）
+			FormBase.ProductName = this.Text;
 			if (_isStartCheckOK)
 			{
 				DataChanged();
@@ -581,11 +583,17 @@ namespace Hand.Fendevio.Hotei27
 					case "メモ":
 						MemoEdit();
 						break;
+					case "設定":
+						using (FormSetting f = new FormSetting()) f.ShowDialog(this);
+						break;
 					case "終了":
 						Close();
 						break;
 					case "閉じる":
 						if (this.ActiveMdiChild != null) this.ActiveMdiChild.Close();
+						break;
+					case "タブ表示":
+						TabViewChanged();
 						break;
 					case "ヘルプ表示":
 						ShowHelp.Open();
@@ -636,6 +644,7 @@ namespace Hand.Fendevio.Hotei27
 			this.mainMenuDataSet.Clear();
 			DataSetNewProc();
 			DefaultValueSet();
+			_dataManager.FilePath = "";
 			_dataManager.Modified = false;
 			DataChanged();
 		}
@@ -710,7 +719,7 @@ namespace Hand.Fendevio.Hotei27
 			{
 				this.Toolbars.EndUpdate();
 			}
-			this.Text = "魔法陣 法定調書･年末調整 平成27年改訂版"
+			this.Text = FormBase.ProductName
 				+ (string.IsNullOrEmpty(_dataManager.FilePath) ? "" : " - " + System.IO.Path.GetFileName(_dataManager.FilePath));
 		}
 
@@ -720,6 +729,7 @@ namespace Hand.Fendevio.Hotei27
 		/// <summary>
 		/// 今のデータを翌年分に繰り越します。社員・市町村・受給者の情報と基本情報を引き継ぎ、
 		/// 年ごとの金額のデータを消して年分を 1 つ進めた、名前のない新しいデータにします。
+		/// 社員には、新しい社員と同じく個別入力と給与明細の行を作り直します。
 		/// </summary>
 		private void DataCarryOver()
 		{
@@ -729,6 +739,10 @@ namespace Hand.Fendevio.Hotei27
 			foreach (DataTable dt in _dataManager.T.Tables)
 			{
 				if (Array.IndexOf(CarryOverTables, dt.TableName) < 0) dt.Clear();
+			}
+			foreach (DataRow syain in _dataManager.T.Tables["KSYAIN1"].Rows)
+			{
+				HoteiUtility.CreateSyainDetailRows(_dataManager, Convert.ToInt32(syain["C1"]), Convert.ToInt32(syain["VIEWIDX"]));
 			}
 			_dataManager["X_NENBUN"].I = _dataManager["X_NENBUN"].I + 1;
 			_dataManager.FilePath = "";

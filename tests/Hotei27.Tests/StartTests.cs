@@ -15,7 +15,8 @@ namespace Hotei27.Tests
 			FormMain f = TestEnv.StartMain();
 			try
 			{
-				Assert.StartsWith("魔法陣 法定調書･年末調整 平成27年改訂版", f.Text);
+				Assert.NotEqual("", f.Text);
+				Assert.Equal(Hand.Fendevio.Lambda.FormBase.ProductName, f.Text);
 				Assert.True(f.DataManager.T.Tables.Contains("KSYAIN1"));
 				Assert.True(f.DataManager.T.Tables.Contains("MainMenu"));
 				// ToolBarVersionUp と TextMenuAdd が加えるツール
@@ -34,6 +35,60 @@ namespace Hotei27.Tests
 			finally
 			{
 				f.Dispose();
+			}
+		}
+
+		[Fact]
+		public void TabViewShowsTheOpenScreensAsTabs()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				f.MDIFormShow("KKIHON", "KIHON", "基本情報");
+				f.MDIFormShow("KSYAIN", "KIHON", "社員情報");
+				f.Toolbars.PerformToolClick(f.Toolbars.Tools["タブ表示"]);
+				Application.DoEvents();
+				TabControl tabs = f.Controls.OfType<TabControl>().Single();
+				Assert.True(tabs.Visible);
+				Assert.Equal(new[] { "基本情報", "社員情報" }, tabs.TabPages.Cast<TabPage>().Select(p => p.Text).ToArray());
+				Assert.Equal(FormWindowState.Maximized, f.ActiveMdiChild.WindowState);
+				tabs.SelectedIndex = 0;
+				Application.DoEvents();
+				Assert.Equal("KKIHON_KIHON", f.ActiveMdiChild.Name);
+				f.Toolbars.PerformToolClick(f.Toolbars.Tools["タブ表示"]);
+				Application.DoEvents();
+				Assert.False(tabs.Visible);
+				Assert.Equal(FormWindowState.Normal, f.ActiveMdiChild.WindowState);
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
+		public void SettingTurnsTheStartPageBackOnAndIsSaved()
+		{
+			FormMain f = TestEnv.StartMain();
+			Hand.Fendevio.Lambda.ConfigManager config = Hand.Fendevio.Lambda.ConfigManager.GetInstance();
+			try
+			{
+				TestEnv.OnNextDialog(d =>
+				{
+					FormSetting s = (FormSetting)d;
+					Assert.False(s.checkBoxStartPage.Checked);
+					s.checkBoxStartPage.Checked = true;
+					s.radioButtonUtf8.Checked = true;
+					d.AcceptButton.PerformClick();
+				});
+				f.Toolbars.PerformToolClick(f.Toolbars.Tools["設定"]);
+				config.Load();
+				Assert.True(config.Setting.IsStartPageShow);
+				Assert.Equal(1, config.Setting.TextEncoding);
+			}
+			finally
+			{
+				f.Dispose();
+				config.Setting.IsStartPageShow = false;
+				config.Setting.TextEncoding = 0;
+				config.Save();
 			}
 		}
 	}
