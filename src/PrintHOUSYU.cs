@@ -120,6 +120,12 @@ namespace Hand.Fendevio.Hotei27
 
 			#endregion
 
+			/// <summary>受給者の欄 5～8 は、欄 1～4 と同じく白紙の欄では描きません。</summary>
+			protected override bool IsSlotHidden(int slot_)
+			{
+				return base.IsSlotHidden(slot_ >= 4 ? slot_ - 4 : slot_);
+			}
+
 			#region SetViewIndex
 			/// <summary>
 			/// 表示するレコードを設定
@@ -137,7 +143,9 @@ namespace Hand.Fendevio.Hotei27
 				// 通し番号から受給資格画面上の順番を取得
 				DataRow[] dRow = DataManager.T.Tables["KJUKYU1"].Select("VIEWIDX = " + value_.ToString(), "VIEWIDX");
 				
-				DataRows = new DataRow[4][];
+				// 欄 5～8 は欄 1～4 の受給者（KJUKYU1）の行です（支払を受ける者の住所を印字します）。
+				DataRows = new DataRow[8][];
+				DataRows[4] = DataRows[5] = DataRows[6] = DataRows[7] = dRow;
 				
 				// value_ is a KJUKYU1 view index, and its C1 gives the HOUSYU1 view index. Without
 				// a matching KJUKYU1 row, value_ is used on HOUSYU1 directly.
@@ -173,7 +181,8 @@ namespace Hand.Fendevio.Hotei27
 					MaxPageNo = 1;
 				}
 
-				DataRows = new DataRow[4][];
+				// 欄 5～8 は欄 1～4 の受給者（KJUKYU1）の行です。
+				DataRows = new DataRow[8][];
 
 				// ViewIdx_ and IsTeisei_ must match in length, with at most four entries for the
 				// four slots.
@@ -201,6 +210,7 @@ namespace Hand.Fendevio.Hotei27
 						Rows = TeiseiControlClass.SET_HOUSYU1( (DB.HOUSYU1Row)Rows[0], idx_ )  ;
 					}
 					DataRows[i] = Rows;
+					DataRows[4 + i] = jukyu;
 
 					switch (i)
 					{

@@ -200,6 +200,21 @@ namespace Hand.Fendevio.Hotei27
 
                 switch (((object)outrec_.FieldName).ToString())
                 {
+                    case "PRINT_SOJININ":
+                    case "PRINT_TOKUCHO":
+                    case "PRINT_FUCHO_TAI":
+                    case "PRINT_FUCHO":
+                    case "PRINT_SHIHARAI":
+                        // 個別判定要素 is the slot (0–3) of the municipality whose people are counted.
+                        if (Int32.TryParse(yoso, out printIndex) && this.DataRows[printIndex].Length > 0)
+                        {
+                            outrec_.Text[0] = Jinin(((object)outrec_.FieldName).ToString(), this.DataRows[printIndex][0]["C11"].ToString());
+                        }
+                        else
+                        {
+                            outrec_.IsPrint = false;
+                        }
+                        break;
                     case "KKIHON_T_3_1_1":
                     case "X_ZEIRISHIJIMUSYONM":
                     case "X_ZEIRISHIKATAGAKI":
@@ -222,6 +237,31 @@ namespace Hand.Fendevio.Hotei27
                     default:
                         break;
                 }
+            }
+
+            /// <summary>
+            /// 提出市町村（KSYAIN1.C19）が市町村名 shityo_ の受給者の人員、又はその支払金額（KOBETU6.C1066）の合計です。
+            /// 特別徴収は住民税の徴収方法（C23）が 0、普通徴収は 1 で、退職年月日（C28）のある者が退職者です。
+            /// </summary>
+            private string Jinin(string field_, string shityo_)
+            {
+                int count = 0;
+                decimal kingaku = 0;
+                foreach (DataRow syain in this.DataManager.T.Tables["KSYAIN1"].Select(string.Empty, "VIEWIDX"))
+                {
+                    if (syain["C19"].ToString() != shityo_) continue;
+                    bool fucho = syain["C23"].ToString() == "1";
+                    bool taisyoku = syain["C28"].ToString() != "0" && syain["C28"].ToString() != "";
+                    if (field_ == "PRINT_TOKUCHO" && fucho) continue;
+                    if (field_ == "PRINT_FUCHO_TAI" && !(fucho && taisyoku)) continue;
+                    if (field_ == "PRINT_FUCHO" && !(fucho && !taisyoku)) continue;
+                    count++;
+                    foreach (DataRow kobetu in this.DataManager.T.Tables["KOBETU6"].Select("VIEWIDX = " + syain["C1"].ToString()))
+                    {
+                        kingaku += (decimal)kobetu["C1066"];
+                    }
+                }
+                return field_ == "PRINT_SHIHARAI" ? kingaku.ToString("#,0") : count.ToString();
             }
 
             private bool Zero(FieldNameClass fieldname_, DataManager dm_, int recno_)
