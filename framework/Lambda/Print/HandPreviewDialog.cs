@@ -112,6 +112,22 @@ namespace Hand.Fendevio.Lambda.Print
 			if (_document != null && Printer.IsValid(Printer.PrinterName)) _document.PrinterSettings = Printer.PrinterSettings;
 		}
 
+		/// <summary>
+		/// 今の倍率を返します。自動の倍率のあいだ（Mono では Zoom が 0 のまま）は、並べたページが表示部品に収まる倍率です。
+		/// </summary>
+		private double CurrentZoom()
+		{
+			if (!PreviewControl.AutoZoom && PreviewControl.Zoom > 0) return PreviewControl.Zoom;
+			Size page = _document != null ? _document.DefaultPageSettings.Bounds.Size : new Size(827, 1169);
+			if (page.Width <= 0 || page.Height <= 0) return 1.0;
+			float dpi;
+			using (Graphics g = PreviewControl.CreateGraphics()) dpi = g.DpiX;
+			// ページの大きさは 1/100 インチ
+			double w = PreviewControl.ClientSize.Width * 100.0 / (page.Width * dpi * PreviewControl.Columns);
+			double h = PreviewControl.ClientSize.Height * 100.0 / (page.Height * dpi * PreviewControl.Rows);
+			return Math.Max(0.1, Math.Min(w, h));
+		}
+
 		#endregion
 
 		#region InitializeComponent
@@ -140,9 +156,9 @@ namespace Hand.Fendevio.Lambda.Print
 			this._next.Text = "次のページ";
 			this._next.Click += (s, e) => CurrentPageNo = CurrentPageNo + 1;
 			this._zoomIn.Text = "拡大";
-			this._zoomIn.Click += (s, e) => { PreviewControl.AutoZoom = false; PreviewControl.Zoom = Math.Min(4.0, PreviewControl.Zoom * 1.25); };
+			this._zoomIn.Click += (s, e) => { double z = CurrentZoom(); PreviewControl.AutoZoom = false; PreviewControl.Zoom = Math.Min(4.0, z * 1.25); };
 			this._zoomOut.Text = "縮小";
-			this._zoomOut.Click += (s, e) => { PreviewControl.AutoZoom = false; PreviewControl.Zoom = Math.Max(0.1, PreviewControl.Zoom / 1.25); };
+			this._zoomOut.Click += (s, e) => { double z = CurrentZoom(); PreviewControl.AutoZoom = false; PreviewControl.Zoom = Math.Max(0.1, z / 1.25); };
 			this._toolStrip.Items.AddRange(new ToolStripItem[] { ButtonPrintOut, ButtonPrintOption1, ButtonPrintOption2, new ToolStripSeparator(), _prev, _page, _next, new ToolStripSeparator(), _zoomIn, _zoomOut });
 			this._toolStrip.Dock = DockStyle.Top;
 			this._toolStrip.GripStyle = ToolStripGripStyle.Hidden;
