@@ -18,6 +18,8 @@ namespace Hand.Fendevio.Lambda.Print
 		private readonly List<KeyValuePair<DrawClass, int>> _pages = new List<KeyValuePair<DrawClass, int>>();
 		private int _pageIndex;
 		private PrintAction _printAction;
+		/// <summary>分けて印刷しているページの範囲（先頭、数）</summary>
+		private KeyValuePair<int, int>? _run;
 
 		#endregion
 
@@ -41,6 +43,12 @@ namespace Hand.Fendevio.Lambda.Print
 		/// <summary>このページ（1 から）だけを印刷します（0 はすべて）。</summary>
 		public int OnlyPageNo { get; set; }
 
+		/// <summary>各ページの上に印字するヘッダー（空は印字しない）</summary>
+		public string HeaderText { get; set; }
+
+		/// <summary>各ページの下に印字するフッター（空は印字しない）</summary>
+		public string FooterText { get; set; }
+
 		/// <summary>印刷するページの数（BeginPrint で決まります）</summary>
 		public int PageCount { get { return _pages.Count; } }
 
@@ -48,35 +56,71 @@ namespace Hand.Fendevio.Lambda.Print
 
 		#region 印刷
 
-		/// <summary>ページの並びを作ります。</summary>
-		protected override void OnBeginPrint(PrintEventArgs e)
+		/// <summary>
+		/// 印刷します。Mono のプリンターは用紙の大きさと向きを 1 回の印刷に一度だけ（既定のページ設定から）決め、
+		/// ページごとの設定（QueryPageSettings）を見ないので、向きか用紙の変わるところで印刷を分けます。
+		/// </summary>
+		public new void Print()
 		{
-			IsAbort = false;
-			_pages.Clear();
-			_pageIndex = 0;
-			// Mono はプレビューでも PrintToFile を渡すので、プレビューかは PrintController で見る
-			_printAction = PrintController != null && PrintController.IsPreview ? PrintAction.PrintToPreview : e.PrintAction;
+			List<KeyValuePair<DrawClass, int>> pages = Pages();
+			if (Type.GetType("Mono.Runtime") == null || (PrintController != null && PrintController.IsPreview) || pages.Count == 0)
+			{
+				base.Print();
+				return;
+			}
+			try
+			{
+				for (int from = 0; from < pages.Count && !IsAbort; )
+				{
+					int to = from + 1;
+					while (to < pages.Count && pages[to].Key.Landscape == pages[from].Key.Landscape && pages[to].Key.Paper == pages[from].Key.Paper) to++;
+					_run = new KeyValuePair<int, int>(from, to - from);
+					base.Print();
+					from = to;
+				}
+			}
+			finally
+			{
+				_run = null;
+			}
+		}
+
+		/// <summary>印刷するページ（描画クラスとページ番号）の並びを作ります。</summary>
+		private List<KeyValuePair<DrawClass, int>> Pages()
+		{
+			List<KeyValuePair<DrawClass, int>> pages = new List<KeyValuePair<DrawClass, int>>();
 			foreach (object o in _drawClassList)
 			{
 				DrawClass d = o as DrawClass;
 				if (d == null) continue;
-				d.PrintAction = _printAction;
 				for (int p = 1; p <= Math.Max(1, d.MaxPageNo); p++)
 				{
-					_pages.Add(new KeyValuePair<DrawClass, int>(d, p));
+					pages.Add(new KeyValuePair<DrawClass, int>(d, p));
 				}
 			}
-			if (OnlyPageNo > 0 && OnlyPageNo <= _pages.Count)
+			if (OnlyPageNo > 0 && OnlyPageNo <= pages.Count)
 			{
-				KeyValuePair<DrawClass, int> only = _pages[OnlyPageNo - 1];
-				_pages.Clear();
-				_pages.Add(only);
+				pages = pages.GetRange(OnlyPageNo - 1, 1);
 			}
+			if (_run.HasValue) pages = pages.GetRange(_run.Value.Key, Math.Min(_run.Value.Value, pages.Count - _run.Value.Key));
+			return pages;
+		}
+
+		/// <summary>ページの並びを作ります。</summary>
+		protected override void OnBeginPrint(PrintEventArgs e)
+		{
+			IsAbort = false;
+			_pageIndex = 0;
+			// Mono はプレビューでも PrintToFile を渡すので、プレビューかは PrintController で見る
+			_printAction = PrintController != null && PrintController.IsPreview ? PrintAction.PrintToPreview : e.PrintAction;
+			_pages.Clear();
+			_pages.AddRange(Pages());
+			foreach (KeyValuePair<DrawClass, int> p in _pages) p.Key.PrintAction = _printAction;
 			if (_pages.Count > 0)
 			{
-				// 既定の用紙の向きも先頭の帳票に合わせる（ページごとの向きを見ない環境のため）
-				DefaultPageSettings.Landscape = _pages[0].Key.Landscape;
-				SetPreviewPaper(DefaultPageSettings, _pages[0].Key);
+				// Mono のプリンターは既定のページ設定で用紙を決めるので、既定も先頭のページに合わせる
+				SetPage(DefaultPageSettings, _pages[0].Key);
+				SetMonoPaper(DefaultPageSettings, _pages[0].Key);
 			}
 			base.OnBeginPrint(e);
 		}
@@ -87,26 +131,33 @@ namespace Hand.Fendevio.Lambda.Print
 			if (_pageIndex < _pages.Count)
 			{
 				DrawClass d = _pages[_pageIndex].Key;
-				e.PageSettings.Landscape = d.Landscape;
-				foreach (PaperSize ps in e.PageSettings.PrinterSettings.PaperSizes)
-				{
-					if (ps.Kind.ToString() == d.Paper)
-					{
-						e.PageSettings.PaperSize = ps;
-						break;
-					}
-				}
-				SetPreviewPaper(e.PageSettings, d);
+				SetPage(e.PageSettings, d);
+				SetMonoPaper(e.PageSettings, d);
 			}
 			base.OnQueryPageSettings(e);
 		}
 
-		/// <summary>
-		/// Mono のプレビューは用紙の向きを見ないので、横向きの帳票は幅と高さを入れ替えた用紙にします。
-		/// </summary>
-		private void SetPreviewPaper(PageSettings ps_, DrawClass d_)
+		/// <summary>ページ設定の向きと用紙を描画クラスのレイアウトに合わせます。</summary>
+		private static void SetPage(PageSettings ps_, DrawClass d_)
 		{
-			if (!d_.Landscape || _printAction != PrintAction.PrintToPreview || Type.GetType("Mono.Runtime") == null) return;
+			ps_.Landscape = d_.Landscape;
+			foreach (PaperSize ps in ps_.PrinterSettings.PaperSizes)
+			{
+				if (ps.Kind.ToString() == d_.Paper || ps.PaperName == d_.Paper)
+				{
+					ps_.PaperSize = ps;
+					break;
+				}
+			}
+		}
+
+		/// <summary>
+		/// Mono のプレビューは用紙の向きを見ず、プリンターは横向きの 2 ページ目から回してしまうので、
+		/// 横向きの帳票は幅と高さを入れ替えた縦向きの用紙にします。
+		/// </summary>
+		private static void SetMonoPaper(PageSettings ps_, DrawClass d_)
+		{
+			if (!d_.Landscape || Type.GetType("Mono.Runtime") == null) return;
 			PaperSize p = ps_.PaperSize;
 			ps_.PaperSize = new PaperSize(p.PaperName, Math.Max(p.Width, p.Height), Math.Min(p.Width, p.Height));
 			ps_.Landscape = false;
@@ -128,7 +179,7 @@ namespace Hand.Fendevio.Lambda.Print
 						// Mono は横向きでも縦向きの範囲を渡すので入れ替える
 						page = new Rectangle(page.X, page.Y, page.Height, page.Width);
 					}
-					DrawPage(e.Graphics, d, page);
+					DrawPage(e.Graphics, d, page, HeaderText, FooterText);
 				}
 				_pageIndex++;
 				e.HasMorePages = _pageIndex < _pages.Count;
@@ -150,7 +201,9 @@ namespace Hand.Fendevio.Lambda.Print
 		/// <param name="g">プリンターまたはプレビューの Graphics（単位は既定の 1/100 インチ）</param>
 		/// <param name="d">描画クラス</param>
 		/// <param name="page_">用紙の範囲（1/100 インチ）</param>
-		internal static void DrawPage(Graphics g, DrawClass d, Rectangle page_)
+		/// <param name="header_">ヘッダー（空は印字しない）</param>
+		/// <param name="footer_">フッター（空は印字しない）</param>
+		internal static void DrawPage(Graphics g, DrawClass d, Rectangle page_, string header_, string footer_)
 		{
 			SizeF mm = d.PaperSizeMM;
 			int w = (int)Math.Ceiling(mm.Width / 25.4f * RenderDpi);
@@ -162,6 +215,7 @@ namespace Hand.Fendevio.Lambda.Print
 				{
 					bg.Clear(Color.White);
 					d.Draw(bg);
+					DrawHeaderFooter(bg, bmp.Size, header_, footer_);
 				}
 				if ((bmp.Width > bmp.Height) != (page_.Width > page_.Height))
 				{
@@ -169,6 +223,20 @@ namespace Hand.Fendevio.Lambda.Print
 					bmp.RotateFlip(RotateFlipType.Rotate90FlipNone);
 				}
 				g.DrawImage(bmp, page_);
+			}
+		}
+
+		/// <summary>ヘッダーを用紙の上の余白に、フッターを下の余白に、中央寄せで描きます（g は画素が単位の画像）。</summary>
+		private static void DrawHeaderFooter(Graphics g, Size size_, string header_, string footer_)
+		{
+			using (Font f = new Font(PrintFonts.Family, 9f))
+			using (StringFormat sf = new StringFormat { Alignment = StringAlignment.Center })
+			{
+				g.PageUnit = GraphicsUnit.Pixel;
+				// 用紙の端から 4mm
+				float margin = 4f / 25.4f * RenderDpi, h = f.GetHeight(g);
+				if (!string.IsNullOrEmpty(header_)) g.DrawString(header_, f, Brushes.Black, new RectangleF(0, margin, size_.Width, h), sf);
+				if (!string.IsNullOrEmpty(footer_)) g.DrawString(footer_, f, Brushes.Black, new RectangleF(0, size_.Height - margin - h, size_.Width, h), sf);
 			}
 		}
 

@@ -209,15 +209,19 @@ namespace Hand.Fendevio.Lambda.Print
 			_config.Save();
 		}
 
-		/// <summary>文書にこのプリンターの設定を渡し、描画クラスに印字位置の調整（mm）を渡します。</summary>
+		/// <summary>文書にこのプリンターの設定とヘッダー・フッターを渡し、描画クラスに印字位置の調整（mm）を渡します。</summary>
 		public void SetDocument(HandDocument doc_)
 		{
 			doc_.PrinterSettings = _settings;
 			doc_.PrintMode = PrintMode;
+			// 印刷のダイアログのページ設定・ヘッダー・フッターは別に保存されるので、保存された設定を読み直す
+			PrinterConfig c = new PrinterConfig(PrintMode);
+			doc_.HeaderText = c.IsHeader ? c.HeaderText : null;
+			doc_.FooterText = c.IsFooter ? c.FooterText : null;
 			foreach (object o in doc_.DrawClassList)
 			{
 				DrawClass d = o as DrawClass;
-				if (d != null) d.Margin = _config.PageLocation;
+				if (d != null) d.Margin = c.PageLocation;
 			}
 		}
 
