@@ -62,7 +62,7 @@ namespace Hand.Fendevio.Hotei27
 			PrintOption o = ConfigManager.GetInstance().Setting.HoteiSetting.PrintOption;
 			InjiSettei s = injiSettei1;
 			(o.GaitouUmu == 1 ? s.radioButton2 : s.radioButton1).Checked = true;
-			(o.Nenbun == 1 ? s.radioButton4 : s.radioButton3).Checked = true;
+			(o.Nenbun == 0 ? s.radioButton4 : s.radioButton3).Checked = true;
 			(o.SyotokuzeiCyo == 1 ? s.radioButton6 : s.radioButton5).Checked = true;
 			s.checkBoxSeiri.Checked = o.SeiriNumber == 1;
 			s.checkBoxHaigusya.Checked = o.Haigusya == 1;
@@ -80,7 +80,7 @@ namespace Hand.Fendevio.Hotei27
 			PrintOption o = ConfigManager.GetInstance().Setting.HoteiSetting.PrintOption;
 			InjiSettei s = injiSettei1;
 			o.GaitouUmu = s.radioButton2.Checked ? 1 : 0;
-			o.Nenbun = s.radioButton4.Checked ? 1 : 0;
+			o.Nenbun = s.radioButton4.Checked ? 0 : 1;
 			o.SyotokuzeiCyo = s.radioButton6.Checked ? 1 : 0;
 			o.SeiriNumber = s.checkBoxSeiri.Checked ? 1 : 0;
 			o.Haigusya = s.checkBoxHaigusya.Checked ? 1 : 0;
