@@ -71,7 +71,7 @@ namespace Hand.Fendevio.Hotei27
 			, System.Collections.Generic.List<string>  TargetTeisei_ 
 			)
 		{
-			TeiseiControlClass.SetSelectedItems(ID, SelectItems_, ViewIdx_, TargetTeisei_, DataManager, drawClasses ) ;
+			TeiseiControlClass.SetSelectedItems((ID == "HAITOU" ? ID + "_1" : ID), SelectItems_, ViewIdx_, TargetTeisei_, DataManager, drawClasses ) ;
 		}
 
 		#endregion
