@@ -196,15 +196,22 @@ namespace Hand.Fendevio.Lambda.Print
 			}
 		}
 
+		/// <summary>印字位置調整: テスト印刷の文書を見ながら左右・上下のずれ（mm）を入れ、OK でプリンターの設定に保存します。</summary>
 		private void buttonAdjust_Click(object sender, EventArgs e)
 		{
-			PrintDocument doc = OnGetTestDocument();
-			if (doc == null) return;
-			using (System.Windows.Forms.PrintPreviewDialog d = new System.Windows.Forms.PrintPreviewDialog())
+			HandDocument doc = OnGetTestDocument() as HandDocument;
+			if (doc == null || _printer == null) return;
+			using (HandPrinterAdjustOldDialog d = new HandPrinterAdjustOldDialog())
 			{
+				d.Printer = _printer;
+				d.MessageMan = MessageMan;
 				d.Document = doc;
-				d.ShowDialog(this);
+				d.Caption = doc.DocumentName;
+				if (d.ShowDialog(this) != DialogResult.OK) return;
 			}
+			// ページ設定のページにも保存した値を出す
+			PageSettings.PrintMode = _printMode;
+			_isChange = true;
 		}
 
 		/// <summary>印刷ボタン: 部数分 OnPrintOut を呼びます。</summary>

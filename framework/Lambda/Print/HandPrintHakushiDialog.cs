@@ -140,7 +140,10 @@ namespace Hand.Fendevio.Lambda.Print
 		private void buttonHikaeSelect_Click(object sender, EventArgs e)
 		{
 			DataGridView g = HakushiList.CurrentGrid(tabPrintList);
-			if (g != null) HakushiList.SelectRows(new[] { g }, r => Convert.ToString(r.Cells[7].Value) == "1", HandDataGridView.COL_HIKAE);
+			if (g == null) return;
+			// 控用の列を隠した一覧では、控用の帳票（Cells[7]）を印刷の列で選ぶ
+			int column = g.Columns[HandDataGridView.COL_HIKAE].Visible ? HandDataGridView.COL_HIKAE : HandDataGridView.COL_PRINT;
+			HakushiList.SelectRows(new[] { g }, r => Convert.ToString(r.Cells[7].Value) == "1", column);
 		}
 
 		/// <summary>選んだ帳票をプレビューします。</summary>

@@ -17,7 +17,7 @@ namespace Hand.Fendevio.Lambda.Print
 		{
 			Minimum = 0;
 			Maximum = 9999;
-			TextAlign = HorizontalAlignment.Right;
+			// 右寄せは Mono ではスピンボタンの下に隠れて数が見えないので、既定の左寄せのまま
 		}
 
 		/// <summary>値（double・float・int・文字列で設定できます）</summary>
