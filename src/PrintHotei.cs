@@ -141,6 +141,26 @@ namespace Hand.Fendevio.Hotei27
 
 		#endregion
 
+		#region 印字設定
+
+		/// <summary>
+		/// 印字設定（FormPrintSetting）の効く帳票か。FormPrintSetting がタブを選ぶ帳票と、帳票共通の設定
+		/// （年分・所得税の 0 円）を読む帳票（SHUYOU、NIPPAN、NNOTOK、NHOSYU）です。
+		/// </summary>
+		public static bool IsInjiSettei(string ID_)
+		{
+			switch ((ID_ ?? string.Empty).Split('_')[0])
+			{
+				case "GHOTEI": case "GHAITO": case "GHKYJU": case "GENHYO": case "SOKATU": case "KGENBO":
+				case "KOBETU": case "SHUYOU": case "SHOKEN": case "TAISYK": case "NIPPAN": case "NNOTOK": case "NHOSYU":
+					return true;
+				default:
+					return false;
+			}
+		}
+
+		#endregion
+
 		#region 印刷クラスの作成
 
 		/// <summary>

@@ -145,6 +145,7 @@ namespace Hand.Fendevio.Hotei27
 				this.ButtonPrintOption2.ToolTipText = "印刷の設定をします";
 				this.ButtonPrintOption2.Text = "印刷の設定(&L)";
 			}
+			if (PrintHotei.IsInjiSettei(this.ID)) this.Option2 = true;
 
 		}
 
