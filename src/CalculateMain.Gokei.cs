@@ -25,7 +25,7 @@ namespace Hand.Fendevio.Hotei27
 			public string Ido;
 			/// <summary>提出区分の列</summary>
 			public string Teisyutu;
-			/// <summary>提出区分の「提出する」の値（その表の画面が付ける値）</summary>
+			/// <summary>提出区分の「提出する」の値（その表の画面が付ける値。空は提出しない）</summary>
 			public int TeisyutuSuru;
 			/// <summary>支払を受ける者を表す列（空なら 1 件が 1 人）</summary>
 			public string Hito;
@@ -103,7 +103,7 @@ namespace Hand.Fendevio.Hotei27
 				hito.Add(h);
 				kingaku += k;
 				zeigaku += z;
-				if (GokeiInt(row[ran_.Teisyutu]) != ran_.TeisyutuSuru) continue;
+				if (Convert.ToString(row[ran_.Teisyutu]) != ran_.TeisyutuSuru.ToString()) continue;
 				teisyutuHito.Add(h);
 				teisyutuKingaku += k;
 				teisyutuZeigaku += z;
