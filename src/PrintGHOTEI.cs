@@ -8,7 +8,7 @@ using Hand.Fendevio.Lambda.Print;
 namespace Hand.Fendevio.Hotei27
 {
 	/// <summary>
-	/// 給与所得の源泉徴収票等の法定調書合計表を印刷します（GHOTEI 合計分、GHOTEI_1、GHOTEI_2 追加分、GHOTEI_3 訂正分、GHOTEI_4 無効分）。
+	/// 給与所得の源泉徴収票等の法定調書合計表を印刷します（GHOTEI 合計分とそのカラー GHOTEI_C、GHOTEI_1、GHOTEI_2 追加分、GHOTEI_3 訂正分、GHOTEI_4 無効分）。
 	/// </summary>
 	/// <remarks>
 	/// 合計表は 1 枚で、OCR 印刷のダイアログは Load の直後に DrawClasses を使うので、描画クラス（COMMONGOKEIH）は作るときに 1 つ置きます。

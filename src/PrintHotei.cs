@@ -100,6 +100,7 @@ namespace Hand.Fendevio.Hotei27
 			{ "GHOTEI_2", "PrintGHOTEI" },
 			{ "GHOTEI_3", "PrintGHOTEI" },
 			{ "GHOTEI_4", "PrintGHOTEI" },
+			{ "GHOTEI_C", "PrintGHOTEI" },
 			// マイナンバー確認一覧
 			{ "CFMLST", "PrintCFMLST" },
 		};

@@ -84,7 +84,7 @@ namespace Hand.Fendevio.Hotei27
 		}
 
 		/// <summary>
-		/// タブ切り替え時に、切り替え先の Row の先頭フィールドにフォーカスを移動する
+		/// タブ切り替え時に、切り替え先の Row の入力できる先頭フィールドにフォーカスを移動する（計算する項目は入力できません）
 		/// </summary>
 		private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
 		{
@@ -92,9 +92,10 @@ namespace Hand.Fendevio.Hotei27
 			{
 				Row[] rows = { row1, row2, row3, row4 };
 				Row row = rows[tabControl1.SelectedIndex];
-				if (row.Cells.Count > 0)
+				Cell first = row.Cells.Find(c => FieldAttribute.IsInput(c.Attribute));
+				if (first != null)
 				{
-					MoveFieldNo(((Cell)row.Cells[0]).FieldName);
+					MoveFieldNo(first.FieldName);
 				}
 			}
 			catch { }
