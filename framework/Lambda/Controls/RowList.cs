@@ -41,7 +41,12 @@ namespace Hand.Fendevio.Lambda.Controls
 		/// <summary>見出しと合計の横の位置を明細のスクロールの位置に合わせます。</summary>
 		private void SyncScroll()
 		{
+			// 明細のレコードの位置がスクロールの位置です（子の移動の途中では AutoScrollPosition はまだ古いことがあります）
 			int x = meisai.AutoScrollPosition.X;
+			foreach (Control c in meisai.Controls)
+			{
+				if (c is Rows) { x = c.Left; break; }
+			}
 			foreach (Row r in new Row[] { header, footer })
 			{
 				foreach (Control c in r.Controls)
