@@ -77,7 +77,7 @@ namespace Hand.Fendevio.Hotei27
 			DataTable gotran = D.T.Tables["GOTRAN1"];
 			DataTable nhosyu = D.T.Tables["NHOSYU1"];
 			if (gotran.Rows.Count == 0 && nhosyu.Rows.Count == 0) return;
-			D.CreateInitDBRows("NHOSYU1", 12);
+			HoteiUtility.CreateNHOSYURows(D);
 			foreach (DataRow row in nhosyu.Rows)
 			{
 				int month = Convert.ToInt32(row["VIEWIDX"]);

@@ -35,6 +35,22 @@ namespace Hand.Fendevio.Hotei27
 			return isInput;
 		}
 
+		/// <summary>
+		/// 報酬等の納付書（NHOSYU1）の 1 月～12 月の行（VIEWIDX と月 C1 が 1～12）を作ります。ある行はそのままです。
+		/// </summary>
+		/// <param name="d_">データマネージャ</param>
+		public static void CreateNHOSYURows(DataManager d_)
+		{
+			d_.CreateInitDBRows("NHOSYU1", 12);
+			foreach (System.Data.DataRow row in d_.T.Tables["NHOSYU1"].Rows)
+			{
+				if (!row["C1"].Equals(row["VIEWIDX"]))
+				{
+					row["C1"] = row["VIEWIDX"];
+				}
+			}
+		}
+
 		/// <summary>from_ 月から to_ 月まで（1 から 12 の範囲）を入力しない月にします。</summary>
 		private static void SetNotInputMonth(bool[] isInput_, int from_, int to_)
 		{

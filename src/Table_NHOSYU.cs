@@ -42,7 +42,7 @@ namespace Hand.Fendevio.Hotei27
             this.D = dataManager_;
 
             //空の行を登録（月の一覧は行から作るので先に作る）
-            D.CreateInitDBRows("NHOSYU1", 12);
+            HoteiUtility.CreateNHOSYURows(D);
 
             //汎用帳票
             InitializeHoteiGrid("NHOSYU1", "VIEWIDX", false, MDIType.Monthly);
