@@ -20,6 +20,8 @@ namespace Hand.Fendevio.Lambda.Print
 		private PrintAction _printAction;
 		/// <summary>分けて印刷しているページの範囲（先頭、数）</summary>
 		private KeyValuePair<int, int>? _run;
+		/// <summary>この印刷の印字位置の調整（mm）</summary>
+		private PointF _location;
 
 		#endregion
 
@@ -43,11 +45,22 @@ namespace Hand.Fendevio.Lambda.Print
 		/// <summary>このページ（1 から）だけを印刷します（0 はすべて）。</summary>
 		public int OnlyPageNo { get; set; }
 
+		/// <summary>
+		/// 印字位置の調整（mm、右・下が正）。null のときは、印刷で印刷の種類（PrintMode）の保存された調整を使います（プレビューはずらしません）。
+		/// </summary>
+		public PointF? PageLocation { get; set; }
+
 		/// <summary>各ページの上に印字するヘッダー（空は印字しない）</summary>
 		public string HeaderText { get; set; }
 
 		/// <summary>各ページの下に印字するフッター（空は印字しない）</summary>
 		public string FooterText { get; set; }
+
+		/// <summary>ヘッダーの寄せ</summary>
+		public StringAlignment HeaderAlign { get; set; }
+
+		/// <summary>フッターの寄せ</summary>
+		public StringAlignment FooterAlign { get; set; }
 
 		/// <summary>印刷するページの数（BeginPrint で決まります）</summary>
 		public int PageCount { get { return _pages.Count; } }
@@ -116,6 +129,7 @@ namespace Hand.Fendevio.Lambda.Print
 			_pages.Clear();
 			_pages.AddRange(Pages());
 			foreach (KeyValuePair<DrawClass, int> p in _pages) p.Key.PrintAction = _printAction;
+			_location = PageLocation ?? (_printAction == PrintAction.PrintToPreview ? PointF.Empty : new PrinterConfig(PrintMode).PageLocation);
 			if (_pages.Count > 0)
 			{
 				// Mono のプリンターは既定のページ設定で用紙を決めるので、既定も先頭のページに合わせる
@@ -179,7 +193,9 @@ namespace Hand.Fendevio.Lambda.Print
 						// Mono は横向きでも縦向きの範囲を渡すので入れ替える
 						page = new Rectangle(page.X, page.Y, page.Height, page.Width);
 					}
-					DrawPage(e.Graphics, d, page, HeaderText, FooterText);
+					// 印字位置の調整（mm）だけずらす
+					page.Offset((int)Math.Round(_location.X / 25.4f * 100f), (int)Math.Round(_location.Y / 25.4f * 100f));
+					DrawPage(e.Graphics, d, page, this);
 				}
 				_pageIndex++;
 				e.HasMorePages = _pageIndex < _pages.Count;
@@ -201,9 +217,8 @@ namespace Hand.Fendevio.Lambda.Print
 		/// <param name="g">プリンターまたはプレビューの Graphics（単位は既定の 1/100 インチ）</param>
 		/// <param name="d">描画クラス</param>
 		/// <param name="page_">用紙の範囲（1/100 インチ）</param>
-		/// <param name="header_">ヘッダー（空は印字しない）</param>
-		/// <param name="footer_">フッター（空は印字しない）</param>
-		internal static void DrawPage(Graphics g, DrawClass d, Rectangle page_, string header_, string footer_)
+		/// <param name="doc_">ヘッダー・フッターを印字する文書</param>
+		internal static void DrawPage(Graphics g, DrawClass d, Rectangle page_, HandDocument doc_)
 		{
 			SizeF mm = d.PaperSizeMM;
 			int w = (int)Math.Ceiling(mm.Width / 25.4f * RenderDpi);
@@ -215,7 +230,7 @@ namespace Hand.Fendevio.Lambda.Print
 				{
 					bg.Clear(Color.White);
 					d.Draw(bg);
-					DrawHeaderFooter(bg, bmp.Size, header_, footer_);
+					DrawHeaderFooter(bg, bmp.Size, doc_);
 				}
 				if ((bmp.Width > bmp.Height) != (page_.Width > page_.Height))
 				{
@@ -226,17 +241,20 @@ namespace Hand.Fendevio.Lambda.Print
 			}
 		}
 
-		/// <summary>ヘッダーを用紙の上の余白に、フッターを下の余白に、中央寄せで描きます（g は画素が単位の画像）。</summary>
-		private static void DrawHeaderFooter(Graphics g, Size size_, string header_, string footer_)
+		/// <summary>ヘッダーを用紙の上の余白に、フッターを下の余白に、それぞれの寄せで描きます（g は画素が単位の画像）。</summary>
+		private static void DrawHeaderFooter(Graphics g, Size size_, HandDocument doc_)
 		{
 			using (Font f = new Font(PrintFonts.Family, 9f))
-			using (StringFormat sf = new StringFormat { Alignment = StringAlignment.Center })
+			using (StringFormat header = new StringFormat { Alignment = doc_.HeaderAlign })
+			using (StringFormat footer = new StringFormat { Alignment = doc_.FooterAlign })
 			{
 				g.PageUnit = GraphicsUnit.Pixel;
-				// 用紙の端から 4mm
-				float margin = 4f / 25.4f * RenderDpi, h = f.GetHeight(g);
-				if (!string.IsNullOrEmpty(header_)) g.DrawString(header_, f, Brushes.Black, new RectangleF(0, margin, size_.Width, h), sf);
-				if (!string.IsNullOrEmpty(footer_)) g.DrawString(footer_, f, Brushes.Black, new RectangleF(0, size_.Height - margin - h, size_.Width, h), sf);
+				// 用紙の端から 8mm の内側
+				float margin = 8f / 25.4f * RenderDpi, h = f.GetHeight(g);
+				RectangleF line = new RectangleF(margin, margin / 2, size_.Width - margin * 2, h);
+				if (!string.IsNullOrEmpty(doc_.HeaderText)) g.DrawString(doc_.HeaderText, f, Brushes.Black, line, header);
+				line.Y = size_.Height - margin / 2 - h;
+				if (!string.IsNullOrEmpty(doc_.FooterText)) g.DrawString(doc_.FooterText, f, Brushes.Black, line, footer);
 			}
 		}
 

@@ -67,19 +67,17 @@ namespace Hand.Fendevio.Lambda.Print
 			{
 				if (DialogResult != DialogResult.OK || Printer == null) return;
 				Printer.Config.PageLocation = new PointF(Convert.ToSingle(_x.Value), Convert.ToSingle(_y.Value));
-				Printer.Config.Save();
+				// ヘッダーなどほかの保存した値は読み直したものを残す
+				PrinterConfig c = new PrinterConfig(Printer.PrintMode);
+				c.PageLocation = Printer.Config.PageLocation;
+				c.Save();
 			};
 		}
 
 		private void ApplyMargin()
 		{
 			HandDocument doc = Document as HandDocument;
-			if (doc == null) return;
-			foreach (object o in doc.DrawClassList)
-			{
-				DrawClass d = o as DrawClass;
-				if (d != null) d.Margin = new PointF(Convert.ToSingle(_x.Value), Convert.ToSingle(_y.Value));
-			}
+			if (doc != null) doc.PageLocation = new PointF(Convert.ToSingle(_x.Value), Convert.ToSingle(_y.Value));
 		}
 
 		/// <summary>プリンター</summary>

@@ -75,6 +75,8 @@ namespace Hand.Fendevio.Lambda.Print
 		public Infragistics.Win.ButtonDisplayStyle SpinButtonDisplayStyle { get; set; }
 		/// <summary>アプリケーションスタイルを使うか（保持のみ）</summary>
 		public bool UseAppStyling { get; set; }
+		/// <summary>右から左（保持のみ。Mono では数がスピンボタンの下に隠れて見えなくなるため）</summary>
+		public new RightToLeft RightToLeft { get; set; }
 	}
 
 	#endregion
@@ -209,6 +211,8 @@ namespace Hand.Fendevio.Lambda.Print
 		public void Save()
 		{
 			if (_config == null) return;
+			// ほかのページの保存した値を消さないよう、保存された設定を読み直してから書く
+			_config = new PrinterConfig(_config.Mode);
 			_config.PageLocation = PageLocation;
 			_config.PageScale = PageScale;
 			_config.Save();
@@ -281,10 +285,14 @@ namespace Hand.Fendevio.Lambda.Print
 		public void Save()
 		{
 			if (_config == null) return;
+			// ほかのページの保存した値を消さないよう、保存された設定を読み直してから書く
+			_config = new PrinterConfig(_config.Mode);
 			_config.HeaderText = HeaderText;
 			_config.FooterText = FooterText;
 			_config.IsHeader = IsHeader;
 			_config.IsFooter = IsFooter;
+			_config.HeaderAlign = HeaderAlign;
+			_config.FooterAlign = FooterAlign;
 			_config.Save();
 			IsChange = false;
 		}

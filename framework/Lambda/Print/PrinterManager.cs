@@ -37,6 +37,8 @@ namespace Hand.Fendevio.Lambda.Print
 						FooterText = c.FooterText;
 						IsHeader = c.IsHeader;
 						IsFooter = c.IsFooter;
+						HeaderAlign = c.HeaderAlign;
+						FooterAlign = c.FooterAlign;
 					}
 				}
 			}
@@ -74,6 +76,12 @@ namespace Hand.Fendevio.Lambda.Print
 
 		/// <summary>フッターを印字するか</summary>
 		public bool IsFooter { get; set; }
+
+		/// <summary>ヘッダーの寄せ</summary>
+		public StringAlignment HeaderAlign { get; set; }
+
+		/// <summary>フッターの寄せ</summary>
+		public StringAlignment FooterAlign { get; set; }
 
 		#endregion
 
@@ -206,23 +214,23 @@ namespace Hand.Fendevio.Lambda.Print
 		public void Save(string printerName_)
 		{
 			_config.PrinterName = printerName_;
-			_config.Save();
+			// 印刷のダイアログのページで保存した値は読み直したものを残す
+			PrinterConfig c = new PrinterConfig(PrintMode);
+			c.PrinterName = printerName_;
+			c.Save();
 		}
 
-		/// <summary>文書にこのプリンターの設定とヘッダー・フッターを渡し、描画クラスに印字位置の調整（mm）を渡します。</summary>
+		/// <summary>文書にこのプリンターの設定と印刷の種類、ヘッダー・フッターを渡します。</summary>
 		public void SetDocument(HandDocument doc_)
 		{
 			doc_.PrinterSettings = _settings;
 			doc_.PrintMode = PrintMode;
-			// 印刷のダイアログのページ設定・ヘッダー・フッターは別に保存されるので、保存された設定を読み直す
+			// 印刷のダイアログのヘッダー・フッターは別に保存されるので、保存された設定を読み直す（印字位置の調整は文書が印刷の種類から読みます）
 			PrinterConfig c = new PrinterConfig(PrintMode);
 			doc_.HeaderText = c.IsHeader ? c.HeaderText : null;
 			doc_.FooterText = c.IsFooter ? c.FooterText : null;
-			foreach (object o in doc_.DrawClassList)
-			{
-				DrawClass d = o as DrawClass;
-				if (d != null) d.Margin = c.PageLocation;
-			}
+			doc_.HeaderAlign = c.HeaderAlign;
+			doc_.FooterAlign = c.FooterAlign;
 		}
 
 		#endregion
