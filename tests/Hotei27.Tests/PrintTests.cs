@@ -174,6 +174,220 @@ namespace Hotei27.Tests
 			finally { f.Dispose(); }
 		}
 
+		/// <summary>白紙印刷のダイアログで一覧（法定調書）の帳票 ids に印刷のチェックを付けて、選んだ帳票の文書を作ります。</summary>
+		private static HandDocument HakushiDocument(Form d, params string[] ids)
+		{
+			DataGridView g = All(d).OfType<DataGridView>().Single(x => x.Name == "handDataGridView2");
+			foreach (DataGridViewRow r in g.Rows) r.Cells[3].Value = ids.Contains((string)r.Cells[8].Value);
+			return (HandDocument)typeof(HandPrintHakushiDialog).GetMethod("CreateDocument", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(d, null);
+		}
+
+		/// <summary>プリンターの代わりに、印刷ごとの用紙の向きとページの向きを記録します（L 横、P 縦）。</summary>
+		private class PaperRecorder : PrintController
+		{
+			public readonly List<string> Jobs = new List<string>();
+			private readonly System.Drawing.Bitmap _page = new System.Drawing.Bitmap(8, 8);
+
+			public override void OnStartPrint(PrintDocument document, PrintEventArgs e)
+			{
+				System.Drawing.Printing.PageSettings p = document.DefaultPageSettings;
+				bool wide = p.Landscape ? p.PaperSize.Height > p.PaperSize.Width : p.PaperSize.Width > p.PaperSize.Height;
+				Jobs.Add((wide ? "L" : "P") + ":");
+			}
+
+			public override System.Drawing.Graphics OnStartPage(PrintDocument document, PrintPageEventArgs e)
+			{
+				Jobs[Jobs.Count - 1] += e.PageBounds.Width > e.PageBounds.Height ? "L" : "P";
+				return System.Drawing.Graphics.FromImage(_page);
+			}
+
+			public override void OnEndPage(PrintDocument document, PrintPageEventArgs e)
+			{
+				e.Graphics.Dispose();
+			}
+		}
+
+		[Fact]
+		public void PreviewZoomsInOnTheFirstClick()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				AddSiyory(f.DataManager, 1000m);
+				Exception error = null;
+				double zoom = 0;
+				TestEnv.OnNextDialog(d =>
+				{
+					HandPreviewDialog p = (HandPreviewDialog)d;
+					ToolStripItem zoomIn = All(p).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).Single(x => x.Text == "拡大");
+					try { zoomIn.PerformClick(); }
+					catch (Exception e) { error = e; }
+					zoom = p.PreviewControl.Zoom;
+					d.Close();
+				});
+				new PrintHotei(f.DataManager).Preview("SIYORY", -1, new bool[] { true });
+				Assert.Null(error);
+				Assert.True(zoom > 0.1);
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
+		public void PreviewOffersThePrintSettingsForTheReportsTheyServe()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				AddSiyory(f.DataManager, 1000m);
+				Dictionary<string, bool> offered = new Dictionary<string, bool>();
+				foreach (string id in new[] { "SIYORY", "GHOTEI" })
+				{
+					TestEnv.OnNextDialog(d => { offered[id] = ((HandPreviewDialog)d).ButtonPrintOption2.Visible; d.Close(); });
+					new PrintHotei(f.DataManager).Preview(id, -1, new bool[] { true });
+				}
+				// 合計表は印字設定（合計表のタブ）を使い、不動産の使用料等は使わない
+				Assert.True(offered["GHOTEI"]);
+				Assert.False(offered["SIYORY"]);
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
+		public void HakushiPrintsPortraitAndLandscapePagesOnTheirOwnPaper()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				PaperRecorder printer = new PaperRecorder();
+				TestEnv.OnNextDialog(d =>
+				{
+					HandDocument doc = HakushiDocument(d, "SIYORY", "HITORI", "GHOTEI");
+					((HandPrintDialogBase)d).Printer.SetDocument(doc);
+					doc.PrintController = printer;
+					doc.Print();
+					d.Close();
+				});
+				Click(f, "HAKUSI_ITIRAN");
+				// 一覧の順（支払毎の明細・不動産の使用料等・合計表）に、横・縦・横の用紙に印刷する
+				Assert.Equal(new[] { "L:L", "P:P", "L:L" }, printer.Jobs.ToArray());
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
+		public void HeaderTypedInThePrintDialogIsPrintedAtTheTopOfThePage()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				int dark = 0;
+				TestEnv.OnNextDialog(d =>
+				{
+					HandPrintDialogBase p = (HandPrintDialogBase)d;
+					p.HeaderFooter.IsHeader = true;
+					p.HeaderFooter.HeaderText = "ヘッダーの文字";
+					p.HeaderFooter.Save();
+					HandDocument doc = HakushiDocument(d, "SIYORY");
+					p.Printer.SetDocument(doc);
+					PreviewPrintController preview = new PreviewPrintController();
+					doc.PrintController = preview;
+					doc.Print();
+					// 用紙の上の余白（上から 4～7mm）の黒い点
+					using (System.Drawing.Bitmap page = new System.Drawing.Bitmap(preview.GetPreviewPageInfo()[0].Image))
+					{
+						for (int y = page.Height * 4 / 297; y < page.Height * 7 / 297; y++)
+							for (int x = 0; x < page.Width; x++)
+								if (page.GetPixel(x, y).GetBrightness() < 0.7f) dark++;
+					}
+					d.Close();
+				});
+				Click(f, "HAKUSI_ITIRAN");
+				Assert.True(dark > 20);
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
+		public void HikaeSelectionPrintsTheHikaeReports()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				string[] ids = null;
+				TestEnv.OnNextDialog(d =>
+				{
+					All(d).OfType<Button>().Single(x => x.Name == "buttonHikaeSelect").PerformClick();
+					HandDocument doc = (HandDocument)typeof(HandPrintHakushiDialog).GetMethod("CreateDocument", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(d, null);
+					ids = doc == null ? new string[0] : doc.DrawClassList.Cast<DrawClass>().Select(x => x.ID).Distinct().ToArray();
+					d.Close();
+				});
+				Click(f, "HAKUSI_ITIRAN");
+				// 控用のある帳票（源泉徴収票・支払調書）を印刷し、控用のない帳票（社員情報一覧）は印刷しない
+				Assert.Contains("GENHYO_1", ids);
+				Assert.Contains("SIYORY", ids);
+				Assert.DoesNotContain("KSYAIN", ids);
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
+		public void AdjustOffsetsOfTheOcrPrintAreSavedAndMoveThePrintedPage()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				PrintMode mode = PrintMode.NORMAL;
+				TestEnv.OnNextDialog(d =>
+				{
+					mode = ((HandPrintDialogBase)d).PrintMode;
+					TestEnv.OnNextDialog(a =>
+					{
+						HandNumericEditor[] n = All(a).OfType<HandNumericEditor>().ToArray();
+						n[0].Value = 5;
+						n[1].Value = -3;
+						All(a).OfType<Button>().Single(x => x.Text == "OK").PerformClick();
+					});
+					All(d).OfType<Button>().Single(x => x.Name == "buttonAdjust").PerformClick();
+					d.Close();
+				});
+				Click(f, "OCRGKH_ITIRAN");
+				Assert.Equal(new System.Drawing.PointF(5, -3), new PrinterConfig(mode).PageLocation);
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
+		public void NenbunOfThePrintSettingsIsTheYearPrintedOnTheDependentsForm()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				DataManager d = f.DataManager;
+				int year = d["X_NENBUN"].I;
+				foreach (string t in new[] { "KSYAIN1", "KOBETU1", "KOBETU2", "KOBETU3", "KOBETU4", "KOBETU5", "KOBETU6", "KOBETU7" })
+				{
+					DataRow r = d.T.Tables[t].NewRow();
+					r["VIEWIDX"] = 1;
+					if (r.Table.Columns.Contains("C1")) r["C1"] = 1;
+					r.Table.Rows.Add(r);
+				}
+				Dictionary<string, string> printed = new Dictionary<string, string>();
+				foreach (string choice in new[] { "入力した年分", "翌年分" })
+				{
+					TestEnv.OnNextDialog(s =>
+					{
+						All(s).OfType<RadioButton>().Single(x => x.Text == choice).Checked = true;
+						All(s).OfType<Button>().Single(x => x.Name == "buttonOK").PerformClick();
+					});
+					using (FormPrintSetting s = new FormPrintSetting(d, "SHUYOU_1")) s.ShowDialog();
+					printed[choice] = Printed(new PrintHotei(d).CreateDocument("SHUYOU_1", -1, new[] { true }), "X_NENBUN");
+				}
+				Assert.Equal(year.ToString(), printed["入力した年分"]);
+				Assert.Equal((year + 1).ToString(), printed["翌年分"]);
+			}
+			finally { f.Dispose(); }
+		}
+
 		[Fact]
 		public void EveryPrintDialogOpensFromTheMainWindow()
 		{

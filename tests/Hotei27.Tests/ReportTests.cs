@@ -278,6 +278,7 @@ namespace Hotei27.Tests
 		[InlineData("ASSENN_1", "ASSENN1", "C61", "ASSENN_D_1_C61")]
 		[InlineData("HIKYJU_1", "HIKYJU1", "C84", "HIKYJU_D_1_C84")]
 		[InlineData("HAITOU_2", "HAITOU1", "C26", "HAITOU_D_1_C26")]
+		[InlineData("HAITOU", "HAITOU1", "C26", "HAITOU_D_1_C26")]
 		[InlineData("TAISYK_1", "TAISYK1", "C30", "TAISYK_D_1_C30")]
 		[InlineData("HOUSYU_1", "HOUSYU1", "C114", "HOUSYU_D_1_C114")]
 		public void CorrectionReportsPrintTheCorrectedRecordsChecked(string id, string table, string column, string field)
