@@ -311,6 +311,15 @@ namespace Hand.Fendevio.Hotei27
 				{
 					case "KSYAIN_D_1_C19":
 						HoteiUtility.SetComboTeisyutuSityo(this.D, this);
+						// 市町村名で一件だけマッチした時のみ、C2 を市町村の連番にします（テキストの読込と同じ）
+						int sityoC1 = 0, sityoCount = 0;
+						foreach (System.Data.DataRow r in this.D.T.Tables["KSITYO1"].Select("", "VIEWIDX"))
+						{
+							if (e.Value != "" && r["C11"].ToString() == e.Value) { sityoC1 = (int)r["C1"]; sityoCount++; }
+						}
+						this.D.InvokeEvent = false;
+						this.GetActiveRow()["C2"] = sityoCount == 1 ? sityoC1 : 0;
+						this.D.InvokeEvent = true;
 						break;
 					case "KSYAIN_D_1_C28":
 					case "KSYAIN_D_1_C29":
