@@ -537,8 +537,9 @@ namespace Hand.Fendevio.Lambda
 					{
 						RadioButton rb = (RadioButton)g.RadioButton[i];
 						rb.Checked = i == index;
-						rb.Enabled = input;
 					}
+					// 画面が止めた選択肢はそのまま（グループで入力の可否を決めます）
+					g.Enabled = input;
 				}
 			}
 			finally
@@ -700,7 +701,7 @@ namespace Hand.Fendevio.Lambda
 				{
 					foreach (Control c in rs.Controls)
 					{
-						if ((c is laCheckBox || c is laRadioGroup) && c != CurrentEditor) LoadEditor(c);
+						if ((c is laCheckBox || c is laRadioGroup) && (c != CurrentEditor || !_isCommitting)) LoadEditor(c);
 					}
 				}
 			}
