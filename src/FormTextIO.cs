@@ -2273,6 +2273,7 @@ namespace Hand.Fendevio.Hotei27
                                         case "chkKMESAI17":
                                         case "chkKMESAI18":
                                             _cell.ValueType = Lambda.Controls.ValueType.数値型;
+                                            _cell.MaxDec = 3;
                                             temp = row_[i];
                                             break;
                                         default:
@@ -2805,6 +2806,7 @@ namespace Hand.Fendevio.Hotei27
                                                         case "chkKMESAI18":
                                                             Lambda.Controls.Cell sValueTypeCell = FormMDI.GetCell(TextIOTable.TextIODef.Mappings[s]);
                                                             sValueTypeCell.ValueType = Lambda.Controls.ValueType.数値型;
+                                                            sValueTypeCell.MaxDec = 3;
                                                             sCellData += Lambda.Controls.Row.GetDisplayValue(sValueTypeCell, dataRow[Lambda.Utility.GetColumnName(realFieldNo)].ToString());
                                                             break;
                                                         default:
