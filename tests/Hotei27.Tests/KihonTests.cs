@@ -123,6 +123,7 @@ namespace Hotei27.Tests
 			try
 			{
 				Table_KZKIHO z = Open<Table_KZKIHO>(f, "KZKIHO", "税理士情報");
+				Assert.True(Enter(z, "X_ZEIRISHIKBN", "1"));
 				Assert.True(Enter(z, "X_ZEIRISHINM", "Tanaka"));
 				Assert.True(Enter(z, "X_ZEIRISHIJIMUSYONM", "Tanaka Office"));
 				Click(z, "btnSave");
@@ -130,10 +131,14 @@ namespace Hotei27.Tests
 
 				f.DataManager["X_ZEIRISHINM"].S = "";
 				f.DataManager["X_ZEIRISHIJIMUSYONM"].S = "";
+				Assert.True(Enter(z, "X_ZEIRISHIKBN", "0"));
 				TestEnv.OnNextDialog(d => d.DialogResult = DialogResult.OK);
 				Click(z, "btnCopy");
 				Assert.Equal("Tanaka", f.DataManager["X_ZEIRISHINM"].S);
 				Assert.Equal("Tanaka Office", f.DataManager["X_ZEIRISHIJIMUSYONM"].S);
+				// 入力中（フォーカスのある）区分も、転記した値をすぐに表示します
+				Assert.Equal(1, f.DataManager["X_ZEIRISHIKBN"].I);
+				Assert.True(((RadioButton)((laRadioGroup)Find(z, "laRadioGroup1")).RadioButton[1]).Checked);
 			}
 			finally { f.Dispose(); }
 		}
@@ -405,6 +410,51 @@ namespace Hotei27.Tests
 				Assert.True(Enter(s, "KSITYO_D_1_C11", "Chiyoda-ku"));
 				Assert.Contains("同じ市町村名が既に登録されています", TestEnv.LastMessage);
 				Assert.Equal(2, f.DataManager.T.Tables["KSITYO1"].Select("C11 = 'Chiyoda-ku'").Length);
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
+		public void TheStoredSubmissionKindIsTheOnlyChoiceOnTheBasicScreen()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				Table_KKIHON k = Open<Table_KKIHON>(f, "KKIHON", "基本情報");
+				k.MoveFieldNo("KKIHON_T_1_1_7");
+				k.ReDraw();
+				Assert.True(Find(k, "laRadioButton7").Enabled);
+				Assert.False(Find(k, "laRadioButton8").Enabled);
+			}
+			finally { f.Dispose(); }
+		}
+
+		/// <summary>社員情報の提出市町村で選んだ市町村の名前の変更と削除に、二人の社員が従います。</summary>
+		[Fact]
+		public void EmployeesFollowTheMunicipalityChosenInTheCombo()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				FormMDIBase m = Open<FormMDIBase>(f, "KSITYO", "市町村情報");
+				Assert.True(Enter(m, "KSITYO_D_1_C11", "Chiyoda"));
+				Click(m, "button5");
+				Assert.True(Enter(m, "KSITYO_D_1_C11", "Minato"));
+				Table_KSYAIN s = Employees(f, "1 Abe", "2 Ito");
+				s.ToolBarExecuteFirst(null, null);
+				Assert.True(Enter(s, "KSYAIN_D_1_C19", "Chiyoda"));
+				s.ToolBarExecuteNext(null, null);
+				Assert.True(Enter(s, "KSYAIN_D_1_C19", "Minato"));
+				DataRow abe = f.DataManager.T.Tables["KSYAIN1"].Select("C11 = 1")[0];
+				DataRow ito = f.DataManager.T.Tables["KSYAIN1"].Select("C11 = 2")[0];
+				Assert.NotEqual(0, (int)abe["C2"]);
+
+				Assert.True(Enter(m, "KSITYO_D_1_C11", "Minato-ku"));
+				Assert.Equal("Minato-ku", ito["C19"]);
+				((FormMDIBaseHotei)m).ToolBarExecuteFirst(null, null);
+				Click(m, "button6");
+				Assert.Equal(new object[] { 0, "" }, new[] { abe["C2"], abe["C19"] });
+				Assert.Equal("Minato-ku", ito["C19"]);
 			}
 			finally { f.Dispose(); }
 		}
