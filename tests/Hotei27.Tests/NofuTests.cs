@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Hand.Fendevio.Hotei27;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
+using Hand.Fendevio.Lambda.Print;
 using Infragistics.Win.UltraWinToolbars;
 using Xunit;
 
@@ -56,6 +57,30 @@ namespace Hotei27.Tests
 			g.Show();
 			Application.DoEvents();
 			return g;
+		}
+
+		/// <summary>明細の画面の rec 行目の項目 fno に value を入力して確定します（選択欄なら選びます）。</summary>
+		private static void Enter(FormMDIBase s, string fno, int rec, string value)
+		{
+			s.MoveFieldNo(fno, rec);
+			Control ed = (Control)s.Row.Editor;
+			if (ed is ComboBox && ((ComboBox)ed).Items.Contains(value)) ((ComboBox)ed).SelectedItem = value; else ed.Text = value;
+			((IInputCompo)ed).LeaveCell();
+			Application.DoEvents();
+		}
+
+		/// <summary>一覧のメニュー key の管理表をプレビューし、月ごとの行（月, 支給額, 税額, ..）と計の行を返します。</summary>
+		private static DataRow[][] PreviewKanri(FormMain f, string key)
+		{
+			DataRow[][] rows = null;
+			TestEnv.OnNextDialog(d =>
+			{
+				rows = ((DrawClass)((HandPreviewDialog)d).Document.DrawClassList[0]).DataRows;
+				d.Close();
+			});
+			Click(f, key);
+			Assert.NotNull(rows);
+			return rows;
 		}
 
 		private static string[] GridNames(FormMDIBaseHotei s)
@@ -239,6 +264,128 @@ namespace Hotei27.Tests
 				Assert.Equal(30000m, g.DataManager.T.Tables["NNOTOK1"].Select("VIEWIDX = 2")[0]["C18"]);
 			}
 			finally { f.Dispose(); if (g != null) g.Dispose(); }
+		}
+
+		[Fact]
+		public void NhosyuMonthsComeFromThePaymentsWithMeisai()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				// 明細書作成を行う（新しいデータの既定）: 報酬等の納付書の月は支払毎入力の支払年月日の月から
+				TyosyoTests.AddJukyusya(f, "Yamada", "Suzuki");
+				Click(f, "GOTRAN_TYOSYO");
+				Table_GOTRAN_0 g = (Table_GOTRAN_0)f.SearchChildForm("GOTRAN_TYOSYO");
+				string[][] pay = { new[] { "270415", "Yamada", "１ 原稿料・作曲料等", "100000", "10210" }, new[] { "270420", "Suzuki", "１ 原稿料・作曲料等", "50000", "5105" }, new[] { "270510", "Yamada", "２ 弁護士・税理士等", "200000", "20420" } };
+				for (int i = 0; i < pay.Length; i++)
+				{
+					foreach (int c in new[] { 0, 1, 2, 3, 4 }) Enter(g, "GOTRAN_D_1_C" + new[] { "301", "303", "304", "309", "310" }[c], i, pay[i][c]);
+				}
+				Click(f, "NHOSYU_NOFU");
+				Assert.IsType<Table_NHOSYU>(f.SearchChildForm("NHOSYU_NOFU"));
+				DataTable t = f.DataManager.T.Tables["NHOSYU1"];
+				DataRow apr = t.Select("VIEWIDX = 4")[0];
+				Assert.Equal(new object[] { "１ 原稿料・作曲料等", 2, 150000m, 15315m, "" }, new[] { apr["C11"], apr["C12"], apr["C13"], apr["C14"], apr["C21"] });
+				Assert.Equal(15315m, apr["C153"]);
+				// 支払を直すと作り直します
+				Enter(g, "GOTRAN_D_1_C310", 2, "20000");
+				DataRow may = t.Select("VIEWIDX = 5")[0];
+				Assert.Equal(new object[] { "２ 弁護士・税理士等", 200000m, 20000m }, new[] { may["C11"], may["C13"], may["C151"] });
+				Assert.Equal(0m, t.Select("VIEWIDX = 6")[0]["C13"]);
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
+		public void NhosyuTypedMonthsAreTheRangeAndTheManagementList()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				// 明細書作成を行わない（連動しない）: 月は報酬等の納付書の画面で入力します
+				f.DataManager["KKIHON_T_1_1_5"].I = 1;
+				Click(f, "NHOSYU_NOFU");
+				Table_NHOSYU s = (Table_NHOSYU)f.SearchChildForm("NHOSYU_NOFU");
+				s.SelectReDraw(6);
+				Input(s, "NHOSYU_D_1_C11", "１ 原稿料・作曲料等");
+				Input(s, "NHOSYU_D_1_C12", "2");
+				Input(s, "NHOSYU_D_1_C13", "300000");
+				Input(s, "NHOSYU_D_1_C14", "30630");
+				Assert.Equal("30630", Shown(s, "NHOSYU_D_1_C153"));
+
+				// 白紙印刷の範囲は 12 か月で、入力した月が選ばれています
+				string[] months = null, chosen = null;
+				TestEnv.OnNextDialog(d =>
+				{
+					DataGridView grid = (DataGridView)d.Controls.Find("handDataGridView3", true).Single();
+					DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[8].Value == "NHOSYU");
+					TestEnv.OnNextDialog(r =>
+					{
+						CheckedListBox list = FindList(r);
+						months = list.Items.Cast<object>().Select(x => x.ToString()).ToArray();
+						chosen = list.CheckedItems.Cast<object>().Select(x => x.ToString()).ToArray();
+						r.Close();
+					});
+					typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic)
+						.Invoke(grid, new object[] { new DataGridViewCellEventArgs(HandDataGridView.COL_RANGE, row.Index) });
+					d.Close();
+				});
+				Click(f, "HAKUSI_ITIRAN");
+				Assert.Equal(12, months.Length);
+				Assert.Equal(new[] { "６月" }, chosen);
+
+				// 報酬等の源泉所得税納付管理表: 月ごとの支払額・税額と計
+				DataRow[][] kanri = PreviewKanri(f, "報酬等の源泉所得税納付管理表");
+				Assert.Equal(12, kanri[0].Length);
+				Assert.Equal(new object[] { "6月", 300000m, 30630m }, new[] { kanri[0][5]["C1"], kanri[0][5]["C2"], kanri[0][5]["C3"] });
+				Assert.Equal(new object[] { "計", 300000m, 30630m, 30630m }, new[] { kanri[1][0]["C1"], kanri[1][0]["C2"], kanri[1][0]["C3"], kanri[1][0]["C5"] });
+			}
+			finally { f.Dispose(); }
+		}
+
+		/// <summary>画面の中の選択の一覧です。</summary>
+		private static CheckedListBox FindList(Control c)
+		{
+			foreach (Control x in c.Controls)
+			{
+				if (x is CheckedListBox) return (CheckedListBox)x;
+				CheckedListBox y = FindList(x);
+				if (y != null) return y;
+			}
+			return null;
+		}
+
+		[Fact]
+		public void NofuManagementListTakesTheMonthsAndTheSpecialHalf()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				// 7～12 月は納期の特例
+				f.DataManager["KKIHON_T_1_1_18"].S = "0";
+				f.DataManager["KKIHON_T_1_1_14"].S = "7";
+				f.DataManager["KKIHON_T_1_1_16"].S = "12";
+				f.SetMenuList("NOFU", "納付書");
+				Click(f, "NIPPAN_NOFU");
+				Table_NIPPAN s = (Table_NIPPAN)f.SearchChildForm("NIPPAN_NOFU");
+				s.SelectReDraw(3);
+				Input(s, "NIPPAN_D_1_C15", "300000");
+				Input(s, "NIPPAN_D_1_C16", "12000");
+				Input(s, "NIPPAN_D_1_C80", "500");
+				Click(f, "NNOTOK_NOFU");
+				f.ChildFormClose("NNOTOK_NOFU");
+				Click(f, "NNOTOK_NOFU");
+				Table_NNOTOK n = (Table_NNOTOK)f.SearchChildForm("NNOTOK_NOFU");
+				Input(n, "NNOTOK_D_1_C17", "1800000");
+				Input(n, "NNOTOK_D_1_C18", "72000");
+
+				DataRow[][] kanri = PreviewKanri(f, "源泉所得税納付管理表");
+				Assert.Equal(new[] { "1月", "2月", "3月", "4月", "5月", "6月", "7月～12月" }, kanri[0].Select(r => (string)r["C1"]).ToArray());
+				Assert.Equal(new object[] { 300000m, 12000m, 500m, 12500m }, new[] { kanri[0][2]["C2"], kanri[0][2]["C3"], kanri[0][2]["C4"], kanri[0][2]["C5"] });
+				Assert.Equal(new object[] { 1800000m, 72000m }, new[] { kanri[0][6]["C2"], kanri[0][6]["C3"] });
+				Assert.Equal(new object[] { 2100000m, 84000m, 84500m }, new[] { kanri[1][0]["C2"], kanri[1][0]["C3"], kanri[1][0]["C5"] });
+			}
+			finally { f.Dispose(); }
 		}
 
 		[Fact]
