@@ -216,6 +216,8 @@ namespace Hand.Fendevio.Hotei27
                         }
                         break;
                     case "KKIHON_T_3_1_1":
+                    case "X_TYOSYUGIMUSYANM":
+                    case "X_TYOSYUGIMUSYAADR":
                     case "X_ZEIRISHIJIMUSYONM":
                     case "X_ZEIRISHIKATAGAKI":
                     case "X_ZEIRISHINM":
