@@ -157,6 +157,32 @@ namespace Hotei27.Tests
 			finally { f.Dispose(); }
 		}
 
+		/// <summary>源泉徴収票・源泉徴収簿・保険料控除申告書・総括表・支払調書の枠のラベルは項目名（列の記号でない）で、支払調書は支払を受ける者の住所も印字します。</summary>
+		[Fact]
+		public void PrintedBoxesAreLabelledWithItemNames()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				DataManager d = f.DataManager;
+				AddSyain(d, 1, "山田太郎", 1000m);
+				Add(d, "KJUKYU1", 1, "C14", "大阪市北区");
+				Add(d, "HOUSYU1", 1, "C114", 500000);
+				foreach (string id in new[] { "GENHYO", "KGENBO_2", "SHOKEN", "SOKATU", "HOUSYU" })
+				{
+					foreach (DrawClass dc in new PrintHotei(d).CreateDocument(id, 1, null).DrawClassList)
+					{
+						foreach (OutRecClass o in dc.DrawItems.Select(OutRecClass.Parse).Where(o => o != null && o.Code == DrawCode.Field))
+						{
+							Assert.False(System.Text.RegularExpressions.Regex.IsMatch(o.Label, "^[A-Za-z0-9_]+$"), id + " " + o.FieldName + " " + o.Label);
+						}
+					}
+				}
+				Assert.Contains("大阪市北区", Printed(Draw(d, "HOUSYU", 1, null), "KJUKYU_D_5_C14"));
+			}
+			finally { f.Dispose(); }
+		}
+
 		[Theory]
 		[InlineData("SIYORY", "SIYORY1", "C88", "SIYORY_D_1_C88")]
 		[InlineData("YZRIUK", "YZRIUK1", "C98", "YZRIUK_D_1_C98")]
