@@ -85,8 +85,8 @@ namespace Hotei27.Tests
 				Application.DoEvents();
 				DataTable t = f.DataManager.T.Tables["HAITOU1"];
 				Assert.Equal(2, t.Rows.Count);
-				// 新しい行の提出区分は既定の 1
-				Assert.Equal(1, Convert.ToInt32(t.Select("VIEWIDX = 2")[0]["C16"]));
+				// 新しい行の提出区分は既定の「提出する」（0）
+				Assert.Equal(0, Convert.ToInt32(t.Select("VIEWIDX = 2")[0]["C16"]));
 				t.Select("VIEWIDX = 2")[0]["C15"] = "配当花子";
 				s.DBReDraw();
 				Assert.Equal(new[] { "配当太郎", "配当花子" }, GridNames(s));
@@ -133,7 +133,7 @@ namespace Hotei27.Tests
 				s.ToolBarDataSelect.buttonNew_Click(null, EventArgs.Empty);
 				Application.DoEvents();
 				Assert.Equal(2, t.Rows.Count);
-				Assert.Equal(1, Convert.ToInt32(t.Rows[1]["C16"]));
+				Assert.Equal(0, Convert.ToInt32(t.Rows[1]["C16"]));
 				s.DBReDraw();
 				Assert.Equal(new[] { "NONRESIDENT A", "" }, GridNames(s));
 
