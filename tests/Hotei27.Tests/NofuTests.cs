@@ -252,24 +252,24 @@ namespace Hotei27.Tests
 				Table_GHOTEI_1 s = Assert.IsType<Table_GHOTEI_1>(f.SearchChildForm("GHOTEI_GOKEI"));
 				TabControl tabs = s.Controls.OfType<TabControl>().Single();
 				Assert.Equal(new[] { "追加", "訂正", "無効", "合計" }, tabs.TabPages.Cast<TabPage>().Select(p => p.Text).ToArray());
-				Input(s, "GHOTEI_T_1_1_1", "12");
-				Input(s, "GHOTEI_T_1_1_2", "3456789");
+				Input(s, "GHOTEI_T_1_1_7", "12");
+				Input(s, "GHOTEI_T_1_1_8", "3456789");
 				tabs.SelectedIndex = 3;
 				Application.DoEvents();
-				Input(s, "GHOTEI_T_4_5_3", "1000");
+				Input(s, "GHOTEI_T_4_5_9", "1000");
 				Assert.Equal(3, tabs.SelectedIndex);
-				// 人員に文字は入りません
+				// 人員に文字は入りません（災害減免等は入力、総額・調書提出分・提出枚数は計算されます）
 				TestEnv.LastMessage = null;
-				InputTab(s, "GHOTEI_T_1_1_1", "x");
+				InputTab(s, "GHOTEI_T_1_1_7", "x");
 				Assert.Equal("数値を入力してください。", TestEnv.LastMessage);
-				Assert.Equal("12", f.DataManager["GHOTEI_T_1_1_1"].S);
+				Assert.Equal("12", f.DataManager["GHOTEI_T_1_1_7"].S);
 
 				g = SaveAndReopen(f, "ghotei.hotei");
-				Assert.Equal(3456789, g.DataManager["GHOTEI_T_1_1_2"].I);
+				Assert.Equal(3456789, g.DataManager["GHOTEI_T_1_1_8"].I);
 				Click(g, "GHOTEI_GOKEI");
 				Table_GHOTEI_1 s2 = (Table_GHOTEI_1)g.SearchChildForm("GHOTEI_GOKEI");
-				Assert.Equal("3456789", Shown(s2, "GHOTEI_T_1_1_2"));
-				Assert.Equal("1000", Shown(s2, "GHOTEI_T_4_5_3"));
+				Assert.Equal("3456789", Shown(s2, "GHOTEI_T_1_1_8"));
+				Assert.Equal("1000", Shown(s2, "GHOTEI_T_4_5_9"));
 			}
 			finally { f.Dispose(); if (g != null) g.Dispose(); }
 		}
