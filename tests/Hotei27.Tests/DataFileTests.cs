@@ -52,7 +52,7 @@ namespace Hotei27.Tests
 				Assert.Equal(new[] { "社員1", "社員2" }, g.DataManager.T.Tables["KSYAIN1"].Select("", "VIEWIDX").Select(r => (string)r["C14"]).ToArray());
 				Assert.Equal(102m, g.DataManager.T.Tables["KSYAIN1"].Select("C1 = 2")[0]["C11"]);
 				Assert.Equal("メモ27", g.DataManager["X_MEMO"].S);
-				Assert.Equal(26, g.DataManager.T.Tables["MainMenu"].Rows.Count);
+				Assert.Equal(27, g.DataManager.T.Tables["MainMenu"].Rows.Count);
 				Assert.False(g.DataManager.Modified);
 				Assert.EndsWith("save.hotei", g.Text);
 			}
@@ -94,7 +94,7 @@ namespace Hotei27.Tests
 				Assert.Contains("保存しますか", TestEnv.LastMessage);
 				Assert.Empty(f.DataManager.T.Tables["KSYAIN1"].Rows);
 				Assert.False(f.DataManager.Modified);
-				Assert.Equal(26, f.DataManager.T.Tables["MainMenu"].Rows.Count);
+				Assert.Equal(27, f.DataManager.T.Tables["MainMenu"].Rows.Count);
 			}
 			finally { TestEnv.Answers.Clear(); f.Dispose(); }
 		}
