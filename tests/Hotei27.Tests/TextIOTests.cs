@@ -238,6 +238,31 @@ namespace Hotei27.Tests
 			finally { f.Dispose(); }
 		}
 
+		/// <summary>賞与の税率（小数 3 桁）は、読込でも出力でも小数を保ちます。</summary>
+		[Fact]
+		public void TheBonusTaxRateKeepsItsDecimals()
+		{
+			string dir = TempDir("textio-bonus");
+			File.WriteAllText(Path.Combine(dir, "社員.csv"), "B001,B004\r\n3,佐藤 三郎\r\n", SJIS);
+			File.WriteAllText(Path.Combine(dir, "賞与(１回目).csv"), "C001,C002,C003,C012\r\n3,佐藤 三郎,\"500,000\",4.084\r\n", SJIS);
+			ConfigManager.GetInstance().Setting.InputDirectory = dir;
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				TestEnv.OnNextDialog(w => PressOK(w));
+				Click(f, "読込");
+				DataRow saburo = f.DataManager.T.Tables["KMESAI1"].Select("C11 = 3")[0];
+				Assert.Equal(4.084m, (decimal)saburo["C2610"]);
+
+				File.Delete(Path.Combine(dir, "社員.csv"));
+				File.Delete(Path.Combine(dir, "賞与(１回目).csv"));
+				TestEnv.OnNextDialog(w => { Field<CheckBox>(w, "chkKMESAI14").Checked = true; PressOK(w); });
+				Click(f, "出力");
+				Assert.Contains(",4.084", File.ReadAllLines(Path.Combine(dir, "賞与(１回目).csv"), SJIS).Last());
+			}
+			finally { f.Dispose(); }
+		}
+
 		/// <summary>キーの列（氏名 B004）のない社員ファイルは、深刻なエラーを表示して読み込みません。</summary>
 		[Fact]
 		public void ReadingWithoutAKeyColumnIsReportedAndNothingIsRead()
