@@ -149,12 +149,15 @@ namespace Infragistics.Win.UltraWinGrid
 	{
 		private object dataSource;
 		private bool initializing;
+		private bool userScrolled;
+		private int settledScroll;
 
 		/// <summary>グリッドを作る</summary>
 		public UltraGrid()
 		{
 			this.DisplayLayout = new UltraGridLayout();
 			this.Rows = new RowsCollection(this);
+			this.VerticalScrollBar.Scroll += (sender, e) => this.userScrolled = true;
 		}
 
 		#region プロパティ
@@ -289,6 +292,106 @@ namespace Infragistics.Win.UltraWinGrid
 			}
 		}
 
+		/// <summary>
+		/// スクロールが済んでから：利用者のスクロール（スクロールバー、ホイール）ならその位置を覚える。ほかのスクロールは位置を直す：
+		/// 隠した行があると、セルの行へのスクロールが行の番号で数えられて、見えている行をクリックしても下へずれる（スクロールバーが
+		/// 要らないときは戻せなくなる）ので、覚えた位置で見えていた行ならその位置に、見えていなかった行なら見えるところまでにする。
+		/// 編集中のセルの入力欄はスクロールについて来ないので、セルの位置に置き直す
+		/// </summary>
+		protected override void OnScroll(ScrollEventArgs e)
+		{
+			base.OnScroll(e);
+			if (this.IsHandleCreated)
+			{
+				this.BeginInvoke((MethodInvoker)delegate
+				{
+					if (this.userScrolled)
+					{
+						this.userScrolled = false;
+						this.settledScroll = this.FirstDisplayedTop();
+					}
+					else
+					{
+						this.ScrollRowIntoView(this.settledScroll);
+					}
+					if (this.IsCurrentCellInEditMode && this.EndEdit() && this.CurrentCell.Displayed)
+					{
+						this.BeginEdit(false);
+					}
+				});
+			}
+		}
+
+		protected override void OnMouseWheel(MouseEventArgs e)
+		{
+			base.OnMouseWheel(e);
+			this.userScrolled = true;
+		}
+
+		/// <summary>位置 before（ピクセル）から、現在の行が見えるいちばん近い行の境目へスクロールする</summary>
+		private void ScrollRowIntoView(int before)
+		{
+			if (this.CurrentCell == null)
+			{
+				return;
+			}
+			int height = this.ClientSize.Height - (this.ColumnHeadersVisible ? this.ColumnHeadersHeight : 0) - (this.HorizontalScrollBar.Visible ? this.HorizontalScrollBar.Height : 0);
+			List<int> tops = new List<int>();
+			int y = 0, top = 0, bottom = 0;
+			foreach (DataGridViewRow row in base.Rows)
+			{
+				if (!row.Visible)
+				{
+					continue;
+				}
+				tops.Add(y);
+				if (row.Index == this.CurrentCell.RowIndex)
+				{
+					top = y;
+					bottom = y + row.Height;
+				}
+				y += row.Height;
+			}
+			int target = before;
+			if (!this.VerticalScrollBar.Visible)
+			{
+				target = 0;
+			}
+			else if (top < before)
+			{
+				target = top;
+			}
+			else if (bottom > before + height)
+			{
+				target = tops.Find(t => bottom - t <= height);
+			}
+			target = Math.Min(target, this.VerticalScrollBar.Maximum);
+			if (target != this.VerticalScrollBar.Value)
+			{
+				this.VerticalScrollBar.Value = target;
+				this.OnResize(EventArgs.Empty);
+			}
+			this.settledScroll = this.FirstDisplayedTop();
+		}
+
+		/// <summary>表示している最初の行の上端（隠した行を除いて数えたピクセル）</summary>
+		private int FirstDisplayedTop()
+		{
+			int y = 0;
+			foreach (DataGridViewRow row in base.Rows)
+			{
+				if (row.Visible)
+				{
+					if (row.Displayed)
+					{
+						return y;
+					}
+					y += row.Height;
+				}
+			}
+			return 0;
+		}
+
 		/// <summary>ドロップダウンにない値などの表示エラーは出さない</summary>
 		protected override void OnDataError(bool displayErrorDialogIfNoHandler, DataGridViewDataErrorEventArgs e)
 		{
@@ -390,6 +493,28 @@ namespace Infragistics.Win.UltraWinGrid
 		internal DataGridViewRowCollection GridRows => base.Rows;
 
 		#endregion
+	}
+
+	#endregion
+
+	#region ドロップダウンのセル
+
+	/// <summary>ホイールで値の変わらないドロップダウンのセル</summary>
+	internal class WheelSafeComboBoxCell : DataGridViewComboBoxCell
+	{
+		public override Type EditType => typeof(WheelSafeComboBoxEditingControl);
+	}
+
+	/// <summary>開いていないときはホイールで選択肢を変えない編集コントロール</summary>
+	internal class WheelSafeComboBoxEditingControl : DataGridViewComboBoxEditingControl
+	{
+		protected override void OnMouseWheel(MouseEventArgs e)
+		{
+			if (this.DroppedDown)
+			{
+				base.OnMouseWheel(e);
+			}
+		}
 	}
 
 	#endregion
@@ -801,6 +926,7 @@ namespace Infragistics.Win.UltraWinGrid
 			{
 				column = new DataGridViewComboBoxColumn
 				{
+					CellTemplate = new WheelSafeComboBoxCell(),
 					DisplayStyle = this.ButtonDisplayStyle == ButtonDisplayStyle.Always
 						? DataGridViewComboBoxDisplayStyle.DropDownButton : DataGridViewComboBoxDisplayStyle.Nothing,
 				};
