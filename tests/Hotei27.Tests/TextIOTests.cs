@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -162,6 +163,59 @@ namespace Hotei27.Tests
 				Click(f, "受給者(報酬料金等)情報");
 				Assert.Contains("必須項目（★）", TestEnv.LastMessage);
 				Assert.Empty(f.DataManager.T.Tables["KJUKYU1"].Select("C15 = '弁護　士郎'"));
+			}
+			finally { f.Dispose(); }
+		}
+		/// <summary>
+		/// 受給者の項目の割り当てで下の行をクリックしても上の行は見えたまま、閉じたドロップダウンはホイールで変わらず、
+		/// 最後のページの「終了」は文字を表示します。
+		/// </summary>
+		[Fact]
+		public void JukyuMappingGridKeepsEveryRowReachable()
+		{
+			string csv = TestEnv.TempFile("jukyu-grid.csv");
+			File.WriteAllText(csv, "No,氏名,電話\r\n1,弁護 士郎,03-1111-2222\r\n", SJIS);
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				// ダイアログの中の結果は、閉じてから確かめます
+				bool topShown = false, sameChoice = false;
+				int inkDots = 0;
+				TestEnv.OnNextDialog(w =>
+				{
+					SetFile(w, "userControl1", csv, false);
+					Next(w); Next(w); Next(w); Next(w); Next(w);
+					DataGridView g = Field<DataGridView>(Field<UserControl5>(w, "userControl5"), "ultraGrid1");
+					DataGridViewRow last = g.Rows.Cast<DataGridViewRow>().Last(r => r.Visible);
+					Rectangle cell = g.GetCellDisplayRectangle(1, last.Index, false);
+					MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + 5, cell.Y + 5, 0);
+					typeof(DataGridView).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { click });
+					typeof(DataGridView).GetMethod("OnMouseUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { click });
+					Application.DoEvents();
+					topShown = g.CurrentCell.RowIndex == last.Index && g.Rows[0].Displayed;
+
+					g.BeginEdit(false);
+					ComboBox combo = (ComboBox)g.EditingControl;
+					combo.SelectedIndex = 3;
+					typeof(Control).GetMethod("OnMouseWheel", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(combo, new object[] { new MouseEventArgs(MouseButtons.None, 0, 5, 5, -120) });
+					sameChoice = combo.SelectedIndex == 3;
+
+					Map(w, 0, 1); Map(w, 1, 2);
+					Next(w);
+					Button end = Field<Button>(w, "buttonCancel");
+					using (Bitmap b = new Bitmap(end.Width, end.Height))
+					{
+						end.DrawToBitmap(b, new Rectangle(Point.Empty, end.Size));
+						inkDots = Enumerable.Range(4, b.Width - 8).SelectMany(x => Enumerable.Range(4, b.Height - 8).Select(y => b.GetPixel(x, y))).Count(p => p.GetBrightness() < 0.3);
+					}
+					Field<RadioButton>(Field<UserControl>(w, "userControl7_1"), "radioButton4").Checked = true;
+					end.PerformClick();
+				});
+				Click(f, "受給者(報酬料金等)情報");
+				Assert.True(topShown);
+				Assert.True(sameChoice);
+				Assert.NotEqual(0, inkDots);   // 「終了」の文字
+				Assert.Single(f.DataManager.T.Tables["KJUKYU1"].Select("C15 = '弁護　士郎'"));
 			}
 			finally { f.Dispose(); }
 		}
