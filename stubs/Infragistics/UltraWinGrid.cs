@@ -328,6 +328,23 @@ namespace Infragistics.Win.UltraWinGrid
 			this.userScrolled = true;
 		}
 
+		/// <summary>上キーは隠した行を飛ばして上の行へ移る（隠した行があると、その下の行から上へ移れなくなるため）</summary>
+		protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+		{
+			if (e.KeyData == Keys.Up && this.CurrentCell != null)
+			{
+				for (int i = this.CurrentCell.RowIndex - 1; i >= 0; i--)
+				{
+					if (base.Rows[i].Visible)
+					{
+						this.CurrentCell = base.Rows[i].Cells[this.CurrentCell.ColumnIndex];
+						return true;
+					}
+				}
+			}
+			return base.ProcessDataGridViewKey(e);
+		}
+
 		/// <summary>位置 before（ピクセル）から、現在の行が見えるいちばん近い行の境目へスクロールする</summary>
 		private void ScrollRowIntoView(int before)
 		{

@@ -167,7 +167,7 @@ namespace Hotei27.Tests
 			finally { f.Dispose(); }
 		}
 		/// <summary>
-		/// 受給者の項目の割り当てで下の行をクリックしても上の行は見えたまま、閉じたドロップダウンはホイールで変わらず、
+		/// 受給者の項目の割り当てで下の行をクリックしても上の行は見えたまま、上キーで上の行へ移れ、閉じたドロップダウンはホイールで変わらず、
 		/// 最後のページの「終了」は文字を表示します。
 		/// </summary>
 		[Fact]
@@ -180,7 +180,7 @@ namespace Hotei27.Tests
 			{
 				// ダイアログの中の結果は、閉じてから確かめます
 				bool topShown = false, sameChoice = false;
-				int inkDots = 0;
+				int inkDots = 0, upRow = -1, upExpected = -2;
 				TestEnv.OnNextDialog(w =>
 				{
 					SetFile(w, "userControl1", csv, false);
@@ -193,6 +193,10 @@ namespace Hotei27.Tests
 					typeof(DataGridView).GetMethod("OnMouseUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { click });
 					Application.DoEvents();
 					topShown = g.CurrentCell.RowIndex == last.Index && g.Rows[0].Displayed;
+					// 上キーは隠した行を飛ばします
+					typeof(DataGridView).GetMethod("ProcessDataGridViewKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { new KeyEventArgs(Keys.Up) });
+					upRow = g.CurrentCell.RowIndex;
+					upExpected = g.Rows.Cast<DataGridViewRow>().Last(r => r.Visible && r.Index < last.Index).Index;
 
 					g.BeginEdit(false);
 					ComboBox combo = (ComboBox)g.EditingControl;
@@ -213,6 +217,7 @@ namespace Hotei27.Tests
 				});
 				Click(f, "受給者(報酬料金等)情報");
 				Assert.True(topShown);
+				Assert.Equal(upExpected, upRow);
 				Assert.True(sameChoice);
 				Assert.NotEqual(0, inkDots);   // 「終了」の文字
 				Assert.Single(f.DataManager.T.Tables["KJUKYU1"].Select("C15 = '弁護　士郎'"));
