@@ -299,8 +299,8 @@ namespace Hand.Fendevio.Hotei27
 		#endregion
 		#region 計算前
 		/// <summary>
-		/// Runs before calculation for the field being edited. C19 refreshes the combo, and C28,
-		/// C29, C30 and C33 may prompt.
+		/// Runs before calculation for the field being edited. C19 refreshes the combo and links the
+		/// employee to the chosen municipality (C2), and C28, C29, C30 and C33 may prompt.
 		/// </summary>
 		public override void FormMDIBase_BeforeCalculate(CalcEventArgs e)
 		{
