@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -165,6 +166,64 @@ namespace Hotei27.Tests
 			}
 			finally { f.Dispose(); }
 		}
+		/// <summary>
+		/// 受給者の項目の割り当てで下の行をクリックしても上の行は見えたまま、上キーで上の行へ移れ、閉じたドロップダウンはホイールで変わらず、
+		/// 最後のページの「終了」は文字を表示します。
+		/// </summary>
+		[Fact]
+		public void JukyuMappingGridKeepsEveryRowReachable()
+		{
+			string csv = TestEnv.TempFile("jukyu-grid.csv");
+			File.WriteAllText(csv, "No,氏名,電話\r\n1,弁護 士郎,03-1111-2222\r\n", SJIS);
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				// ダイアログの中の結果は、閉じてから確かめます
+				bool topShown = false, sameChoice = false;
+				int inkDots = 0, upRow = -1, upExpected = -2;
+				TestEnv.OnNextDialog(w =>
+				{
+					SetFile(w, "userControl1", csv, false);
+					Next(w); Next(w); Next(w); Next(w); Next(w);
+					DataGridView g = Field<DataGridView>(Field<UserControl5>(w, "userControl5"), "ultraGrid1");
+					DataGridViewRow last = g.Rows.Cast<DataGridViewRow>().Last(r => r.Visible);
+					Rectangle cell = g.GetCellDisplayRectangle(1, last.Index, false);
+					MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + 5, cell.Y + 5, 0);
+					typeof(DataGridView).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { click });
+					typeof(DataGridView).GetMethod("OnMouseUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { click });
+					Application.DoEvents();
+					topShown = g.CurrentCell.RowIndex == last.Index && g.Rows[0].Displayed;
+					// 上キーは隠した行を飛ばします
+					typeof(DataGridView).GetMethod("ProcessDataGridViewKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { new KeyEventArgs(Keys.Up) });
+					upRow = g.CurrentCell.RowIndex;
+					upExpected = g.Rows.Cast<DataGridViewRow>().Last(r => r.Visible && r.Index < last.Index).Index;
+
+					g.BeginEdit(false);
+					ComboBox combo = (ComboBox)g.EditingControl;
+					combo.SelectedIndex = 3;
+					typeof(Control).GetMethod("OnMouseWheel", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(combo, new object[] { new MouseEventArgs(MouseButtons.None, 0, 5, 5, -120) });
+					sameChoice = combo.SelectedIndex == 3;
+
+					Map(w, 0, 1); Map(w, 1, 2);
+					Next(w);
+					Button end = Field<Button>(w, "buttonCancel");
+					using (Bitmap b = new Bitmap(end.Width, end.Height))
+					{
+						end.DrawToBitmap(b, new Rectangle(Point.Empty, end.Size));
+						inkDots = Enumerable.Range(4, b.Width - 8).SelectMany(x => Enumerable.Range(4, b.Height - 8).Select(y => b.GetPixel(x, y))).Count(p => p.GetBrightness() < 0.3);
+					}
+					Field<RadioButton>(Field<UserControl>(w, "userControl7_1"), "radioButton4").Checked = true;
+					end.PerformClick();
+				});
+				Click(f, "受給者(報酬料金等)情報");
+				Assert.True(topShown);
+				Assert.Equal(upExpected, upRow);
+				Assert.True(sameChoice);
+				Assert.NotEqual(0, inkDots);   // 「終了」の文字
+				Assert.Single(f.DataManager.T.Tables["KJUKYU1"].Select("C15 = '弁護　士郎'"));
+			}
+			finally { f.Dispose(); }
+		}
 		#endregion
 
 		#region L1 テキストファイルの読込・出力
@@ -234,6 +293,31 @@ namespace Hotei27.Tests
 				Assert.StartsWith("3,佐藤　三郎,\"280,000\",", kyuyo.Last());
 				Assert.Contains(",\"12,000\",", kyuyo.Last());
 				Assert.EndsWith(",1", kyuyo.Last());
+			}
+			finally { f.Dispose(); }
+		}
+
+		/// <summary>賞与の税率（小数 3 桁）は、読込でも出力でも小数を保ちます。</summary>
+		[Fact]
+		public void TheBonusTaxRateKeepsItsDecimals()
+		{
+			string dir = TempDir("textio-bonus");
+			File.WriteAllText(Path.Combine(dir, "社員.csv"), "B001,B004\r\n3,佐藤 三郎\r\n", SJIS);
+			File.WriteAllText(Path.Combine(dir, "賞与(１回目).csv"), "C001,C002,C003,C012\r\n3,佐藤 三郎,\"500,000\",4.084\r\n", SJIS);
+			ConfigManager.GetInstance().Setting.InputDirectory = dir;
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				TestEnv.OnNextDialog(w => PressOK(w));
+				Click(f, "読込");
+				DataRow saburo = f.DataManager.T.Tables["KMESAI1"].Select("C11 = 3")[0];
+				Assert.Equal(4.084m, (decimal)saburo["C2610"]);
+
+				File.Delete(Path.Combine(dir, "社員.csv"));
+				File.Delete(Path.Combine(dir, "賞与(１回目).csv"));
+				TestEnv.OnNextDialog(w => { Field<CheckBox>(w, "chkKMESAI14").Checked = true; PressOK(w); });
+				Click(f, "出力");
+				Assert.Contains(",4.084", File.ReadAllLines(Path.Combine(dir, "賞与(１回目).csv"), SJIS).Last());
 			}
 			finally { f.Dispose(); }
 		}
