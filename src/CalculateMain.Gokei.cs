@@ -23,10 +23,8 @@ namespace Hand.Fendevio.Hotei27
 			public string Table;
 			/// <summary>異動の列（0 異動なし、1 訂正、2 追加、3 無効）</summary>
 			public string Ido;
-			/// <summary>提出区分の列</summary>
+			/// <summary>提出区分の列（0 が提出する。空は提出しない）</summary>
 			public string Teisyutu;
-			/// <summary>提出区分の「提出する」の値（その表の画面が付ける値。空は提出しない）</summary>
-			public int TeisyutuSuru;
 			/// <summary>支払を受ける者を表す列（空なら 1 件が 1 人）</summary>
 			public string Hito;
 			/// <summary>支払金額の列</summary>
@@ -39,21 +37,21 @@ namespace Hand.Fendevio.Hotei27
 		private static readonly GokeiRan[] GOKEI_RAN =
 		{
 			// 給与所得の源泉徴収票（社員ごとの源泉徴収票の支払金額・源泉徴収税額）
-			new GokeiRan { No = 1, Table = "KOBETU6", Ido = "C1051", Teisyutu = "C1062", TeisyutuSuru = 0, Hito = "VIEWIDX", Kingaku = new[] { "C1066" }, Zeigaku = new[] { "C1070" } },
+			new GokeiRan { No = 1, Table = "KOBETU6", Ido = "C1051", Teisyutu = "C1062", Hito = "VIEWIDX", Kingaku = new[] { "C1066" }, Zeigaku = new[] { "C1070" } },
 			// 退職所得の源泉徴収票（一般・特定役員・その他）
-			new GokeiRan { No = 2, Table = "TAISYK1", Ido = "C21", Teisyutu = "C20", TeisyutuSuru = 0, Hito = "", Kingaku = new[] { "C30", "C40", "C50" }, Zeigaku = new[] { "C31", "C41", "C51" } },
+			new GokeiRan { No = 2, Table = "TAISYK1", Ido = "C21", Teisyutu = "C20", Hito = "", Kingaku = new[] { "C30", "C40", "C50" }, Zeigaku = new[] { "C31", "C41", "C51" } },
 			// 報酬、料金、契約金及び賞金の支払調書（受給者ごと）
-			new GokeiRan { No = 3, Table = "HOUSYU1", Ido = "C101", Teisyutu = "C103", TeisyutuSuru = 0, Hito = "VIEWIDX", Kingaku = new[] { "C173" }, Zeigaku = new[] { "C116", "C126", "C136", "C146", "C156", "C166" } },
+			new GokeiRan { No = 3, Table = "HOUSYU1", Ido = "C101", Teisyutu = "C103", Hito = "VIEWIDX", Kingaku = new[] { "C173" }, Zeigaku = new[] { "C116", "C126", "C136", "C146", "C156", "C166" } },
 			// 非居住者等に支払われる給与、報酬、年金及び賞金の支払調書
-			new GokeiRan { No = 4, Table = "HIKYJU1", Ido = "C18", Teisyutu = "C16", TeisyutuSuru = 1, Hito = "", Kingaku = new[] { "C84" }, Zeigaku = new string[0] },
+			new GokeiRan { No = 4, Table = "HIKYJU1", Ido = "C18", Teisyutu = "C16", Hito = "", Kingaku = new[] { "C84" }, Zeigaku = new[] { "C25", "C35", "C45", "C55" } },
 			// 配当、剰余金の分配、金銭の分配及び基金利息の支払調書
-			new GokeiRan { No = 5, Table = "HAITOU1", Ido = "C19", Teisyutu = "C16", TeisyutuSuru = 1, Hito = "", Kingaku = new[] { "C27" }, Zeigaku = new[] { "C26" } },
+			new GokeiRan { No = 5, Table = "HAITOU1", Ido = "C19", Teisyutu = "C16", Hito = "", Kingaku = new[] { "C27" }, Zeigaku = new[] { "C26" } },
 			// 不動産の使用料等の支払調書（受給者(不動産)ごと）
-			new GokeiRan { No = 6, Table = "SIYORY1", Ido = "C17", Teisyutu = "C16", TeisyutuSuru = 0, Hito = "C1", Kingaku = new[] { "C88" }, Zeigaku = new string[0] },
+			new GokeiRan { No = 6, Table = "SIYORY1", Ido = "C17", Teisyutu = "C16", Hito = "C1", Kingaku = new[] { "C88" }, Zeigaku = new string[0] },
 			// 不動産等の譲受けの対価の支払調書
-			new GokeiRan { No = 7, Table = "YZRIUK1", Ido = "C17", Teisyutu = "C16", TeisyutuSuru = 0, Hito = "C1", Kingaku = new[] { "C98" }, Zeigaku = new string[0] },
+			new GokeiRan { No = 7, Table = "YZRIUK1", Ido = "C17", Teisyutu = "C16", Hito = "C1", Kingaku = new[] { "C98" }, Zeigaku = new string[0] },
 			// 不動産等の売買又は貸付けのあっせん手数料の支払調書
-			new GokeiRan { No = 8, Table = "ASSENN1", Ido = "C17", Teisyutu = "C16", TeisyutuSuru = 0, Hito = "C1", Kingaku = new[] { "C61" }, Zeigaku = new string[0] },
+			new GokeiRan { No = 8, Table = "ASSENN1", Ido = "C17", Teisyutu = "C16", Hito = "C1", Kingaku = new[] { "C61" }, Zeigaku = new string[0] },
 		};
 
 		/// <summary>
@@ -103,7 +101,7 @@ namespace Hand.Fendevio.Hotei27
 				hito.Add(h);
 				kingaku += k;
 				zeigaku += z;
-				if (Convert.ToString(row[ran_.Teisyutu]) != ran_.TeisyutuSuru.ToString()) continue;
+				if (Convert.ToString(row[ran_.Teisyutu]) != "0") continue;
 				teisyutuHito.Add(h);
 				teisyutuKingaku += k;
 				teisyutuZeigaku += z;
