@@ -144,22 +144,23 @@ namespace Hand.Fendevio.Hotei27
 		#region 年末調整の入力と源泉徴収票の連動の項目
 		/// <summary>
 		/// 年末調整に使う入力と源泉徴収票の金額の項目を、それぞれのタブの明細の下に足します（画面の読込の前に呼びます）。
-		/// 扶養控除等：C411 寡婦・寡夫、C412 勤労学生、C413 勤労学生控除を受ける（計算）、その他：C637 住宅借入金等特別控除額、
-		/// 保険料控除申告書：C801～C805 生命保険料、源泉徴収票：C1053 連動する・しない と C1068 / C1067 / C1070 の金額です。
+		/// 扶養控除等：C411 寡婦・寡夫、C412 勤労学生、C413 勤労学生控除の適用（1、計算）、その他：C637 住宅借入金等特別控除額、
+		/// 保険料控除申告書：C801～C805 生命保険料（一般の新・旧、介護医療、個人年金の新・旧）、
+		/// 源泉徴収票：C1053 連動する・しない と C1068 給与所得控除後の金額 / C1067 所得控除の額の合計額 / C1070 源泉徴収税額です。
 		/// </summary>
 		private void AddNentyoCells()
 		{
 			AddCells(rowList2, 20, 10, 20, new string[] {
 				"寡婦・寡夫;KOBETU_D_2_C411;20;文字列型;10;0;editor=laComboBox2;items=|寡婦|特別の寡婦|寡夫",
 				"勤労学生;KOBETU_D_2_C412;20;文字列型;8;0;editor=laComboBox2;items=|勤労学生",
-				"勤労学生控除（1：受ける）;KOBETU_D_2_C413;5;数値型;1;0;attr=1" });
+				"勤労学生控除適用;KOBETU_D_2_C413;5;数値型;1;0;attr=1" });
 			AddCells(rowList4, 20, 26, 20, new string[] { "住宅借入金等特別控除額;KOBETU_D_2_C637;17;数値型;10;0;comma" });
 			string[] seimei = {
-				"一般の生命保険料（新）;KOBETU_D_4_C801;17;数値型;10;0;comma",
-				"一般の生命保険料（旧）;KOBETU_D_4_C802;17;数値型;10;0;comma",
+				"生命保険料（新）;KOBETU_D_4_C801;17;数値型;10;0;comma",
+				"生命保険料（旧）;KOBETU_D_4_C802;17;数値型;10;0;comma",
 				"介護医療保険料;KOBETU_D_4_C803;17;数値型;10;0;comma",
-				"個人年金保険料（新）;KOBETU_D_4_C804;17;数値型;10;0;comma",
-				"個人年金保険料（旧）;KOBETU_D_4_C805;17;数値型;10;0;comma" };
+				"個人年金（新）;KOBETU_D_4_C804;17;数値型;10;0;comma",
+				"個人年金（旧）;KOBETU_D_4_C805;17;数値型;10;0;comma" };
 			AddCells(rowList7, 16, 47, 16, seimei);
 			AddCells(rowList17, 16, 47, 16, seimei);
 			AddCells(rowList15, 16, 23, 16, seimei);
@@ -169,8 +170,8 @@ namespace Hand.Fendevio.Hotei27
 			{
 				AddCells(genhyo[i], 16, 16, 16, new string[] {
 					"年末調整と;KOBETU_D_6_C1053;34;数値型;1;0;editor=" + rendo[i],
-					"給与所得控除後の金額;KOBETU_D_6_C1068;17;数値型;10;0;comma",
-					"所得控除の額の合計額;KOBETU_D_6_C1067;17;数値型;10;0;comma",
+					"給与所得控除後;KOBETU_D_6_C1068;17;数値型;10;0;comma",
+					"所得控除の合計額;KOBETU_D_6_C1067;17;数値型;10;0;comma",
 					"源泉徴収税額;KOBETU_D_6_C1070;17;数値型;10;0;comma" });
 			}
 		}

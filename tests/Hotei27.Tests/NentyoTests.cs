@@ -356,9 +356,158 @@ namespace Hotei27.Tests
 				// 課税 89,600 → 89,000 × 5% = 4,450、× 102.1% = 4,543 → 4,500、徴収 81,000 との差 -76,500
 				Assert.Equal(new[] { 2430000m, 81000m, 1519600m, 1430000m, 89000m, 4450m, 4450m, 4500m, -76500m }, Nentyo(f, b));
 
+				// 控除後の金額（総支給金額 - 社会保険料等）と源泉徴収簿の月別明細の合計
+				Assert.Equal(300000m, Linked(f, "KOBETU1", a)["C191"]);
+				Assert.Equal(710000m, Linked(f, "KOBETU1", b)["C205"]);
+				Assert.Equal(640000m, f.DataManager["TMESAI_T_1_1_3"].C);
+
 				// 源泉徴収票（連動する）：支払金額、給与所得控除後の金額、所得控除の額の合計額、源泉徴収税額
 				DataRow k6 = Linked(f, "KOBETU6", b);
 				Assert.Equal(new[] { 2430000m, 1519600m, 1430000m, 4500m }, new[] { "C1066", "C1068", "C1067", "C1070" }.Select(c => (decimal)k6[c]).ToArray());
+			}
+			finally { f.Dispose(); }
+		}
+
+		/// <summary>社員を 1 人作り、源泉徴収簿の１月に総支給金額と算出税額を入れて計算します。</summary>
+		private static DataRow Ledger(FormMain f, decimal sikyu, decimal zei)
+		{
+			DataRow syain = EnterEmployee(f, "1", "年調");
+			DataRow k1 = Linked(f, "KOBETU1", syain);
+			k1["C141"] = sikyu;
+			k1["C231"] = zei;
+			f.DataManager.ForcedInvokeCalculate("KOBETU");
+			return syain;
+		}
+
+		[Fact]
+		public void OnlyKouranUpToTwentyMillionIsAdjusted()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				DataRow syain = Ledger(f, 3000000, 60000);
+				Assert.Equal(1920000m, Linked(f, "KOBETU5", syain)["C1007"]);
+				// 乙欄は年末調整をせず、給与総額と徴収税額だけ。源泉徴収票の源泉徴収税額は徴収税額
+				Linked(f, "KOBETU2", syain)["C401"] = (byte)2;
+				f.DataManager.ForcedInvokeCalculate("KOBETU");
+				Assert.Equal(new[] { 3000000m, 60000m, 0m, 0m, 0m, 0m, 0m, 0m, 0m }, Nentyo(f, syain));
+				Assert.Equal(60000m, Linked(f, "KOBETU6", syain)["C1070"]);
+				// 甲欄でも 2,000 万円を超えればしない
+				Linked(f, "KOBETU2", syain)["C401"] = (byte)0;
+				Linked(f, "KOBETU1", syain)["C141"] = 20000001m;
+				f.DataManager.ForcedInvokeCalculate("KOBETU");
+				Assert.Equal(0m, Linked(f, "KOBETU5", syain)["C1023"]);
+				Assert.Equal(0m, Linked(f, "KOBETU5", syain)["C1007"]);
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
+		public void WithholdingSlipKeepsTypedAmountsWhenNotLinked()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				DataRow syain = Ledger(f, 3000000, 60000);
+				f.MDIFormShow("KOBETU", "NENTYO", "個別入力");
+				Application.DoEvents();
+				Table_KOBETU k = (Table_KOBETU)f.SearchChildForm("KOBETU_NENTYO");
+				DataRow k6 = Linked(f, "KOBETU6", syain);
+				Assert.Equal((byte)1, k6["A_C1070"]);	// 連動するときは入力できない
+				k.MoveFieldNo("KOBETU_D_6_C1053", 0);
+				laRadioGroup g = (k.ActiveControl as laRadioGroup) ?? (laRadioGroup)k.ActiveControl.Parent;
+				((RadioButton)g.RadioButton[1]).Checked = true;	// 連動しない
+				Application.DoEvents();
+				Type_(k, "KOBETU_D_6_C1070", "12345");
+				Linked(f, "KOBETU1", syain)["C141"] = 3500000m;
+				f.DataManager.ForcedInvokeCalculate("KOBETU");
+				Assert.Equal(3500000m, Linked(f, "KOBETU5", syain)["C1005"]);
+				Assert.Equal(new[] { 3000000m, 12345m }, new[] { "C1066", "C1070" }.Select(c => (decimal)k6[c]).ToArray());
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
+		public void WidowAndWorkingStudentFlagsFollowTheIncome()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				DataRow syain = Ledger(f, 1300000, 0);
+				DataRow k2 = Linked(f, "KOBETU2", syain);
+				k2["C411"] = "寡婦";
+				k2["C412"] = "勤労学生";
+				k2["C441"] = "子";
+				k2["C449"] = "一般";
+				f.DataManager.ForcedInvokeCalculate("KOBETU");
+				// 合計所得 650,000：子のある寡婦は特別の寡婦、勤労学生控除を受ける
+				Assert.Equal("特別の寡婦", k2["C411"]);
+				Assert.Equal((byte)1, k2["C413"]);
+				// 基礎 380,000 + 一般の扶養 380,000 + 特別の寡婦 350,000 + 勤労学生 270,000
+				Assert.Equal(1380000m, Linked(f, "KOBETU5", syain)["C1009"]);
+				// 所得が増えると勤労学生ではなくなり、子がいなくなると寡婦に戻る（呼び出し側は true で再計算）
+				Linked(f, "KOBETU1", syain)["C141"] = 1304000m;
+				k2["C441"] = "";
+				f.DataManager.ForcedInvokeCalculate("KOBETU");
+				Assert.Equal("寡婦", k2["C411"]);
+				Assert.Equal((byte)0, k2["C413"]);
+				Assert.False(Table_KOBETU.InputKafuCheckExecute(new[] { k2 }, f.DataManager.T.Tables["KOBETU5"].Select(), f.DataManager, true));
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
+		public void TaxTablesOf2015()
+		{
+			// 給与所得控除後：65 万円控除、1,619,000 円台の表、4,000 円未満切捨て（60%）、660 万円以上、1,500 万円超
+			Assert.Equal(new[] { 0m, 350000m, 969000m, 974000m, 976800m, 4740000m, 14550000m },
+				new[] { 650999m, 1000000m, 1619999m, 1627999m, 1631999m, 6600000m, 17000000m }.Select(CalculateMain.KyuyoShotoku).ToArray());
+			// 配偶者特別控除（配偶者の合計所得）
+			Assert.Equal(new[] { 0m, 380000m, 360000m, 60000m, 30000m, 0m },
+				new[] { 380000m, 399999m, 449999m, 700000m, 759999m, 760000m }.Select(CalculateMain.HaigusyaTokubetu).ToArray());
+			// 速算表
+			Assert.Equal(new[] { 97500m, 232500m, 1434000m }, new[] { 1950000m, 3300000m, 9000000m }.Select(CalculateMain.Zeigaku).ToArray());
+		}
+
+		[Fact]
+		public void TeisyutuKubunListsTheEmployeesWithTheirPay()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				DataRow syain = Ledger(f, 2000000, 0);
+				f.MDIFormShow("KOBETU", "NENTYO", "個別入力");
+				Application.DoEvents();
+				Table_KOBETU k = (Table_KOBETU)f.SearchChildForm("KOBETU_NENTYO");
+				TestEnv.OnNextDialog(d =>
+				{
+					DataGridView g = d.Controls.OfType<DataGridView>().Single();
+					Assert.Equal(new object[] { "1", "年調", "2,000,000", true }, g.Rows[0].Cells.Cast<DataGridViewCell>().Select(c => c.Value).ToArray());
+					g.Rows[0].Cells[3].Value = false;
+					d.Controls.OfType<Button>().Single(b => b.Text == "OK").PerformClick();
+				});
+				k.ToolBarExecuteTeisyutuKubun(null, EventArgs.Empty);
+				Assert.Equal((byte)1, Linked(f, "KOBETU6", syain)["C1062"]);
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
+		public void KmesaiHeaderAndTotalScrollWithTheBody()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				EnterEmployee(f, "1", "横");
+				f.MDIFormShow("KMESAI", "NENTYO", "給与・賞与の明細");
+				Application.DoEvents();
+				Table_KMESAI m = (Table_KMESAI)f.SearchChildForm("KMESAI_NENTYO");
+				m.RowList.scrollArea.AutoScrollPosition = new System.Drawing.Point(300, 0);
+				Application.DoEvents();
+				int x = m.RowList.meisai.Controls[0].Left;
+				Assert.True(x < 0);
+				Assert.Equal(x, m.RowList.header.Controls.OfType<Rows>().Single().Left);
+				Assert.Equal(x, m.RowList.footer.Controls.OfType<Rows>().Single().Left);
 			}
 			finally { f.Dispose(); }
 		}
