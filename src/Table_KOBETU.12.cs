@@ -147,6 +147,7 @@ namespace Hand.Fendevio.Hotei27
 		/// 扶養控除等：C411 寡婦・寡夫、C412 勤労学生、C413 勤労学生控除の適用（1、計算）、その他：C637 住宅借入金等特別控除額、
 		/// 保険料控除申告書：C801～C805 生命保険料（一般の新・旧、介護医療、個人年金の新・旧）、
 		/// 源泉徴収票：C1053 連動する・しない と C1068 給与所得控除後の金額 / C1067 所得控除の額の合計額 / C1070 源泉徴収税額です。
+		/// 給料・手当等の 控除後の金額 と 計 は入力しないセルにします。
 		/// </summary>
 		private void AddNentyoCells()
 		{
@@ -164,6 +165,15 @@ namespace Hand.Fendevio.Hotei27
 			AddCells(rowList7, 16, 47, 16, seimei);
 			AddCells(rowList17, 16, 47, 16, seimei);
 			AddCells(rowList15, 16, 23, 16, seimei);
+			// 源泉徴収簿の 控除後の金額 と 計 は計算で決まるため、入力しません
+			foreach (Cell cell in rowList1.MeisaiCells)
+			{
+				int col;
+				if (int.TryParse(cell.FieldName.Replace("KOBETU_D_1_C", ""), out col) && ((col >= 191 && col <= 209) || col == 154 || col == 160 || col == 244 || col == 250))
+				{
+					cell.Attribute = 1;
+				}
+			}
 			RowList[] genhyo = { rowList4_2, rowList4_3, rowList4_4, rowList9, rowList10, rowList11 };
 			string[] rendo = { "laRadioGroup4_2_1", "laRadioGroup4_3_3", "laRadioGroup4_4_3", "laRadioGroup3", "laRadioGroup5", "laRadioGroup8" };
 			for (int i = 0; i < genhyo.Length; i++)
