@@ -10,6 +10,7 @@ using Xunit;
 namespace Hotei27.Tests
 {
 	/// <summary>メイン画面のデータファイルの仕事（A2-A8, A11, A12）</summary>
+	[TestEnv.DialogCheck]
 	public class DataFileTests
 	{
 		private static void Click(FormMain f, string key) { f.Toolbars.PerformToolClick(f.Toolbars.Tools[key]); }

@@ -10,6 +10,7 @@ using Xunit;
 namespace Hotei27.Tests
 {
 	/// <summary>法定調書合計表（G1）</summary>
+	[TestEnv.DialogCheck]
 	public class GokeiTests
 	{
 		/// <summary>項目に値を入力して確定します（ラジオボタンは選択肢の位置）。</summary>

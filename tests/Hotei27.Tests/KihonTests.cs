@@ -10,6 +10,7 @@ using Xunit;
 namespace Hotei27.Tests
 {
 	/// <summary>基本情報の画面（B1-B6）、検索（H1-H3）、レコードの共通の仕事（M）</summary>
+	[TestEnv.DialogCheck]
 	public class KihonTests
 	{
 		#region 操作

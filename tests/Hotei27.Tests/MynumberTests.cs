@@ -14,6 +14,7 @@ using Xunit;
 namespace Hotei27.Tests
 {
 	/// <summary>マイナンバー入力と確認一覧（K1）</summary>
+	[TestEnv.DialogCheck]
 	public class MynumberTests
 	{
 		private const string Number1 = "123456789018";

@@ -10,6 +10,7 @@ using Xunit;
 namespace Hotei27.Tests
 {
 	/// <summary>年末調整の画面：個別入力（C1）、給与・賞与の明細（C2）、源泉徴収簿の月別明細（C3）</summary>
+	[TestEnv.DialogCheck]
 	public class NentyoTests
 	{
 		/// <summary>社員情報の画面で社員を 1 人入力します（社員No. と氏名）。</summary>

@@ -13,6 +13,7 @@ using Xunit;
 namespace Hotei27.Tests
 {
 	/// <summary>配当・非居住者等の支払調書（E1, E2）、納付書（F1, F2）、法定調書合計表（G1）の画面</summary>
+	[TestEnv.DialogCheck]
 	public class NofuTests
 	{
 		private static void Click(FormMain f, string key) { f.Toolbars.PerformToolClick(f.Toolbars.Tools[key]); Application.DoEvents(); }

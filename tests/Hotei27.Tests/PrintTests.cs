@@ -13,6 +13,7 @@ using Xunit;
 namespace Hotei27.Tests
 {
 	/// <summary>印刷のダイアログ（I1-I9）と帳票</summary>
+	[TestEnv.DialogCheck]
 	public class PrintTests
 	{
 		private static void Click(FormMain f, string key) { f.Toolbars.PerformToolClick(f.Toolbars.Tools[key]); }

@@ -14,6 +14,7 @@ using Xunit;
 namespace Hotei27.Tests
 {
 	/// <summary>帳票（Print* クラス）: 印刷のダイアログや画面から PrintHotei を通して、入力したデータのページを描きます。</summary>
+	[TestEnv.DialogCheck]
 	public class ReportTests
 	{
 		/// <summary>描いた 1 項目（判定処理の後の文字・印字するか・色）</summary>

@@ -7,6 +7,7 @@ using Xunit;
 namespace Hotei27.Tests
 {
 	/// <summary>起動とメイン画面（A1）</summary>
+	[TestEnv.DialogCheck]
 	public class StartTests
 	{
 		[Fact]

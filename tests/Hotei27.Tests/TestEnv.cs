@@ -47,9 +47,29 @@ namespace Hotei27.Tests
 				if (f == null) return;
 				timer.Stop();
 				timer.Dispose();
-				action(f);
+				// 画面の中で失敗したら、画面を閉じてテストの終わりに失敗させます
+				try { action(f); }
+				catch (Exception ex) { DialogError = ex; f.Close(); }
 			};
 			timer.Start();
+		}
+
+		/// <summary>OnNextDialog の action で起きた失敗（テストの終わりに報告します）</summary>
+		public static Exception DialogError;
+
+		/// <summary>
+		/// テストの終わりに、OnNextDialog の action で起きた失敗をそのテストの失敗にします。
+		/// </summary>
+		public class DialogCheckAttribute : Xunit.Sdk.BeforeAfterTestAttribute
+		{
+			public override void Before(System.Reflection.MethodInfo methodUnderTest) { DialogError = null; }
+
+			public override void After(System.Reflection.MethodInfo methodUnderTest)
+			{
+				Exception ex = DialogError;
+				DialogError = null;
+				if (ex != null) throw new Exception("モーダルの画面の中で失敗しました", ex);
+			}
 		}
 
 		/// <summary>メイン画面を起動して表示まで進めます。</summary>

@@ -15,6 +15,7 @@ using Xunit;
 namespace Hotei27.Tests
 {
 	/// <summary>テキストファイルの読込・出力（L1 FormTextIO、L2 インポートウィザード FormTextIO3）</summary>
+	[TestEnv.DialogCheck]
 	public class TextIOTests
 	{
 		private static readonly Encoding SJIS = Encoding.GetEncoding("Shift_JIS");

@@ -10,6 +10,7 @@ using Xunit;
 namespace Hotei27.Tests
 {
 	/// <summary>支払調書の画面（D1-D6）</summary>
+	[TestEnv.DialogCheck]
 	public class TyosyoTests
 	{
 		/// <summary>入力中のセルに値を入れて確定します。</summary>
