@@ -18,8 +18,8 @@ namespace Hand.Fendevio.Hotei27
 
 		/// <summary>
 		/// すべての社員（KSYAIN1）の年末調整をします。
-		/// KOBETU5：C1005 給与総額、C1006 徴収税額、C1007 給与所得控除後の給与等の金額、C1009 所得控除額の合計額、
-		/// C1017 差引課税給与所得金額、C1018 算出所得税額、C1044 年調所得税額、C1023 年調年税額、C1024 差引超過額又は不足額（C1023 - C1006）。
+		/// KOBETU5：C1005 給与総額、C1006 徴収税額、C1007 給与所得控除後の給与等の金額、C1009 生命保険料の控除額、
+		/// C1017 所得控除額の合計額、C1018 差引課税給与所得金額、C1044 算出所得税額、C1023 年調年税額、C1024 差引超過額又は不足額（C1023 - C1006）。
 		/// 年末調整は 甲欄（KOBETU2 C401 = 0）で給与総額が 2,000 万円以下の社員だけで、それ以外は C1005 と C1006 だけを求めます。
 		/// </summary>
 		private void CalcNentyo()
@@ -60,7 +60,7 @@ namespace Hand.Fendevio.Hotei27
 			SetIfChanged(k5, "C1005", kyuyo);
 			SetIfChanged(k5, "C1006", zei);
 
-			decimal kojogo = 0, kojo = 0, kazei = 0, sansyutu = 0, nencho = 0, nenzei = 0;
+			decimal kojogo = 0, seimeiKojo = 0, kojo = 0, kazei = 0, sansyutu = 0, nencho = 0, nenzei = 0;
 			bool isNentyo = Convert.ToInt32(k2["C401"]) == 0 && kyuyo <= NentyoJogen;
 			if (isNentyo)
 			{
@@ -70,40 +70,31 @@ namespace Hand.Fendevio.Hotei27
 				Table_KOBETU.InputKafuCheckExecute(new DataRow[] { k2 }, new DataRow[] { k5 }, D, true);
 				Table_KOBETU.InputKinroCheckExecute(new DataRow[] { k2 }, new DataRow[] { k5 }, D, true);
 
-				// 社会保険料等：給与等から（各月の C161～C173、C175～C179 と前職分）と申告による分、小規模企業共済等掛金
+				// 社会保険料等：給与等から（各月の C161～C173、C175～C179 と前職分）と申告による分（保険料控除申告書の 3 行 C905/C915/C925 の
+				// 控除の対象（C906/C916/C926）が 1 のもの、または保険料控除等の C761）、小規模企業共済等掛金
 				decimal syaho = c(k1, "C328");
 				for (int col = 161; col <= 179; col++) if (col != 174) syaho += c(k1, "C" + col);
 				bool isSinkokusyo = D["KKIHON_T_1_1_4"].I == 0;
-				syaho += isSinkokusyo ? c(k4, "C1455") + c(k4, "C1456") : c(k3, "C753") + c(k3, "C768");
+				foreach (int n in new int[] { 90, 91, 92 }) if (isSinkokusyo && c(k4, "C" + n + "6") == 1) syaho += c(k4, "C" + n + "5");
+				if (!isSinkokusyo) syaho += c(k3, "C761");
 				decimal syokibo = isSinkokusyo ? c(k4, "C892") : c(k3, "C758");
 				// 生命保険料：C801 一般（新）、C802 一般（旧）、C803 介護医療、C804 個人年金（新）、C805 個人年金（旧）
-				decimal seimei = Math.Min(120000m,
+				seimeiKojo = Math.Min(120000m,
 					SeimeiKubun(c(k4, "C801"), c(k4, "C802")) + SeimeiKubun(c(k4, "C803"), 0) + SeimeiKubun(c(k4, "C804"), c(k4, "C805")));
-				// 地震保険料：保険料控除申告書の 3 行（C905/C915/C925）は区分（C906/C916/C926）が 1 なら旧長期損害保険料
-				decimal jisin = 0, kyucyoki = 0;
-				if (isSinkokusyo)
-				{
-					foreach (int n in new int[] { 90, 91, 92 })
-					{
-						if (c(k4, "C" + n + "6") == 1) kyucyoki += c(k4, "C" + n + "5"); else jisin += c(k4, "C" + n + "5");
-					}
-				}
-				else
-				{
-					kyucyoki = c(k3, "C761");
-				}
+				// 地震保険料（C1455、保険料控除等は C753）と旧長期損害保険料（C1456、保険料控除等は C768）
+				decimal jisin = isSinkokusyo ? c(k4, "C1455") : c(k3, "C753"), kyucyoki = isSinkokusyo ? c(k4, "C1456") : c(k3, "C768");
 				decimal jisinKojo = Math.Min(50000m, Math.Min(50000m, jisin) + KyucyokiKojo(kyucyoki));
-				kojo = syaho + syokibo + seimei + jisinKojo + JintekiKojo(k2, kojogo);
+				kojo = syaho + syokibo + seimeiKojo + jisinKojo + JintekiKojo(k2, kojogo);
 				kazei = Math.Max(0, Math.Floor((kojogo - kojo) / 1000m) * 1000m);
 				sansyutu = Zeigaku(kazei);
 				nencho = Math.Max(0, sansyutu - c(k2, "C637"));
 				nenzei = Math.Floor(nencho * 1.021m / 100m) * 100m;
 			}
 			SetIfChanged(k5, "C1007", kojogo);
-			SetIfChanged(k5, "C1009", kojo);
-			SetIfChanged(k5, "C1017", kazei);
-			SetIfChanged(k5, "C1018", sansyutu);
-			SetIfChanged(k5, "C1044", nencho);
+			SetIfChanged(k5, "C1009", seimeiKojo);
+			SetIfChanged(k5, "C1017", kojo);
+			SetIfChanged(k5, "C1018", kazei);
+			SetIfChanged(k5, "C1044", sansyutu);
 			SetIfChanged(k5, "C1023", nenzei);
 			SetIfChanged(k5, "C1024", isNentyo ? nenzei - zei : 0);
 		}
@@ -117,7 +108,7 @@ namespace Hand.Fendevio.Hotei27
 			bool isNentyo = Convert.ToInt32(k2["C401"]) == 0 && Convert.ToDecimal(k5["C1005"]) <= NentyoJogen;
 			SetIfChanged(k6, "C1066", Convert.ToDecimal(k5["C1005"]));
 			SetIfChanged(k6, "C1068", Convert.ToDecimal(k5["C1007"]));
-			SetIfChanged(k6, "C1067", Convert.ToDecimal(k5["C1009"]));
+			SetIfChanged(k6, "C1067", Convert.ToDecimal(k5["C1017"]));
 			SetIfChanged(k6, "C1070", Convert.ToDecimal(k5[isNentyo ? "C1023" : "C1006"]));
 		}
 

@@ -313,7 +313,7 @@ namespace Hotei27.Tests
 			Type_(k, "KOBETU_D_1_C245", syoyoZei.ToString());
 		}
 
-		/// <summary>年末調整の結果：給与総額、徴収税額、給与所得控除後、所得控除額の合計額、課税給与所得、算出所得税額、年調所得税額、年調年税額、過不足</summary>
+		/// <summary>年末調整の結果：給与総額、徴収税額、給与所得控除後、生命保険料の控除額、所得控除額の合計額、課税給与所得、算出所得税額、年調年税額、過不足</summary>
 		private static decimal[] Nentyo(FormMain f, DataRow syain)
 		{
 			DataRow k5 = Linked(f, "KOBETU5", syain);
@@ -337,7 +337,7 @@ namespace Hotei27.Tests
 				Type_(k, "KOBETU_D_2_C421", "配偶者花子");
 				// 給与所得控除後 2,100,000 × 70% - 180,000 = 1,290,000、控除 300,000 + 380,000 + 380,000、
 				// 課税 230,000 × 5% = 11,500、× 102.1% = 11,741 → 11,700、徴収 72,000 との差 -60,300
-				Assert.Equal(new[] { 2100000m, 72000m, 1290000m, 1060000m, 230000m, 11500m, 11500m, 11700m, -60300m }, Nentyo(f, a));
+				Assert.Equal(new[] { 2100000m, 72000m, 1290000m, 0m, 1060000m, 230000m, 11500m, 11700m, -60300m }, Nentyo(f, a));
 				Assert.Equal("11700", k.Controls.Find("rowList8", true).Cast<RowList>().Concat(k.Controls.Find("rowList6", true).Cast<RowList>())
 					.First(r => r.meisai.Cells.Any(c => c.FieldName == "KOBETU_D_5_C1023")).meisai.GetData("KOBETU_D_5_C1023", 0));
 
@@ -354,11 +354,35 @@ namespace Hotei27.Tests
 				// 2,430,000 は 4,000 円未満を切り捨てて 2,428,000 × 70% - 180,000 = 1,519,600、
 				// 控除 社保 360,000 + 生命 35,000 + 25,000 + 特定扶養 630,000 + 基礎 380,000 = 1,430,000、
 				// 課税 89,600 → 89,000 × 5% = 4,450、× 102.1% = 4,543 → 4,500、徴収 81,000 との差 -76,500
-				Assert.Equal(new[] { 2430000m, 81000m, 1519600m, 1430000m, 89000m, 4450m, 4450m, 4500m, -76500m }, Nentyo(f, b));
+				Assert.Equal(new[] { 2430000m, 81000m, 1519600m, 60000m, 1430000m, 89000m, 4450m, 4500m, -76500m }, Nentyo(f, b));
 
 				// 源泉徴収票（連動する）：支払金額、給与所得控除後の金額、所得控除の額の合計額、源泉徴収税額
 				DataRow k6 = Linked(f, "KOBETU6", b);
 				Assert.Equal(new[] { 2430000m, 1519600m, 1430000m, 4500m }, new[] { "C1066", "C1068", "C1067", "C1070" }.Select(c => (decimal)k6[c]).ToArray());
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
+		public void KobetuCountsTheDeclaredSocialInsuranceRowsAsSocialInsuranceAndC1455C1456AsEarthquakeInsurance()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				DataRow a = EnterEmployee(f, "1", "申告有");
+				f.DataManager["X_NENBUN"].I = 27;
+				f.MDIFormShow("KOBETU", "NENTYO", "個別入力");
+				Application.DoEvents();
+				Table_KOBETU k = (Table_KOBETU)f.SearchChildForm("KOBETU_NENTYO");
+				EnterLedger(k, 0, 250000, 37500, 4000, 0, 0, 0);
+				// 保険料控除申告書：社会保険料(2) 60,000（控除の対象）、社会保険料(3) 20,000（対象外）、地震保険料 30,000、旧長期損害保険料 20,000
+				Type_(k, "KOBETU_D_4_C915", "60000");
+				Type_(k, "KOBETU_D_4_C916", "1");
+				Type_(k, "KOBETU_D_4_C925", "20000");
+				Type_(k, "KOBETU_D_4_C1455", "30000");
+				Type_(k, "KOBETU_D_4_C1456", "20000");
+				// 所得控除額の合計額：社保 150,000 + 60,000、地震 30,000 + 旧長期 15,000、基礎 380,000
+				Assert.Equal(635000m, (decimal)Linked(f, "KOBETU5", a)["C1017"]);
 			}
 			finally { f.Dispose(); }
 		}
