@@ -422,7 +422,7 @@ namespace Hand.Fendevio.Lambda.Print
 					g.DrawRectangle(pen, r.X, r.Y, r.Width, r.Height);
 				}
 			}
-			if (withLabel_ && !string.IsNullOrEmpty(outrec_.Label))
+			if (withLabel_ && outrec_.Frame && !string.IsNullOrEmpty(outrec_.Label))
 			{
 				float size = r.Height > 0 ? Math.Min(LabelSize, r.Height * 0.35f) : LabelSize;
 				using (Font f = new Font(PrintFonts.Family, size, FontStyle.Regular, GraphicsUnit.World))
