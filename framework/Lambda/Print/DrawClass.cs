@@ -472,7 +472,10 @@ namespace Hand.Fendevio.Lambda.Print
 				{
 					// 枠の線に文字が付かないよう左右を少し空ける
 					RectangleF inner = r.Width > 2f ? new RectangleF(r.X + 0.5f, r.Y, r.Width - 1f, r.Height) : r;
-					g.DrawString(text, font, brush, inner, sf);
+					// 1 行の文字が枠の幅に入らなければ、折り返してラベルに重ならないよう文字を小さくする
+					float w = text.IndexOf('\n') < 0 ? g.MeasureString(text, font).Width : 0f;
+					using (Font fit = w > inner.Width ? new Font(font.FontFamily, font.Size * inner.Width / w, font.Style, GraphicsUnit.World) : (Font)font.Clone())
+						g.DrawString(text, fit, brush, inner, sf);
 				}
 			}
 		}
