@@ -276,6 +276,25 @@ namespace Hotei27.Tests
 		}
 
 		[Fact]
+		public void D3_RetirementSlipPrintsAddressAndNameOnceInTheirBox()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				f.MDIFormShow("TAISYK", "TYOSYO", "退職所得の源泉徴収票");
+				Application.DoEvents();
+				Table_TAISYK_0 s = (Table_TAISYK_0)f.SearchChildForm("TAISYK_TYOSYO");
+				Enter(s, "TAISYK_D_1_C18", 0, "Osaka 1-1");
+				Enter(s, "TAISYK_D_1_C19", 0, "Sato");
+				DataRow r = f.DataManager.T.Tables["TAISYK1"].Select("C19 = 'Sato'")[0];
+				var drawn = ReportTests.Draw(f.DataManager, "TAISYK", Convert.ToInt32(r["VIEWIDX"]), new bool[0]);
+				Assert.Equal(new[] { "Osaka 1-1　　Sato" }, ReportTests.Printed(drawn, "TAISYK_D_1_C18"));
+				Assert.Empty(ReportTests.Printed(drawn, "TAISYK_D_1_C19"));
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
 		public void D3_PreviousSubmissionTakesInputWhenTheBasicSettingIsOn()
 		{
 			FormMain f = TestEnv.StartMain();
