@@ -225,6 +225,26 @@ namespace Hotei27.Tests
 		}
 
 		[Fact]
+		public void NippanPrintsThePayersNameAndAddress()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				Click(f, "KKIHON_KIHON");
+				Table_KKIHON k = (Table_KKIHON)f.SearchChildForm("KKIHON_KIHON");
+				Input(k, "X_TYOSYUGIMUSYANM", "ACME");
+				Input(k, "X_TYOSYUGIMUSYAADR", "Tokyo 1-2-3");
+				foreach (string id in new[] { "NIPPAN", "NNOTOK" })
+				{
+					var drawn = ReportTests.Draw(f.DataManager, id, 1, new bool[0]);
+					Assert.Contains("ACME", ReportTests.Printed(drawn, "X_TYOSYUGIMUSYANM"));
+					Assert.Contains("Tokyo 1-2-3", ReportTests.Printed(drawn, "X_TYOSYUGIMUSYAADR"));
+				}
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
 		public void NnotokUsesOnlyTheHalvesWithTheSpecialPeriod()
 		{
 			FormMain f = TestEnv.StartMain();
