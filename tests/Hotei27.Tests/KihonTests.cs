@@ -426,6 +426,14 @@ namespace Hotei27.Tests
 				k.ReDraw();
 				Assert.True(Find(k, "laRadioButton7").Enabled);
 				Assert.False(Find(k, "laRadioButton8").Enabled);
+				// 訂正分は 新規作成 のときに選びます
+				TestEnv.Answers.Enqueue(DialogResult.Yes);
+				f.Toolbars.PerformToolClick(f.Toolbars.Tools["新規作成"]);
+				Assert.Equal(1, f.DataManager["KKIHON_T_1_1_7"].I);
+				Assert.False(f.DataManager.Modified);
+				k = Open<Table_KKIHON>(f, "KKIHON", "基本情報");
+				Assert.False(Find(k, "laRadioButton7").Enabled);
+				Assert.True(Find(k, "laRadioButton8").Enabled);
 			}
 			finally { f.Dispose(); }
 		}

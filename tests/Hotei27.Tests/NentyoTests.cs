@@ -469,7 +469,7 @@ namespace Hotei27.Tests
 				Assert.Equal("特別の寡婦", k2["C411"]);
 				Assert.Equal((byte)1, k2["C413"]);
 				// 基礎 380,000 + 一般の扶養 380,000 + 特別の寡婦 350,000 + 勤労学生 270,000
-				Assert.Equal(1380000m, Linked(f, "KOBETU5", syain)["C1009"]);
+				Assert.Equal(1380000m, Linked(f, "KOBETU5", syain)["C1017"]);
 				// 所得が増えると勤労学生ではなくなり、子がいなくなると寡婦に戻る（呼び出し側は true で再計算）
 				Linked(f, "KOBETU1", syain)["C141"] = 1304000m;
 				k2["C441"] = "";
