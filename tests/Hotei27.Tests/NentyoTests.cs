@@ -386,5 +386,26 @@ namespace Hotei27.Tests
 			}
 			finally { f.Dispose(); }
 		}
+
+		[Fact]
+		public void PrintedFormsShowTheYearEndDeductionsAndTheLifeInsurance()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				EnterEmployee(f, "1", "生命保険有");
+				f.DataManager["X_NENBUN"].I = 27;
+				f.MDIFormShow("KOBETU", "NENTYO", "個別入力");
+				Application.DoEvents();
+				Table_KOBETU k = (Table_KOBETU)f.SearchChildForm("KOBETU_NENTYO");
+				EnterLedger(k, 0, 300000, 45000, 5000, 0, 0, 0);
+				Type_(k, "KOBETU_D_4_C801", "100000");
+				// 源泉徴収簿の生命保険料の控除額、源泉徴収票の給与所得控除後の金額（1,200,000 - 650,000）、保険料控除申告書の一般の生命保険料（新）
+				Assert.Contains("40,000", ReportTests.Printed(ReportTests.Draw(f.DataManager, "KGENBO_2", -1, new[] { true }), "PRINT_KINGAKU4"));
+				Assert.Contains("550,000", ReportTests.Printed(ReportTests.Draw(f.DataManager, "GENHYO_1", -1, new[] { true }), "KOBETU_D_2_C1068"));
+				Assert.Contains("100,000", ReportTests.Printed(ReportTests.Draw(f.DataManager, "SHOKEN", -1, new[] { true }), "KOBETU_D_2_C801"));
+			}
+			finally { f.Dispose(); }
+		}
 	}
 }
