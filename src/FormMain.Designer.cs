@@ -552,7 +552,7 @@ namespace Hand.Fendevio.Hotei27
 						if (!CloseDataConfirm()) return;
 						NewData();
 						// 電子提出区分は基本情報では切り替えられないので、データを作るときに選びます
-						if (Hand.Fendevio.FendevioCommon2.MessageManager.ShowProc("訂正分のデータとして作成しますか？\n（「いいえ」は新規分のデータです）", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+						if (Hand.Fendevio.FendevioCommon2.MessageManager.ShowProc("訂正分のデータとして作成しますか？\n（作成しないときは新規分のデータです）", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 						{
 							_dataManager["KKIHON_T_1_1_7"].I = 1;
 							_dataManager.Modified = false;
