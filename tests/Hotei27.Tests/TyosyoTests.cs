@@ -341,6 +341,26 @@ namespace Hotei27.Tests
 		}
 
 		[Theory]
+		[InlineData("HAITOU", "HAITO", "C14", "Tokyo 1-1")]
+		[InlineData("HIKYJU", "TYOSYO", "C17", "France")]
+		public void D7_DividendAddressAndNonResidentCountryPrintApartFromTheNumberID(string key, string group, string col, string text)
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				f.MDIFormShow(key, group, key);
+				Application.DoEvents();
+				FormMDIBaseHotei s = (FormMDIBaseHotei)f.SearchChildForm(key + "_" + group);
+				Enter(s, key + "_D_1_C15", 0, "Smith");
+				Enter(s, key + "_D_1_" + col, 0, text);
+				DataRow r = f.DataManager.T.Tables[key + "1"].Select("C15 = 'Smith'")[0];
+				var drawn = ReportTests.Draw(f.DataManager, key, Convert.ToInt32(r["VIEWIDX"]), new bool[0]);
+				Assert.Contains(text, ReportTests.Printed(drawn, key + "_D_1_" + col));
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Theory]
 		[InlineData("HAITOU", "HAITO")]
 		[InlineData("HIKYJU", "TYOSYO")]
 		public void D7_NewDividendAndNonResidentRecordsAreListedAsSubmitted(string key, string group)
