@@ -59,6 +59,8 @@ namespace Hotei27.Tests
 				// 保険料控除申告書を使う・27 年分・新規分・eLTAX を使う
 				string[] keys = k.ultraTabControl1.Tabs.Select(t => t.Key).ToArray();
 				Assert.Equal(new[] { "給料・手当等", "扶養控除等", "保険料控除申告書", "年末調整_25以降", "源泉徴収票_新規_eLTax" }, keys);
+				string[] genhyo = k.ultraTabControl1.Tabs.Single(t => t.Key == "源泉徴収票_新規_eLTax").TabPage.Controls.OfType<RowList>().Single().MeisaiFixedCells.Select(c => c.Text).Where(c => c != "").ToArray();
+				Assert.Equal(genhyo.Length, genhyo.Distinct().Count());	// 支払金額のうち未払金額（C1090）と源泉徴収税額（C1070）の見出しは別
 				Assert.Equal("年調太郎", k.ToolBarDataSelect.comboBoxKobetu.Text);
 
 				// 給料・手当等（源泉徴収簿）と扶養控除等（配偶者の所得）の 2 つのタブに入力
