@@ -440,8 +440,11 @@ namespace Hotei27.Tests
 				Hand.Fendevio.Lambda.Print.PrintClass p = PrintHotei.Load("HOUSYU", f.DataManager, false);
 				p.SetSelectedItems(range.IsSelect, range.ViewIDX, range.TargetTeisei);
 				var drawn = ReportTests.Draw(p.DrawClasses);
-				Assert.Contains("now", ReportTests.Printed(drawn, "HOUSYU_D_1_C107"));
-				Assert.Contains("before", ReportTests.Printed(drawn, "HOUSYU_D_2_C107"));
+				// 前回分（無効）が赤で無効を印字する欄 1 に、今回分（訂正分）が欄 2 に
+				Assert.Contains("before", ReportTests.Printed(drawn, "HOUSYU_D_1_C107"));
+				Assert.Contains("now", ReportTests.Printed(drawn, "HOUSYU_D_2_C107"));
+				Assert.Equal(new[] { "無効" }, ReportTests.Printed(drawn, "HOUSYU_D_1_C101"));
+				Assert.Equal(new[] { "訂正分" }, ReportTests.Printed(drawn, "HOUSYU_D_2_C101"));
 			}
 			finally { f.Dispose(); }
 		}

@@ -30,7 +30,12 @@ namespace Hand.Fendevio.Lambda.Print
 		/// <summary>非居住者等の前回提出分</summary>
 		public static DataRow[] SET_HIKYJU1(DB.HIKYJU1Row row_, int viewidx_) { return PreviousRecord(row_, viewidx_); }
 		/// <summary>報酬・料金等の前回提出分</summary>
-		public static DataRow[] SET_HOUSYU1(DB.HOUSYU1Row row_, int viewidx_) { return PreviousRecord(row_, viewidx_, 4); }
+		public static DataRow[] SET_HOUSYU1(DB.HOUSYU1Row row_, int viewidx_)
+		{
+			DataRow[] rows = PreviousRecord(row_, viewidx_, 4);
+			rows[0]["C101"] = (byte)3;	// 前回提出分は無効として印字する
+			return rows;
+		}
 		/// <summary>不動産の使用料等の前回提出分</summary>
 		public static DataRow[] SET_SIYORY1(DB.SIYORY1Row row_, int viewidx_) { return PreviousRecord(row_, viewidx_); }
 		/// <summary>退職所得の前回提出分</summary>
@@ -112,7 +117,7 @@ namespace Hand.Fendevio.Lambda.Print
 
 		/// <summary>
 		/// 訂正分の一覧で選ばれたものを、4 件ずつ 1 枚の描画クラスにして drawClasses_ に加えます。
-		/// 同じ表示順が続けて並ぶとき（訂正）は、2 件目を前回提出分として印字します。
+		/// 同じ表示順が続けて並ぶとき（訂正）は、2 件目を前回提出分として印字します（報酬・料金等は前回提出分を先の欄に）。
 		/// 描画クラスは「Draw&lt;ID の先頭&gt;」（例 SIYORY → DrawSIYORY）を探して作ります。
 		/// </summary>
 		public static void SetSelectedItems(string id_, List<bool> SelectItems_, List<int> ViewIdx_, List<string> TargetTeisei_, DataManager dm_, List<DrawClass> drawClasses_)
@@ -126,6 +131,8 @@ namespace Hand.Fendevio.Lambda.Print
 				if (!SelectItems_[i]) continue;
 				idx.Add(ViewIdx_[i]);
 				teisei.Add(i > 0 && ViewIdx_[i] == ViewIdx_[i - 1]);
+				// 報酬・料金等の訂正は、前回提出分（無効）を赤で無効を印字する欄 1・3 に、今回分をその次の欄に置く
+				if (id_.StartsWith("HOUSYU") && teisei[teisei.Count - 1] && idx.Count > 1 && idx[idx.Count - 2] == ViewIdx_[i]) { idx.Reverse(idx.Count - 2, 2); teisei.Reverse(teisei.Count - 2, 2); }
 			}
 			int k = 0;
 			do
@@ -138,6 +145,7 @@ namespace Hand.Fendevio.Lambda.Print
 					t[s] = k + s < idx.Count && teisei[k + s];
 				}
 				DrawClass draw = (DrawClass)Activator.CreateInstance(drawType, id_, PrintDll, dm_);
+				if (id_.StartsWith("HOUSYU")) draw.onJudgeJyoken += IdouKubun;
 				const BindingFlags flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 				MethodInfo rows = drawType.GetMethod("SetDataRow", flags, null,
 					new Type[] { typeof(int), typeof(string), typeof(int), typeof(string), typeof(int), typeof(string), typeof(int), typeof(string) }, null);
@@ -164,6 +172,15 @@ namespace Hand.Fendevio.Lambda.Print
 				k += SlotCount;
 			}
 			while (k < idx.Count);
+		}
+
+		/// <summary>報酬・料金等の訂正区分（C101）を、訂正（1）は「訂正分」、無効（3、前回提出分）は「無効」と印字し、ほかは印字しません。</summary>
+		private static void IdouKubun(ref OutRecClass outrec_, DataManager dm_, int recno_)
+		{
+			if (outrec_.FieldName.タグ名 != "HOUSYU" || outrec_.FieldName.要素３ != "101") return;
+			if (outrec_.Text[0] == "1") outrec_.Text[0] = "訂正分";
+			else if (outrec_.Text[0] == "3") outrec_.Text[0] = "無効";
+			else outrec_.IsPrint = false;
 		}
 
 		/// <summary>ID の描画クラスの型を探します。</summary>
