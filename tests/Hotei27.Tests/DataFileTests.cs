@@ -235,7 +235,7 @@ namespace Hotei27.Tests
 			FormMain f = TestEnv.StartMain();
 			f.Dispose();
 			Assert.Equal("Hotei27.pdf", ShowHelp.pdfName);
-			Assert.True(File.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ShowHelp.pdfName)));
+			Assert.True(File.Exists(Path.Combine(Path.GetDirectoryName(typeof(FormMain).Assembly.Location), ShowHelp.pdfName)));
 		}
 
 		private static System.Collections.Generic.IEnumerable<Control> Controls(Control c)

@@ -68,6 +68,9 @@ namespace Hotei27.Tests
 			{
 				Exception ex = DialogError;
 				DialogError = null;
+				// 画面の残した GDI+ の資源は、次のテストの描画と重ならないよう、ここで片付けます
+				GC.Collect();
+				GC.WaitForPendingFinalizers();
 				if (ex != null) throw new Exception("モーダルの画面の中で失敗しました", ex);
 			}
 		}
