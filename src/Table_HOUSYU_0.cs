@@ -280,13 +280,13 @@ namespace Hand.Fendevio.Hotei27
         {
             System.Data.DataRow[] Rows = this.D.T.Tables[TableName].Select(this.Column1.ColumnName + " = " + Index, "");
             // Takes the first matching row's C1 and loads the HOUSYU1 rows whose VIEWIDX equals
-            // it. At least one row must match Index, or Rows[0] throws.
+            // it. Without a recipient (none registered yet) there are no rows to show.
             // 訂正区分（異動なし・訂正・追加・無効）は訂正分のデータでだけ入力します
             foreach (Cell cell in this.rowList1.meisai.Cells)
             {
                 if (cell.FieldName == "HOUSYU_D_1_C101") cell.Attribute = this.D["KKIHON_T_1_1_7"].I != 0 ? FieldAttribute.Normal : FieldAttribute.LightGray;
             }
-            this.rowList1.meisai.DataRows = this.D.T.Tables["HOUSYU1"].Select("VIEWIDX = " + Rows[0]["C1"].ToString(), "");
+            this.rowList1.meisai.DataRows = Rows.Length == 0 ? new System.Data.DataRow[0] : this.D.T.Tables["HOUSYU1"].Select("VIEWIDX = " + Rows[0]["C1"].ToString(), "");
         }
 
         /// <summary>

@@ -176,6 +176,24 @@ namespace Hotei27.Tests
 		}
 
 		[Fact]
+		public void D1_PaymentReportOpensBeforeAnyRecipientIsRegistered()
+		{
+			FormMain f = TestEnv.StartMain();
+			Exception error = null;
+			System.Threading.ThreadExceptionEventHandler onError = (s, e) => error = e.Exception;
+			Application.ThreadException += onError;
+			try
+			{
+				f.MDIFormShow("HOUSYU", "TYOSYO", "支払調書");
+				Application.DoEvents();
+				Assert.Null(error);
+				Assert.IsType<Table_HOUSYU_0>(f.ActiveMdiChild);
+				Assert.Empty(f.DataManager.T.Tables["HOUSYU1"].Rows);
+			}
+			finally { Application.ThreadException -= onError; f.Dispose(); }
+		}
+
+		[Fact]
 		public void D1_PaymentReportSubmitChoiceIsWrittenFromTheDialog()
 		{
 			FormMain f = TestEnv.StartMain();
