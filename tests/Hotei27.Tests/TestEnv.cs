@@ -24,6 +24,9 @@ namespace Hotei27.Tests
 		{
 			ConfigManager.Folder = Path.Combine(Path.GetTempPath(), "hotei27-tests-" + Guid.NewGuid().ToString("N"));
 			ConfigManager.GetInstance().Setting.IsStartPageShow = false;
+			// 画面の処理（イベント、タイマー）で起きた例外は、Mono では既定でプログラムを（重なればテストのホストごと）終わらせます。
+			// 記録して、そのテストの失敗にします
+			Application.ThreadException += (s, e) => { if (DialogError == null) DialogError = e.Exception; };
 			MessageManager.ShowProc = (text, caption, buttons, icon) => { LastMessage = text; return Answers.Count > 0 ? Answers.Dequeue() : DialogResult.OK; };
 		}
 
@@ -54,11 +57,11 @@ namespace Hotei27.Tests
 			timer.Start();
 		}
 
-		/// <summary>OnNextDialog の action で起きた失敗（テストの終わりに報告します）</summary>
+		/// <summary>OnNextDialog の action や画面の処理で起きた失敗（テストの終わりに報告します）</summary>
 		public static Exception DialogError;
 
 		/// <summary>
-		/// テストの終わりに、OnNextDialog の action で起きた失敗をそのテストの失敗にします。
+		/// テストの終わりに、OnNextDialog の action や画面の処理で起きた失敗をそのテストの失敗にします。
 		/// </summary>
 		public class DialogCheckAttribute : Xunit.Sdk.BeforeAfterTestAttribute
 		{
@@ -71,7 +74,7 @@ namespace Hotei27.Tests
 				// 画面の残した GDI+ の資源は、次のテストの描画と重ならないよう、ここで片付けます
 				GC.Collect();
 				GC.WaitForPendingFinalizers();
-				if (ex != null) throw new Exception("モーダルの画面の中で失敗しました", ex);
+				if (ex != null) throw new Exception("画面の処理の中で失敗しました", ex);
 			}
 		}
 

@@ -179,18 +179,15 @@ namespace Hotei27.Tests
 		public void D1_PaymentReportOpensBeforeAnyRecipientIsRegistered()
 		{
 			FormMain f = TestEnv.StartMain();
-			Exception error = null;
-			System.Threading.ThreadExceptionEventHandler onError = (s, e) => error = e.Exception;
-			Application.ThreadException += onError;
 			try
 			{
 				f.MDIFormShow("HOUSYU", "TYOSYO", "支払調書");
 				Application.DoEvents();
-				Assert.Null(error);
+				Assert.Null(TestEnv.DialogError);
 				Assert.IsType<Table_HOUSYU_0>(f.ActiveMdiChild);
 				Assert.Empty(f.DataManager.T.Tables["HOUSYU1"].Rows);
 			}
-			finally { Application.ThreadException -= onError; f.Dispose(); }
+			finally { f.Dispose(); }
 		}
 
 		[Fact]
