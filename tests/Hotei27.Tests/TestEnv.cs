@@ -44,10 +44,12 @@ namespace Hotei27.Tests
 		{
 			Form[] before = Application.OpenForms.Cast<Form>().ToArray();
 			Timer timer = new Timer { Interval = 100 };
+			Waiting.Add(timer);
 			timer.Tick += delegate
 			{
 				Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Modal && !before.Contains(x));
 				if (f == null) return;
+				Waiting.Remove(timer);
 				timer.Stop();
 				timer.Dispose();
 				// 画面の中で失敗したら、画面を閉じてテストの終わりに失敗させます
@@ -56,6 +58,9 @@ namespace Hotei27.Tests
 			};
 			timer.Start();
 		}
+
+		/// <summary>まだ画面を待っている OnNextDialog（テストの終わりに止め、次のテストの画面には働きません）</summary>
+		private static readonly System.Collections.Generic.List<Timer> Waiting = new System.Collections.Generic.List<Timer>();
 
 		/// <summary>OnNextDialog の action や画面の処理で起きた失敗（テストの終わりに報告します）</summary>
 		public static Exception DialogError;
@@ -69,6 +74,8 @@ namespace Hotei27.Tests
 
 			public override void After(System.Reflection.MethodInfo methodUnderTest)
 			{
+				foreach (Timer t in Waiting) t.Dispose();
+				Waiting.Clear();
 				Exception ex = DialogError;
 				DialogError = null;
 				// 画面の残した GDI+ の資源は、次のテストの描画と重ならないよう、ここで片付けます
