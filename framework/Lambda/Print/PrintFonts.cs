@@ -13,6 +13,7 @@ namespace Hand.Fendevio.Lambda.Print
 
 		private static readonly string[] _candidates = { "ＭＳ 明朝", "MS Mincho", "IPAexMincho", "IPAMincho", "Noto Serif CJK JP", "Noto Sans CJK JP", "Noto Sans Mono CJK JP" };
 		private static FontFamily _family;
+		private static readonly System.Collections.Generic.Dictionary<string, Font> _fonts = new System.Collections.Generic.Dictionary<string, Font>();
 
 		#endregion
 
@@ -50,10 +51,23 @@ namespace Hand.Fendevio.Lambda.Print
 			}
 		}
 
-		/// <summary>大きさ（mm）と字形を指定して文字を作ります。</summary>
+		/// <summary>
+		/// 大きさ（mm）と字形を指定した文字です。同じ大きさと字形の文字は一つを使い回します（呼び出し側は破棄しません）。
+		/// 様式の項目ごとに作って捨てると、Mono では数千の文字が GDI+ の後始末をファイナライザのスレッドで待ち、描画と重なります。
+		/// </summary>
 		internal static Font Create(float sizeMM_, FontStyle style_)
 		{
-			return new Font(Family, sizeMM_, style_, GraphicsUnit.Millimeter);
+			string key = sizeMM_.ToString(System.Globalization.CultureInfo.InvariantCulture) + "/" + style_;
+			lock (_fonts)
+			{
+				Font font;
+				if (!_fonts.TryGetValue(key, out font))
+				{
+					font = new Font(Family, sizeMM_, style_, GraphicsUnit.Millimeter);
+					_fonts.Add(key, font);
+				}
+				return font;
+			}
 		}
 	}
 }
