@@ -803,24 +803,34 @@ namespace Hand.Fendevio.Hotei27
 			switch (key)
 			{
 				case "HAKUSI":
-					using (PrintHakushiDialog d = new PrintHakushiDialog()) { d.DataManager = _dataManager; d.FormMainBase = this; d.ShowDialog(this); }
+					using (PrintHakushiDialog d = new PrintHakushiDialog()) { d.DataManager = _dataManager; d.FormMainBase = this; ShowPrintDialog(d); }
 					break;
 				case "HAKUST":
-					using (PrintHakushiDialogTeisei d = new PrintHakushiDialogTeisei()) { d.DataManager = _dataManager; d.FormMainBase = this; d.ShowDialog(this); }
+					using (PrintHakushiDialogTeisei d = new PrintHakushiDialogTeisei()) { d.DataManager = _dataManager; d.FormMainBase = this; ShowPrintDialog(d); }
 					break;
 				case "OCRGKH":
-					using (PrintOCRDialog d = new PrintOCRDialog()) { d.DataManager = _dataManager; d.FormMainBase = this; d.ShowDialog(this); }
+					using (PrintOCRDialog d = new PrintOCRDialog()) { d.DataManager = _dataManager; d.FormMainBase = this; ShowPrintDialog(d); }
 					break;
 				case "OCRGKT":
-					using (PrintOCRDialogTeisei d = new PrintOCRDialogTeisei()) { d.DataManager = _dataManager; d.FormMainBase = this; d.ShowDialog(this); }
+					using (PrintOCRDialogTeisei d = new PrintOCRDialogTeisei()) { d.DataManager = _dataManager; d.FormMainBase = this; ShowPrintDialog(d); }
 					break;
 				case "ATENAP":
-					using (PrintAtenaDialog d = new PrintAtenaDialog()) { d.DataManager = _dataManager; d.FormMainBase = this; d.ShowDialog(this); }
+					using (PrintAtenaDialog d = new PrintAtenaDialog()) { d.DataManager = _dataManager; d.FormMainBase = this; ShowPrintDialog(d); }
 					break;
 				case "MYNUMB":
 					using (MyNumberInputDialogHotei2 f = new MyNumberInputDialogHotei2(_dataManager)) f.ShowDialog(this);
 					break;
 			}
+		}
+
+		/// <summary>
+		/// 印刷のダイアログを表示します。開くときに書く設定は、データの変更としません（MDIFormShow と同じ）。
+		/// </summary>
+		private void ShowPrintDialog(Form d)
+		{
+			bool modified = _dataManager.Modified;
+			d.Load += delegate { _dataManager.Modified = modified; };
+			d.ShowDialog(this);
 		}
 
 		/// <summary>

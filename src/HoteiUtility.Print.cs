@@ -48,8 +48,8 @@ namespace Hand.Fendevio.Hotei27
 		public static void SetUserData(DataManager d, int[] values_, bool isZeirishi_)
 		{
 			if (!isZeirishi_ || values_ == null) return;
-			if (values_.Length > 0) d[PRINT7].S = values_[0].ToString();
-			if (values_.Length > 1) d[PRINT8].S = values_[1].ToString();
+			if (values_.Length > 0 && d[PRINT7].I != values_[0]) d[PRINT7].S = values_[0].ToString();
+			if (values_.Length > 1 && d[PRINT8].I != values_[1]) d[PRINT8].S = values_[1].ToString();
 		}
 
 		/// <summary>

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -74,24 +75,34 @@ namespace Hand.Fendevio.Hotei27
 			(D[HoteiUtility.PRINT8].I == 0 ? s.radioButton21 : s.radioButton22).Checked = true;
 		}
 
-		/// <summary>設定を保存します（読み取り専用のデータには書きません）。</summary>
+		/// <summary>設定を保存します（読み取り専用のデータには書きません）。
+		/// 変わった設定だけを書き、設定が変わればデータの変更とします（保存を尋ねます）。</summary>
 		public void SetteiSave(DataManager D)
 		{
 			PrintOption o = ConfigManager.GetInstance().Setting.HoteiSetting.PrintOption;
 			InjiSettei s = injiSettei1;
+			int[] before = { o.GaitouUmu, o.Nenbun, o.SyotokuzeiCyo, o.SeiriNumber, o.Haigusya };
 			o.GaitouUmu = s.radioButton2.Checked ? 1 : 0;
 			o.Nenbun = s.radioButton4.Checked ? 0 : 1;
 			o.SyotokuzeiCyo = s.radioButton6.Checked ? 1 : 0;
 			o.SeiriNumber = s.checkBoxSeiri.Checked ? 1 : 0;
 			o.Haigusya = s.checkBoxHaigusya.Checked ? 1 : 0;
-			try { ConfigManager.GetInstance().Save(); } catch (Exception) { }
+			bool changed = !before.SequenceEqual(new[] { o.GaitouUmu, o.Nenbun, o.SyotokuzeiCyo, o.SeiriNumber, o.Haigusya });
+			if (changed) try { ConfigManager.GetInstance().Save(); } catch (Exception) { }
 			if (D == null || D.IsReadOnly) return;
-			D[HoteiUtility.PRINT12].I = Index(s.radioButton7, s.radioButton8, s.radioButton9);
-			D[HoteiUtility.PRINT13].I = Index(s.radioButton10, s.radioButton11, s.radioButton12);
-			D[HoteiUtility.PRINT14].I = Index(s.radioButton13, s.radioButton14, s.radioButton15);
-			D[HoteiUtility.PRINT10].I = s.radioButton18.Checked ? 0 : 1;
-			D[HoteiUtility.PRINT7].I = s.radioButton19.Checked ? 0 : 1;
-			D[HoteiUtility.PRINT8].I = s.radioButton21.Checked ? 0 : 1;
+			if (changed) D.Modified = true;
+			Set(D, HoteiUtility.PRINT12, Index(s.radioButton7, s.radioButton8, s.radioButton9));
+			Set(D, HoteiUtility.PRINT13, Index(s.radioButton10, s.radioButton11, s.radioButton12));
+			Set(D, HoteiUtility.PRINT14, Index(s.radioButton13, s.radioButton14, s.radioButton15));
+			Set(D, HoteiUtility.PRINT10, s.radioButton18.Checked ? 0 : 1);
+			Set(D, HoteiUtility.PRINT7, s.radioButton19.Checked ? 0 : 1);
+			Set(D, HoteiUtility.PRINT8, s.radioButton21.Checked ? 0 : 1);
+		}
+
+		/// <summary>値が変わったときだけ書きます。</summary>
+		private static void Set(DataManager D, string name_, int value_)
+		{
+			if (D[name_].I != value_) D[name_].I = value_;
 		}
 
 		private static void Check(int value_, params RadioButton[] r_)

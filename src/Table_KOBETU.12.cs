@@ -156,6 +156,8 @@ namespace Hand.Fendevio.Hotei27
 				"勤労学生;KOBETU_D_2_C412;20;文字列型;8;0;editor=laComboBox2;items=|勤労学生",
 				"勤労学生控除適用;KOBETU_D_2_C413;5;数値型;1;0;attr=1" });
 			AddCells(rowList4, 20, 26, 20, new string[] { "住宅借入金等特別控除額;KOBETU_D_2_C637;17;数値型;10;0;comma" });
+			// 扶養控除等申告書の明細はタブのページに収め、足した最後の行まで明細のスクロールで届くようにします
+			rowList4.Height = tabPage2.ClientSize.Height - rowList4.Top * 2;
 			string[] seimei = {
 				"生命保険料（新）;KOBETU_D_4_C801;17;数値型;10;0;comma",
 				"生命保険料（旧）;KOBETU_D_4_C802;17;数値型;10;0;comma",

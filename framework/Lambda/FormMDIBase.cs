@@ -422,7 +422,8 @@ namespace Hand.Fendevio.Lambda
 				if (ed is laComboBox) ((laComboBox)ed).DropDownWidth = Math.Max(se.Width, ed.Width); else ed.Width = se.Width;
 			}
 			LoadEditor(ed);
-			ed.Visible = true;
+			// 常に表示する入力コントロールは、画面が隠したなら隠したままにします
+			if (!(ed is laCheckBox || ed is laRadioGroup)) ed.Visible = true;
 			ed.BringToFront();
 			if (row_.AutoScroll) ScrollIntoView(row_, new Rectangle(rows.Left + b.X, rows.Top + b.Y, b.Width, b.Height));
 			ActiveControl = ed;
@@ -609,7 +610,10 @@ namespace Hand.Fendevio.Lambda
 				_activeRows = rows;
 				_activeCell = cell;
 				CalcEventArgs e = new CalcEventArgs(cell.FieldName, value);
+				// 計算前処理が D.InvokeEvent を止めたまま戻っても、呼ぶ前の状態に戻します
+				bool invokeEvent = D.InvokeEvent;
 				FormMDIBase_BeforeCalculate(e);
+				D.InvokeEvent = invokeEvent;
 				if (e.Handled)
 				{
 					LoadEditor(ed_);
@@ -670,6 +674,8 @@ namespace Hand.Fendevio.Lambda
 			if (string.IsNullOrEmpty(target))
 			{
 				List<Cell> order = _activeRow.InputOrder;
+				// 画面が隠した入力コントロール（laCheckBox, laRadioGroup）のセルには進みません
+				order.RemoveAll(c => c != _activeCell && HasOwnDisplay(c) && !EditorOf(c).Visible && EditorOf(c).Parent != null && EditorOf(c).Parent.Visible);
 				int i = order.IndexOf(_activeCell);
 				if (order.Count == 0) return;
 				i += next ? 1 : -1;

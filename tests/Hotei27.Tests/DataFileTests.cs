@@ -200,6 +200,31 @@ namespace Hotei27.Tests
 		}
 
 		[Fact]
+		public void PrintDialogMarksTheDataChangedOnlyWhenASettingChanges()
+		{
+			FormMain f = TestEnv.StartMain();
+			PrintOption o = ConfigManager.GetInstance().Setting.HoteiSetting.PrintOption;
+			int nenbun = o.Nenbun;
+			try
+			{
+				foreach (bool change in new[] { false, true })
+				{
+					f.DataManager.Modified = false;
+					TestEnv.OnNextDialog(d =>
+					{
+						InjiSettei s = ((InjiControl)d.Controls.Find("injiControl1", true).Single()).injiSettei1;
+						if (change) (s.radioButton4.Checked ? s.radioButton3 : s.radioButton4).Checked = true;
+						((Button)d.Controls.Find("buttonClose", true).Single()).PerformClick();
+						d.Close();
+					});
+					Click(f, "HAKUSI_ITIRAN");
+					Assert.Equal(change, f.DataManager.Modified);
+				}
+			}
+			finally { o.Nenbun = nenbun; f.Dispose(); }
+		}
+
+		[Fact]
 		public void MemoIsEditedIntoTheData()
 		{
 			FormMain f = TestEnv.StartMain();

@@ -102,5 +102,31 @@ namespace Hotei27.Tests
 			}
 			finally { f.Dispose(); }
 		}
+
+		[Fact]
+		public void G1_TheLastItemOfEveryTabIsShownAndTakesInput()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				f.MDIFormShow("GHOTEI", "GOKEI", "法定調書合計表");
+				Application.DoEvents();
+				FormMDIBase s = (FormMDIBase)f.SearchChildForm("GHOTEI_GOKEI");
+				TabControl tabs = s.Controls.OfType<TabControl>().Single();
+				for (int i = 0; i < tabs.TabCount; i++)
+				{
+					tabs.SelectedIndex = i;
+					Application.DoEvents();
+					Row row = tabs.TabPages[i].Controls.OfType<Row>().Single();
+					string last = row.Cells.Where(c => FieldAttribute.IsInput(c.Attribute)).OrderBy(c => c.Location.Y).Last().FieldName;
+					Enter(s, last, "備考" + i);
+					Assert.Equal("備考" + i, f.DataManager[last].S);
+					// 入力の欄は行の中にあり（スクロールで届きます）、切れていません
+					Control ed = s.CurrentEditor;
+					Assert.True(row.RectangleToClient(ed.RectangleToScreen(ed.ClientRectangle)).Bottom <= row.Height, last);
+				}
+			}
+			finally { f.Dispose(); }
+		}
 	}
 }

@@ -438,6 +438,26 @@ namespace Hotei27.Tests
 			finally { f.Dispose(); }
 		}
 
+		[Fact]
+		public void TheHiddenCheckBoxStaysHiddenAndThePayDayIsNamed()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				Table_KKIHON k = Open<Table_KKIHON>(f, "KKIHON", "基本情報");
+				// 新規分では 前回提出分の入力を行う は隠れていて、地方税eLTAX から Shift+Tab で戻っても出ません
+				Assert.False(Find(k, "laCheckBox1").Visible);
+				k.MoveFieldNo("KKIHON_T_1_1_8");
+				typeof(FormMDIBase).GetMethod("EditorKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+					.Invoke(k, new object[] { k.CurrentEditor, new KeyEventArgs(Keys.Tab | Keys.Shift) });
+				Application.DoEvents();
+				Assert.False(Find(k, "laCheckBox1").Visible);
+				Assert.NotEqual("DKIHON_T_1_1_2", k.GetActiveFldNo());
+				Assert.Equal("支給日", ((Row)Find(k, "row2")).FixedCells[0].Text);
+			}
+			finally { f.Dispose(); }
+		}
+
 		/// <summary>社員情報の提出市町村で選んだ市町村の名前の変更と削除に、二人の社員が従います。</summary>
 		[Fact]
 		public void EmployeesFollowTheMunicipalityChosenInTheCombo()

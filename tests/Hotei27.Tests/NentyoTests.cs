@@ -559,5 +559,30 @@ namespace Hotei27.Tests
 			}
 			finally { f.Dispose(); }
 		}
+
+		[Fact]
+		public void HousingLoanDeductionRowIsReachedAndTakesInput()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				DataRow syain = EnterEmployee(f, "1", "住宅");
+				f.MDIFormShow("KOBETU", "NENTYO", "個別入力");
+				Application.DoEvents();
+				Table_KOBETU k = (Table_KOBETU)f.SearchChildForm("KOBETU_NENTYO");
+				RowList rl = (RowList)k.Controls.Find("rowList4", true).Single();
+				TabPage page = (TabPage)rl.Parent;
+				k.ultraTabControl1.SelectedTab = k.ultraTabControl1.Tabs.Cast<Infragistics.Win.UltraWinTabControl.UltraTab>().First(t => t.TabPage.Contains(page));
+				((TabControl)page.Parent).SelectedTab = page;
+				rl.meisai.AutoScrollPosition = new System.Drawing.Point(0, 10000);
+				Application.DoEvents();
+				// 明細を最後までスクロールすると、最後の行（住宅借入金等特別控除額）はタブのページの中に見えます
+				Control rows = rl.meisai.Controls.OfType<Rows>().Single();
+				Assert.True(page.RectangleToClient(rows.RectangleToScreen(rows.ClientRectangle)).Bottom <= page.ClientSize.Height);
+				Type_(k, "KOBETU_D_2_C637", "120000");
+				Assert.Equal(120000m, Linked(f, "KOBETU2", syain)["C637"]);
+			}
+			finally { f.Dispose(); }
+		}
 	}
 }

@@ -565,5 +565,24 @@ namespace Hotei27.Tests
 			}
 			finally { f.Dispose(); }
 		}
+
+		[Fact]
+		public void D6_PickingTheSameRecipientAgainLeavesTheCalculationsRunning()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				AddFudou(f, "Sato");
+				FormMDIBaseHotei s = AddFudouRecords(f, "ASSENN", "C61", "Sato");
+				Enter(s, "ASSENN_D_1_C15", 0, "Sato");
+				// ほかの画面の入力も計算します：納付書（一般用）の延滞税が合計額に入ります
+				f.MDIFormShow("NIPPAN", "NOFU", "納付書(一般用)");
+				Application.DoEvents();
+				Table_NIPPAN n = (Table_NIPPAN)f.SearchChildForm("NIPPAN_NOFU");
+				Enter(n, "NIPPAN_D_1_C80", 0, "500");
+				Assert.Equal(500m, f.DataManager.T.Tables["NIPPAN1"].Select("VIEWIDX = " + n.Index)[0]["C74"]);
+			}
+			finally { f.Dispose(); }
+		}
 	}
 }
