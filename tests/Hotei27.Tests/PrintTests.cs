@@ -338,14 +338,20 @@ namespace Hotei27.Tests
 			try
 			{
 				PrintMode mode = PrintMode.NORMAL;
+				PaperRecorder printer = new PaperRecorder();
 				TestEnv.OnNextDialog(d =>
 				{
 					mode = ((HandPrintDialogBase)d).PrintMode;
 					TestEnv.OnNextDialog(a =>
 					{
+						((HandPrinterAdjustOldDialog)a).Document.PrintController = printer;
 						HandNumericEditor[] n = All(a).OfType<HandNumericEditor>().ToArray();
 						n[0].Value = 5;
 						n[1].Value = -3;
+						// ずらしたテスト印刷の文書をプレビューに描いてから、テスト印刷する
+						All(a).OfType<PrintPreviewControl>().Single().Refresh();
+						Application.DoEvents();
+						All(a).OfType<Button>().Single(x => x.Text == "テスト印刷").PerformClick();
 						All(a).OfType<Button>().Single(x => x.Text == "OK").PerformClick();
 					});
 					All(d).OfType<Button>().Single(x => x.Name == "buttonAdjust").PerformClick();
@@ -353,6 +359,8 @@ namespace Hotei27.Tests
 				});
 				Click(f, "OCRGKH_ITIRAN");
 				Assert.Equal(new System.Drawing.PointF(5, -3), new PrinterConfig(mode).PageLocation);
+				// テスト印刷はプレビューでなくプリンターに行く
+				Assert.NotEmpty(printer.Jobs);
 			}
 			finally { f.Dispose(); }
 		}

@@ -11,7 +11,8 @@ namespace Hand.Fendevio.Lambda.Print
 	/// </summary>
 	public class HandPrinterAdjustOldDialog : Form
 	{
-		private readonly PrintPreviewControl _preview = new PrintPreviewControl { Dock = DockStyle.Fill, UseAntiAlias = true };
+		// 描いたあと文書の PrintController を戻す表示部品（テスト印刷がプレビューに行かずプリンターに届くように）
+		private readonly PrintPreviewControl _preview = new Infragistics.Win.Printing.UltraPrintPreviewControl { Dock = DockStyle.Fill, UseAntiAlias = true };
 		private readonly HandNumericEditor _x = new HandNumericEditor();
 		private readonly HandNumericEditor _y = new HandNumericEditor();
 		private readonly Label _caption = new Label { AutoSize = true, Location = new Point(12, 84) };
