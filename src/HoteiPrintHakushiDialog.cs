@@ -162,12 +162,15 @@ namespace Hand.Fendevio.Hotei27
 		private void buttonPreview_Click(object sender, EventArgs e)
 		{
 			SaveInjiSettei();
+			// 印刷と同じく、ヘッダー・フッターを保存して文書に渡す
+			if (HeaderFooter.IsChange) HeaderFooter.Save();
 			HandDocument doc = CreateDocument();
 			if (doc == null)
 			{
 				MessageMan.MessageShow("M92");
 				return;
 			}
+			Printer.SetDocument(doc);
 			using (HandPreviewDialog d = HandPreviewDialog.Create(DataManager))
 			{
 				d.ID = ((DrawClass)doc.DrawClassList[0]).ID;

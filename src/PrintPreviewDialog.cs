@@ -168,6 +168,7 @@ namespace Hand.Fendevio.Hotei27
 				using (PrintKobetsuDialog f = new PrintKobetsuDialog())
 				{
 					f.ID = this.ID;
+					f.Printer = this.Printer;
 					f.Document = this.Document;
 					f.DataManager = this.DataManager;
 					f.MessageMan = this.MessageMan;

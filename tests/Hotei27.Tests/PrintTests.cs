@@ -366,6 +366,44 @@ namespace Hotei27.Tests
 		}
 
 		[Fact]
+		public void HakushiPreviewAndItsPrintCarryTheDialogsHeader()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				string shown = null, printed = null;
+				TestEnv.OnNextDialog(h =>
+				{
+					HandPrintDialogBase b = (HandPrintDialogBase)h;
+					b.HeaderFooter.IsHeader = true;
+					b.HeaderFooter.HeaderText = "ヘッダーの文字";
+					TestEnv.OnNextDialog(p =>
+					{
+						HandDocument doc = ((HandPreviewDialog)p).Document;
+						shown = doc.HeaderText;
+						doc.HeaderText = null;
+						TestEnv.OnNextDialog(k =>
+						{
+							// プリンターの代わりにプレビューに印刷する
+							doc.PrintController = new PreviewPrintController();
+							All(k).OfType<Button>().Single(x => x.Text == "印刷(&P)").PerformClick();
+						});
+						((HandPreviewDialog)p).ButtonPrintOut.PerformClick();
+						printed = doc.HeaderText;
+						p.Close();
+					});
+					HakushiDocument(h, "SIYORY");
+					All(h).OfType<Button>().Single(x => x.Name == "buttonPreview").PerformClick();
+					h.Close();
+				});
+				Click(f, "HAKUSI_ITIRAN");
+				Assert.Equal("ヘッダーの文字", shown);
+				Assert.Equal("ヘッダーの文字", printed);
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
 		public void NenbunOfThePrintSettingsIsTheYearPrintedOnTheDependentsForm()
 		{
 			FormMain f = TestEnv.StartMain();

@@ -150,12 +150,15 @@ namespace Hand.Fendevio.Lambda.Print
 		private void buttonPreview_Click(object sender, EventArgs e)
 		{
 			SaveInjiSettei();
+			// 印刷と同じく、ヘッダー・フッターを保存して文書に渡す
+			if (HeaderFooter.IsChange) HeaderFooter.Save();
 			HandDocument doc = CreateDocument();
 			if (doc == null)
 			{
 				MessageMan.MessageShow("M92");
 				return;
 			}
+			Printer.SetDocument(doc);
 			using (HandPreviewDialog d = HandPreviewDialog.Create(DataManager))
 			{
 				d.ID = Convert.ToString(HakushiList.CheckedRows(Grids)[0].Cells[HandDataGridView.COL_ID].Value);
