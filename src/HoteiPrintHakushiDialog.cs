@@ -175,6 +175,7 @@ namespace Hand.Fendevio.Hotei27
 			{
 				d.ID = ((DrawClass)doc.DrawClassList[0]).ID;
 				d.Printer = Printer;
+				d.CreateDocument = CreateDocument;
 				d.Document = doc;
 				d.Text = doc.DocumentName;
 				d.ShowDialog(this);

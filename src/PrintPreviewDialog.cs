@@ -206,6 +206,12 @@ namespace Hand.Fendevio.Hotei27
 			// The list is cleared first so the reloaded classes replace the old pages rather than
 			// append to them.
 			this.Document.DrawClassList.Clear();
+			// 白紙印刷のプレビューは、開いたダイアログが同じ帳票と範囲で作り直す
+			if (this.CreateDocument != null)
+			{
+				this.Document.DrawClassList.AddRange(this.CreateDocument().DrawClassList);
+				return;
+			}
 
 			PrintClass p = PrintHotei.Load(this.ID, this.DataManager, true);
 			// Only the SHUYOU and SOKATU reports take the selected row index.

@@ -366,6 +366,49 @@ namespace Hotei27.Tests
 		}
 
 		[Fact]
+		public void PrintSettingsInTheHakushiPreviewRedrawTheSameEmployees()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				DataManager d = f.DataManager;
+				foreach (int i in new[] { 1, 2 })
+					foreach (string t in new[] { "KSYAIN1", "KOBETU1", "KOBETU2", "KOBETU3", "KOBETU4", "KOBETU5", "KOBETU6", "KOBETU7" })
+					{
+						DataRow r = d.T.Tables[t].NewRow();
+						r["VIEWIDX"] = i;
+						if (r.Table.Columns.Contains("C1")) r["C1"] = i;
+						r.Table.Rows.Add(r);
+					}
+				int pages = 0;
+				string printed = null;
+				TestEnv.OnNextDialog(h =>
+				{
+					TestEnv.OnNextDialog(p =>
+					{
+						TestEnv.OnNextDialog(s =>
+						{
+							All(s).OfType<RadioButton>().Single(x => x.Text == "入力した年分").Checked = true;
+							All(s).OfType<Button>().Single(x => x.Name == "buttonOK").PerformClick();
+						});
+						((HandPreviewDialog)p).ButtonPrintOption2.PerformClick();
+						pages = ((HandPreviewDialog)p).Document.DrawClassList.Count;
+						printed = Printed(((HandPreviewDialog)p).Document, "X_NENBUN");
+						p.Close();
+					});
+					HakushiDocument(h, "SHUYOU");
+					All(h).OfType<Button>().Single(x => x.Name == "buttonPreview").PerformClick();
+					h.Close();
+				});
+				Click(f, "HAKUSI_ITIRAN");
+				// 印字設定のあとも二人の申告書で、年分は選んだ入力した年分
+				Assert.Equal(2, pages);
+				Assert.Equal(d["X_NENBUN"].I.ToString(), printed);
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
 		public void HakushiPreviewAndItsPrintCarryTheDialogsHeader()
 		{
 			FormMain f = TestEnv.StartMain();

@@ -88,6 +88,9 @@ namespace Hand.Fendevio.Lambda.Print
 		/// <summary>印刷に使うプリンター</summary>
 		public PrinterManager Printer { get; set; }
 
+		/// <summary>印字設定を変えたときに同じ帳票と範囲の文書を作り直す処理（null は帳票 ID から作り直します）</summary>
+		public Func<HandDocument> CreateDocument { get; set; }
+
 		/// <summary>メッセージ</summary>
 		public MessageManager MessageMan { get; set; }
 

@@ -163,6 +163,7 @@ namespace Hand.Fendevio.Lambda.Print
 			{
 				d.ID = Convert.ToString(HakushiList.CheckedRows(Grids)[0].Cells[HandDataGridView.COL_ID].Value);
 				d.Printer = Printer;
+				d.CreateDocument = CreateDocument;
 				d.Document = doc;
 				d.MessageMan = MessageMan;
 				d.Text = doc.DocumentName;
