@@ -168,6 +168,7 @@ namespace Hand.Fendevio.Hotei27
 				using (PrintKobetsuDialog f = new PrintKobetsuDialog())
 				{
 					f.ID = this.ID;
+					f.Printer = this.Printer;
 					f.Document = this.Document;
 					f.DataManager = this.DataManager;
 					f.MessageMan = this.MessageMan;
@@ -205,6 +206,12 @@ namespace Hand.Fendevio.Hotei27
 			// The list is cleared first so the reloaded classes replace the old pages rather than
 			// append to them.
 			this.Document.DrawClassList.Clear();
+			// 白紙印刷のプレビューは、開いたダイアログが同じ帳票と範囲で作り直す
+			if (this.CreateDocument != null)
+			{
+				this.Document.DrawClassList.AddRange(this.CreateDocument().DrawClassList);
+				return;
+			}
 
 			PrintClass p = PrintHotei.Load(this.ID, this.DataManager, true);
 			// Only the SHUYOU and SOKATU reports take the selected row index.

@@ -338,14 +338,20 @@ namespace Hotei27.Tests
 			try
 			{
 				PrintMode mode = PrintMode.NORMAL;
+				PaperRecorder printer = new PaperRecorder();
 				TestEnv.OnNextDialog(d =>
 				{
 					mode = ((HandPrintDialogBase)d).PrintMode;
 					TestEnv.OnNextDialog(a =>
 					{
+						((HandPrinterAdjustOldDialog)a).Document.PrintController = printer;
 						HandNumericEditor[] n = All(a).OfType<HandNumericEditor>().ToArray();
 						n[0].Value = 5;
 						n[1].Value = -3;
+						// ずらしたテスト印刷の文書をプレビューに描いてから、テスト印刷する
+						All(a).OfType<PrintPreviewControl>().Single().Refresh();
+						Application.DoEvents();
+						All(a).OfType<Button>().Single(x => x.Text == "テスト印刷").PerformClick();
 						All(a).OfType<Button>().Single(x => x.Text == "OK").PerformClick();
 					});
 					All(d).OfType<Button>().Single(x => x.Name == "buttonAdjust").PerformClick();
@@ -353,6 +359,89 @@ namespace Hotei27.Tests
 				});
 				Click(f, "OCRGKH_ITIRAN");
 				Assert.Equal(new System.Drawing.PointF(5, -3), new PrinterConfig(mode).PageLocation);
+				// テスト印刷はプレビューでなくプリンターに行く
+				Assert.NotEmpty(printer.Jobs);
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
+		public void PrintSettingsInTheHakushiPreviewRedrawTheSameEmployees()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				DataManager d = f.DataManager;
+				foreach (int i in new[] { 1, 2 })
+					foreach (string t in new[] { "KSYAIN1", "KOBETU1", "KOBETU2", "KOBETU3", "KOBETU4", "KOBETU5", "KOBETU6", "KOBETU7" })
+					{
+						DataRow r = d.T.Tables[t].NewRow();
+						r["VIEWIDX"] = i;
+						if (r.Table.Columns.Contains("C1")) r["C1"] = i;
+						r.Table.Rows.Add(r);
+					}
+				int pages = 0;
+				string printed = null;
+				TestEnv.OnNextDialog(h =>
+				{
+					TestEnv.OnNextDialog(p =>
+					{
+						TestEnv.OnNextDialog(s =>
+						{
+							All(s).OfType<RadioButton>().Single(x => x.Text == "入力した年分").Checked = true;
+							All(s).OfType<Button>().Single(x => x.Name == "buttonOK").PerformClick();
+						});
+						((HandPreviewDialog)p).ButtonPrintOption2.PerformClick();
+						pages = ((HandPreviewDialog)p).Document.DrawClassList.Count;
+						printed = Printed(((HandPreviewDialog)p).Document, "X_NENBUN");
+						p.Close();
+					});
+					HakushiDocument(h, "SHUYOU");
+					All(h).OfType<Button>().Single(x => x.Name == "buttonPreview").PerformClick();
+					h.Close();
+				});
+				Click(f, "HAKUSI_ITIRAN");
+				// 印字設定のあとも二人の申告書で、年分は選んだ入力した年分
+				Assert.Equal(2, pages);
+				Assert.Equal(d["X_NENBUN"].I.ToString(), printed);
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
+		public void HakushiPreviewAndItsPrintCarryTheDialogsHeader()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				string shown = null, printed = null;
+				TestEnv.OnNextDialog(h =>
+				{
+					HandPrintDialogBase b = (HandPrintDialogBase)h;
+					b.HeaderFooter.IsHeader = true;
+					b.HeaderFooter.HeaderText = "ヘッダーの文字";
+					TestEnv.OnNextDialog(p =>
+					{
+						HandDocument doc = ((HandPreviewDialog)p).Document;
+						shown = doc.HeaderText;
+						doc.HeaderText = null;
+						TestEnv.OnNextDialog(k =>
+						{
+							// プリンターの代わりにプレビューに印刷する
+							doc.PrintController = new PreviewPrintController();
+							All(k).OfType<Button>().Single(x => x.Text == "印刷(&P)").PerformClick();
+						});
+						((HandPreviewDialog)p).ButtonPrintOut.PerformClick();
+						printed = doc.HeaderText;
+						p.Close();
+					});
+					HakushiDocument(h, "SIYORY");
+					All(h).OfType<Button>().Single(x => x.Name == "buttonPreview").PerformClick();
+					h.Close();
+				});
+				Click(f, "HAKUSI_ITIRAN");
+				Assert.Equal("ヘッダーの文字", shown);
+				Assert.Equal("ヘッダーの文字", printed);
 			}
 			finally { f.Dispose(); }
 		}
