@@ -212,9 +212,8 @@ namespace Hand.Fendevio.Hotei27 {
                                     outrec_.IsPrint = false;
                                     return;
                                 }
-                                // Only the first two characters print. A non-empty value shorter
-                                // than two characters makes Substring throw.
-                                outrec_.Text[0] = DataRows[0][recno_][stNum].ToString().Substring(0, 2);
+                                //区分は画面の選択肢のとおり（番号と名前）印刷する。
+                                outrec_.Text[0] = DataRows[0][recno_][stNum].ToString();
                                 break;
                             case "NHOSYU_D_1_C12":
                             case "NHOSYU_D_1_C22":
@@ -222,7 +221,7 @@ namespace Hand.Fendevio.Hotei27 {
                             case "NHOSYU_D_1_C42":
                             case "NHOSYU_D_1_C52":
                                 //対象ﾚｺｰﾄﾞを検索し、対象のレコードの値が0であれば、印刷しないようにする。
-                                outrec_.Text[0] = DataRows[0][recno_][stNum].ToString().PadLeft(outrec_.OutFormat.固定桁数);
+                                outrec_.Text[0] = string.Format(outrec_.OutFormat.FormatString, DataRows[0][recno_][stNum]).PadLeft(outrec_.OutFormat.固定桁数);
                                 // The padded text is set even when the field is hidden. Column 2
                                 // must hold an int, and column 3 a decimal.
                                 outrec_.IsPrint = ((int)DataRows[0][recno_][stNum] != 0);
@@ -232,7 +231,7 @@ namespace Hand.Fendevio.Hotei27 {
                             case "NHOSYU_D_1_C33":
                             case "NHOSYU_D_1_C43":
                             case "NHOSYU_D_1_C53":
-                                outrec_.Text[0] = DataRows[0][recno_][stNum].ToString().PadLeft(outrec_.OutFormat.固定桁数);
+                                outrec_.Text[0] = string.Format(outrec_.OutFormat.FormatString, DataRows[0][recno_][stNum]).PadLeft(outrec_.OutFormat.固定桁数);
                                 outrec_.IsPrint = ((decimal)DataRows[0][recno_][stNum] != 0);
                                 return;
                             case "NHOSYU_D_1_C14":
@@ -242,7 +241,7 @@ namespace Hand.Fendevio.Hotei27 {
                             case "NHOSYU_D_1_C54":
                                 //値が0の場合は直前の項目を参照し、直前の項目が0ならば、印刷しないようにする。
                                 if ((decimal)DataRows[0][recno_][stNum] != 0) {
-                                    outrec_.Text[0] = DataRows[0][recno_][stNum].ToString().PadLeft(outrec_.OutFormat.固定桁数);
+                                    outrec_.Text[0] = string.Format(outrec_.OutFormat.FormatString, DataRows[0][recno_][stNum]).PadLeft(outrec_.OutFormat.固定桁数);
                                     return;
                                 } else {
                                     // A zero in column 4 prints as "0" only when column 3 of the
@@ -270,7 +269,7 @@ namespace Hand.Fendevio.Hotei27 {
                                 switch (this._page.ToString()) {
                                     case "0":
                                         // Example: C14 = 1000, C24 = 2000, the others 0 and C152 =
-                                        // 500 give C151 "3000" and C153 "\3500".
+                                        // 500 give C151 "3,000" and C153 "\3,500".
                                         num0 = (decimal)DataRows[0][recno_]["C14"] +
                                                (decimal)DataRows[0][recno_]["C24"] +
                                                (decimal)DataRows[0][recno_]["C34"] +
@@ -295,7 +294,7 @@ namespace Hand.Fendevio.Hotei27 {
                                                     (decimal)DataRows[0][recno_]["C43"] != 0 ||
                                                     (decimal)DataRows[0][recno_]["C53"] != 0) {
                                                 if (outrec_.FieldName.ToString() == "NHOSYU_D_1_C151") {
-                                                    outrec_.Text[0] = num0.ToString().PadLeft(outrec_.OutFormat.固定桁数);
+                                                    outrec_.Text[0] = string.Format(outrec_.OutFormat.FormatString, num0).PadLeft(outrec_.OutFormat.固定桁数);
                                                 } else {
                                                     string num = "\\0";
                                                     outrec_.Text[0] = num.PadLeft(outrec_.OutFormat.固定桁数);
@@ -306,12 +305,12 @@ namespace Hand.Fendevio.Hotei27 {
                                                 break;
                                             }
                                         } else {
-                                            // C151 prints the plain number, and C153 gets the
-                                            // backslash prefix.
+                                            // C151 prints the amount as the layout formats it, and
+                                            // C153 gets the backslash prefix.
                                             if(outrec_.FieldName.ToString() == "NHOSYU_D_1_C151"){
-                                                outrec_.Text[0] = num0.ToString().PadLeft(outrec_.OutFormat.固定桁数);
+                                                outrec_.Text[0] = string.Format(outrec_.OutFormat.FormatString, num0).PadLeft(outrec_.OutFormat.固定桁数);
                                             } else {
-                                                stNum = "\\" + num0.ToString();
+                                                stNum = "\\" + string.Format(outrec_.OutFormat.FormatString, num0);
                                                 outrec_.Text[0] = stNum.PadLeft(outrec_.OutFormat.固定桁数);
                                             }
                                             break;
@@ -337,7 +336,7 @@ namespace Hand.Fendevio.Hotei27 {
                                                     (decimal)DataRows[0][recno_]["C93"] != 0 ||
                                                     (decimal)DataRows[0][recno_]["C103"] != 0) {
                                                 if (outrec_.FieldName.ToString() == "NHOSYU_D_1_C151") {
-                                                    outrec_.Text[0] = num0.ToString().PadLeft(outrec_.OutFormat.固定桁数);
+                                                    outrec_.Text[0] = string.Format(outrec_.OutFormat.FormatString, num0).PadLeft(outrec_.OutFormat.固定桁数);
                                                 } else {
                                                     string num = "\\0";
                                                     outrec_.Text[0] = num.PadLeft(outrec_.OutFormat.固定桁数);
@@ -349,9 +348,9 @@ namespace Hand.Fendevio.Hotei27 {
                                             }
                                         } else {
                                             if (outrec_.FieldName.ToString() == "NHOSYU_D_1_C151") {
-                                                outrec_.Text[0] = num0.ToString().PadLeft(outrec_.OutFormat.固定桁数);
+                                                outrec_.Text[0] = string.Format(outrec_.OutFormat.FormatString, num0).PadLeft(outrec_.OutFormat.固定桁数);
                                             } else {
-                                                stNum = "\\" + num0.ToString();
+                                                stNum = "\\" + string.Format(outrec_.OutFormat.FormatString, num0);
                                                 outrec_.Text[0] = stNum.PadLeft(outrec_.OutFormat.固定桁数);
                                             }
                                             break;
@@ -370,7 +369,7 @@ namespace Hand.Fendevio.Hotei27 {
                                             } else if ((decimal)DataRows[0][recno_]["C113"] != 0 ||
                                                     (decimal)DataRows[0][recno_]["C123"] != 0) {
                                                 if (outrec_.FieldName.ToString() == "NHOSYU_D_1_C151") {
-                                                    outrec_.Text[0] = num0.ToString().PadLeft(outrec_.OutFormat.固定桁数);
+                                                    outrec_.Text[0] = string.Format(outrec_.OutFormat.FormatString, num0).PadLeft(outrec_.OutFormat.固定桁数);
                                                 } else {
                                                     string num = "\\0";
                                                     outrec_.Text[0] = num.PadLeft(outrec_.OutFormat.固定桁数);
@@ -382,9 +381,9 @@ namespace Hand.Fendevio.Hotei27 {
                                             }
                                         } else {
                                             if (outrec_.FieldName.ToString() == "NHOSYU_D_1_C151") {
-                                                outrec_.Text[0] = num0.ToString().PadLeft(outrec_.OutFormat.固定桁数);
+                                                outrec_.Text[0] = string.Format(outrec_.OutFormat.FormatString, num0).PadLeft(outrec_.OutFormat.固定桁数);
                                             } else {
-                                                stNum = "\\" + num0.ToString();
+                                                stNum = "\\" + string.Format(outrec_.OutFormat.FormatString, num0);
                                                 outrec_.Text[0] = stNum.PadLeft(outrec_.OutFormat.固定桁数);
                                             }
                                             break;

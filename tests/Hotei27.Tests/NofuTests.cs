@@ -309,6 +309,10 @@ namespace Hotei27.Tests
 				DataRow apr = t.Select("VIEWIDX = 4")[0];
 				Assert.Equal(new object[] { "１ 原稿料・作曲料等", 2, 150000m, 15315m, "" }, new[] { apr["C11"], apr["C12"], apr["C13"], apr["C14"], apr["C21"] });
 				Assert.Equal(15315m, apr["C153"]);
+				// 印刷（4 月分）: 区分は画面のとおり番号と名前、合計額は 3 桁区切りに \ を付けて
+				var drawn = ReportTests.Draw(f.DataManager, "NHOSYU", 4, null);
+				Assert.Equal(new[] { "１ 原稿料・作曲料等" }, ReportTests.Printed(drawn, "NHOSYU_D_1_C11"));
+				Assert.Equal(new[] { "\\15,315" }, ReportTests.Printed(drawn, "NHOSYU_D_1_C153"));
 				// 支払を直すと作り直します
 				Enter(g, "GOTRAN_D_1_C310", 2, "20000");
 				DataRow may = t.Select("VIEWIDX = 5")[0];

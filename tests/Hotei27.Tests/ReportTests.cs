@@ -217,7 +217,7 @@ namespace Hotei27.Tests
 		[Theory]
 		[InlineData("NIPPAN", "NIPPAN1", "NIPPAN_D_1_C11", "2,000", 1)]
 		[InlineData("NNOTOK", "NNOTOK1", "NNOTOK_D_1_C11", "2,000", 0)]
-		[InlineData("NHOSYU", "NHOSYU1", "NHOSYU_D_1_C13", "2000", 1)]
+		[InlineData("NHOSYU", "NHOSYU1", "NHOSYU_D_1_C13", "2,000", 1)]
 		public void PaymentSlipsPrintTheMonthEntered(string id, string table, string field, string expected, int tokurei)
 		{
 			FormMain f = TestEnv.StartMain();
