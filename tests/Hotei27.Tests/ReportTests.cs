@@ -330,6 +330,29 @@ namespace Hotei27.Tests
 		}
 
 		[Fact]
+		public void RetirementCorrectionPrintsThePreviousSlipInvalidFirst()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				DataManager d = f.DataManager;
+				d["KKIHON_T_1_1_7"].I = 1;
+				// 訂正区分「訂正」（1）: 白紙印刷(訂正分)の一覧は今回分と前回分（同じ表示順）の 2 件
+				Add(d, "TAISYK1", 1, "C21", 1, "C30", 2000000, "C130", 1500000);
+				PrintClass p = PrintHotei.Load("TAISYK", d, false);
+				p.SetSelectedItems(new List<bool> { true, true }, new List<int> { 1, 1 }, new List<string> { "", "" });
+				var drawn = Draw(p.DrawClasses);
+				// 前回分（前回提出分の金額）が赤で無効を印字する欄 1 に、今回分が欄 2 に
+				Assert.Equal(new[] { "1,500,000" }, Printed(drawn, "TAISYK_D_1_C30"));
+				Assert.Equal(new[] { "2,000,000" }, Printed(drawn, "TAISYK_D_2_C30"));
+				Assert.Equal(new[] { "無効" }, Printed(drawn, "TAISYK_D_1_C21"));
+				Assert.Equal(Color.Red, drawn["TAISYK_D_1_C21"][0].Color);
+				Assert.Equal(new[] { "訂正分" }, Printed(drawn, "TAISYK_D_2_C21"));
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
 		public void OnePersonPaymentsPreviewListsThePaymentsOfTheRecipient()
 		{
 			FormMain f = TestEnv.StartMain();

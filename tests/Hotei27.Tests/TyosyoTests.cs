@@ -434,8 +434,8 @@ namespace Hotei27.Tests
 				f.MDIFormShow("HOUSYU", "TYOSYO", "支払調書");
 				Application.DoEvents();
 				Table_HOUSYU_0 h = (Table_HOUSYU_0)f.SearchChildForm("HOUSYU_TYOSYO");
-				Enter(h, "HOUSYU_D_1_C107", 0, "now");
-				Enter(h, "HOUSYU_D_1_C207", 0, "before");
+				Enter(h, "HOUSYU_D_1_C107", 0, "TEKIYO-A");
+				Enter(h, "HOUSYU_D_1_C207", 0, "BIKO-B");
 				// 訂正区分「訂正」（1）
 				h.MoveFieldNo("HOUSYU_D_1_C101", 0);
 				((RadioButton)((laRadioGroup)h.Row.Editor).RadioButton[1]).Checked = true;
@@ -455,9 +455,10 @@ namespace Hotei27.Tests
 				Hand.Fendevio.Lambda.Print.PrintClass p = PrintHotei.Load("HOUSYU", f.DataManager, false);
 				p.SetSelectedItems(range.IsSelect, range.ViewIDX, range.TargetTeisei);
 				var drawn = ReportTests.Draw(p.DrawClasses);
-				// 前回分（無効）が赤で無効を印字する欄 1 に、今回分（訂正分）が欄 2 に
-				Assert.Contains("before", ReportTests.Printed(drawn, "HOUSYU_D_1_C107"));
-				Assert.Contains("now", ReportTests.Printed(drawn, "HOUSYU_D_2_C107"));
+				// 前回分（無効）が赤で無効を印字する欄 1 に、今回分（訂正分）が欄 2 に（表に前回の列はなく、摘要は両方とも今回の摘要、備考は備考の欄に）
+				Assert.Equal(new[] { "TEKIYO-A" }, ReportTests.Printed(drawn, "HOUSYU_D_1_C107"));
+				Assert.Equal(new[] { "TEKIYO-A" }, ReportTests.Printed(drawn, "HOUSYU_D_2_C107"));
+				Assert.Equal(new[] { "BIKO-B" }, ReportTests.Printed(drawn, "HOUSYU_D_1_C207"));
 				Assert.Equal(new[] { "無効" }, ReportTests.Printed(drawn, "HOUSYU_D_1_C101"));
 				Assert.Equal(new[] { "訂正分" }, ReportTests.Printed(drawn, "HOUSYU_D_2_C101"));
 			}
