@@ -235,8 +235,18 @@ namespace Hand.Fendevio.Hotei27
 
 			#region JyokenPrint
 
+			/// <summary>選択の項目（提出区分・個人・法人・支払毎入力の集計・集計の単位）の値ごとの、画面の選択肢の名前</summary>
+			private static readonly System.Collections.Generic.Dictionary<string, string[]> SentakuNames = new System.Collections.Generic.Dictionary<string, string[]>
+			{
+				{ "103", new[] { "提出する", "提出しない" } },
+				{ "104", new[] { "個人", "法人" } },
+				{ "105", new[] { "行う", "行わない" } },
+				{ "106", new[] { "区分ごと", "区分及び細目ごと" } },
+			};
+
 			/// <summary>
 			/// 要素３が１０７のとき無効部分の印字を判定
+			/// 要素３が１０３～１０６（選択の項目）は、値を画面の選択肢の名前で印字
 			/// </summary>
 			/// <param name="outrec_"></param>
 			/// <param name="dm_"></param>
@@ -246,6 +256,14 @@ namespace Hand.Fendevio.Hotei27
 				{
 					case "107":
 						this.InjiHantei_Muko( ref outrec_ , dm_ ) ;
+						break;
+					case "103":
+					case "104":
+					case "105":
+					case "106":
+						if (outrec_.FieldName.タグ名 != "HOUSYU") break;
+						outrec_.Text[0] = SentakuNames[outrec_.FieldName.要素３][int.Parse(outrec_.Text[0])];
+						outrec_.IsPrint = true;
 						break;
 				}
 			}

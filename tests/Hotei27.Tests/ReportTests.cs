@@ -158,7 +158,7 @@ namespace Hotei27.Tests
 			finally { f.Dispose(); }
 		}
 
-		/// <summary>源泉徴収票・源泉徴収簿・保険料控除申告書・総括表・支払調書の枠のラベルは項目名（列の記号でない）で、支払調書は支払を受ける者の住所も印字します。</summary>
+		/// <summary>源泉徴収票・源泉徴収簿・保険料控除申告書・総括表・支払調書の枠のラベルは項目名（列の記号でない）で、支払調書は支払を受ける者の住所と、選択の項目を選択肢の名前で印字します。</summary>
 		[Fact]
 		public void PrintedBoxesAreLabelledWithItemNames()
 		{
@@ -168,7 +168,7 @@ namespace Hotei27.Tests
 				DataManager d = f.DataManager;
 				AddSyain(d, 1, "山田太郎", 1000m);
 				Add(d, "KJUKYU1", 1, "C14", "大阪市北区");
-				Add(d, "HOUSYU1", 1, "C114", 500000);
+				Add(d, "HOUSYU1", 1, "C114", 500000, "C105", 1);
 				foreach (string id in new[] { "GENHYO", "KGENBO_2", "SHOKEN", "SOKATU", "HOUSYU" })
 				{
 					foreach (DrawClass dc in new PrintHotei(d).CreateDocument(id, 1, null).DrawClassList)
@@ -179,7 +179,9 @@ namespace Hotei27.Tests
 						}
 					}
 				}
-				Assert.Contains("大阪市北区", Printed(Draw(d, "HOUSYU", 1, null), "KJUKYU_D_5_C14"));
+				var housyu = Draw(d, "HOUSYU", 1, null);
+				Assert.Contains("大阪市北区", Printed(housyu, "KJUKYU_D_5_C14"));
+				Assert.Equal(new[] { "行わない" }, Printed(housyu, "HOUSYU_D_1_C105"));
 			}
 			finally { f.Dispose(); }
 		}
