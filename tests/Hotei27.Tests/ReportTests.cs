@@ -364,8 +364,12 @@ namespace Hotei27.Tests
 				Add(d, "KJUKYU1", 1, "C12", "受給者一");
 				Add(d, "KJUKYU1", 2, "C12", "受給者二");
 				Add(d, "GOTRAN1", 2, "C1", 1);
+				Add(d, "GOTRAN1", 3, "C1", 2, "C309", 150000, "C310", 15315);
 				var drawn = Draw(d, "HITORI", 2, null);
 				Assert.Contains("受給者二", Printed(drawn, "KJUKYU_D_1_C12"));
+				// 支払の合計は見出しの行と受給者の欄（支払額の合計・源泉徴収税額の合計）に
+				Assert.Equal(new[] { "150,000", "150,000" }, Printed(drawn, "GOTRAN_T_1_1_4"));
+				Assert.Equal(new[] { "15,315", "15,315" }, Printed(drawn, "GOTRAN_T_1_1_5"));
 			}
 			finally { f.Dispose(); }
 		}
