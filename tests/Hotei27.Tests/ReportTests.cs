@@ -158,7 +158,7 @@ namespace Hotei27.Tests
 			finally { f.Dispose(); }
 		}
 
-		/// <summary>源泉徴収票・源泉徴収簿・保険料控除申告書・総括表・支払調書の枠のラベルは項目名（列の記号でない）で、支払調書は支払を受ける者の住所も印字します。</summary>
+		/// <summary>源泉徴収票・源泉徴収簿・保険料控除申告書・総括表・支払調書の枠のラベルは項目名（列の記号でない）で、支払調書は支払を受ける者の住所と、選択の項目を選択肢の名前で印字します。</summary>
 		[Fact]
 		public void PrintedBoxesAreLabelledWithItemNames()
 		{
@@ -168,7 +168,7 @@ namespace Hotei27.Tests
 				DataManager d = f.DataManager;
 				AddSyain(d, 1, "山田太郎", 1000m);
 				Add(d, "KJUKYU1", 1, "C14", "大阪市北区");
-				Add(d, "HOUSYU1", 1, "C114", 500000);
+				Add(d, "HOUSYU1", 1, "C114", 500000, "C105", 1);
 				foreach (string id in new[] { "GENHYO", "KGENBO_2", "SHOKEN", "SOKATU", "HOUSYU" })
 				{
 					foreach (DrawClass dc in new PrintHotei(d).CreateDocument(id, 1, null).DrawClassList)
@@ -179,7 +179,9 @@ namespace Hotei27.Tests
 						}
 					}
 				}
-				Assert.Contains("大阪市北区", Printed(Draw(d, "HOUSYU", 1, null), "KJUKYU_D_5_C14"));
+				var housyu = Draw(d, "HOUSYU", 1, null);
+				Assert.Contains("大阪市北区", Printed(housyu, "KJUKYU_D_5_C14"));
+				Assert.Equal(new[] { "行わない" }, Printed(housyu, "HOUSYU_D_1_C105"));
 			}
 			finally { f.Dispose(); }
 		}
@@ -217,7 +219,7 @@ namespace Hotei27.Tests
 		[Theory]
 		[InlineData("NIPPAN", "NIPPAN1", "NIPPAN_D_1_C11", "2,000", 1)]
 		[InlineData("NNOTOK", "NNOTOK1", "NNOTOK_D_1_C11", "2,000", 0)]
-		[InlineData("NHOSYU", "NHOSYU1", "NHOSYU_D_1_C13", "2000", 1)]
+		[InlineData("NHOSYU", "NHOSYU1", "NHOSYU_D_1_C13", "2,000", 1)]
 		public void PaymentSlipsPrintTheMonthEntered(string id, string table, string field, string expected, int tokurei)
 		{
 			FormMain f = TestEnv.StartMain();
@@ -330,6 +332,29 @@ namespace Hotei27.Tests
 		}
 
 		[Fact]
+		public void RetirementCorrectionPrintsThePreviousSlipInvalidFirst()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				DataManager d = f.DataManager;
+				d["KKIHON_T_1_1_7"].I = 1;
+				// 訂正区分「訂正」（1）: 白紙印刷(訂正分)の一覧は今回分と前回分（同じ表示順）の 2 件
+				Add(d, "TAISYK1", 1, "C21", 1, "C30", 2000000, "C130", 1500000);
+				PrintClass p = PrintHotei.Load("TAISYK", d, false);
+				p.SetSelectedItems(new List<bool> { true, true }, new List<int> { 1, 1 }, new List<string> { "", "" });
+				var drawn = Draw(p.DrawClasses);
+				// 前回分（前回提出分の金額）が赤で無効を印字する欄 1 に、今回分が欄 2 に
+				Assert.Equal(new[] { "1,500,000" }, Printed(drawn, "TAISYK_D_1_C30"));
+				Assert.Equal(new[] { "2,000,000" }, Printed(drawn, "TAISYK_D_2_C30"));
+				Assert.Equal(new[] { "無効" }, Printed(drawn, "TAISYK_D_1_C21"));
+				Assert.Equal(Color.Red, drawn["TAISYK_D_1_C21"][0].Color);
+				Assert.Equal(new[] { "訂正分" }, Printed(drawn, "TAISYK_D_2_C21"));
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
 		public void OnePersonPaymentsPreviewListsThePaymentsOfTheRecipient()
 		{
 			FormMain f = TestEnv.StartMain();
@@ -339,8 +364,12 @@ namespace Hotei27.Tests
 				Add(d, "KJUKYU1", 1, "C12", "受給者一");
 				Add(d, "KJUKYU1", 2, "C12", "受給者二");
 				Add(d, "GOTRAN1", 2, "C1", 1);
+				Add(d, "GOTRAN1", 3, "C1", 2, "C309", 150000, "C310", 15315);
 				var drawn = Draw(d, "HITORI", 2, null);
 				Assert.Contains("受給者二", Printed(drawn, "KJUKYU_D_1_C12"));
+				// 支払の合計は見出しの行と受給者の欄（支払額の合計・源泉徴収税額の合計）に
+				Assert.Equal(new[] { "150,000", "150,000" }, Printed(drawn, "GOTRAN_T_1_1_4"));
+				Assert.Equal(new[] { "15,315", "15,315" }, Printed(drawn, "GOTRAN_T_1_1_5"));
 			}
 			finally { f.Dispose(); }
 		}
