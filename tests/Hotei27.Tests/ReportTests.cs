@@ -329,6 +329,32 @@ namespace Hotei27.Tests
 			finally { f.Dispose(); }
 		}
 
+		/// <summary>支払調書・退職所得の源泉徴収票・保険料控除申告書は支払者の住所・氏名又は名称・法人番号を（白紙の欄には印字せず）、合計表は法人番号も印字します。</summary>
+		[Fact]
+		public void SlipsPrintThePayer()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				DataManager d = f.DataManager;
+				d["X_TYOSYUGIMUSYANM"].S = "株式会社支払";
+				d["X_TYOSYUGIMUSYAADR"].S = "東京都千代田区1-1";
+				d["KKIHON_T_3_1_1"].S = "1234567890123";
+				AddSyain(d, 1, "山田太郎", 1000m);
+				foreach (string t in new[] { "TAISYK1", "SIYORY1", "YZRIUK1", "ASSENN1", "HIKYJU1", "HAITOU1" }) Add(d, t, 1);
+				foreach (string id in new[] { "TAISYK", "TAISYK_2", "SIYORY", "YZRIUK", "ASSENN", "HIKYJU", "HAITOU", "SHOKEN", "GHOTEI" })
+				{
+					var drawn = Draw(d, id, -1, new[] { true });
+					// 1 件は 1 枚目の欄だけ（TAISYK_2 は 1 人の 4 枚）
+					int copies = id == "TAISYK_2" ? 4 : 1;
+					Assert.True(Enumerable.Repeat("株式会社支払", copies).SequenceEqual(Printed(drawn, "X_TYOSYUGIMUSYANM")), id);
+					Assert.True(Enumerable.Repeat("東京都千代田区1-1", copies).SequenceEqual(Printed(drawn, "X_TYOSYUGIMUSYAADR")), id);
+					Assert.True(Enumerable.Repeat("1234567890123", copies).SequenceEqual(Printed(drawn, "KKIHON_T_3_1_1")), id);
+				}
+			}
+			finally { f.Dispose(); }
+		}
+
 		[Fact]
 		public void OnePersonPaymentsPreviewListsThePaymentsOfTheRecipient()
 		{

@@ -205,7 +205,7 @@ namespace Hand.Fendevio.Lambda.Print
 		{
 		}
 
-		/// <summary>DataRows の slot_ 番目（0 から）の欄を丸ごと印字しないか（枠とラベルも描きません）。</summary>
+		/// <summary>DataRows の slot_ 番目（0 から）の欄を丸ごと印字しないか（枠とラベルも描きません。その欄の枠 BLOCK_(slot_ + 1) の後ろの単一項目も同じです）。</summary>
 		protected virtual bool IsSlotHidden(int slot_)
 		{
 			return false;
@@ -229,13 +229,19 @@ namespace Hand.Fendevio.Lambda.Print
 				g.TranslateTransform(Margin.X, Margin.Y);
 				g.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
 				int baseRecNo = onDataRowNo != null ? onDataRowNo() - 1 : 0;
+				// 単一項目（支払者など）は、前の枠 BLOCK_n の欄（n - 1）の項目として、欄を描かないときは描かない
+				int block = -1;
 				foreach (string line in DrawItems.ToArray())
 				{
 					OutRecClass layout = OutRecClass.Parse(line);
 					if (layout == null) continue;
+					string name = layout.FieldName.ToString();
+					int n;
+					if (layout.Code == DrawCode.Box && name.StartsWith("BLOCK_") && int.TryParse(name.Substring(6), out n)) block = n - 1;
 					if (layout.Page != 0 && layout.Page != CurPageNo) continue;
 					if (TargetFlags != 0 && (layout.Target.Bits & TargetFlags) == 0) continue;
 					if (layout.FieldName.IsRecord && IsSlotHidden(layout.FieldName.Slot)) continue;
+					if (layout.FieldName.IsItem && IsSlotHidden(block)) continue;
 					for (int l = 0; l < layout.Rows; l++)
 					{
 						OutRecClass outrec = l == 0 ? layout : OutRecClass.Parse(line);
