@@ -179,6 +179,19 @@ namespace Hand.Fendevio.Hotei27
 
 		#endregion
 
+		#region 年月日
+
+		/// <summary>
+		/// 6 桁の数字で入力した年月日（平成の年・月・日、例 270201）を「平成27年02月01日」にして返します（支払毎の明細の支払年月日と同じ書き方）。ほかの書き方はそのままです。
+		/// </summary>
+		public static string ToHeiseiDate(string ymd_)
+		{
+			string s = (ymd_ ?? string.Empty).Trim();
+			return Regex.IsMatch(s, "^[0-9]{6}$") ? "平成" + s.Substring(0, 2) + "年" + s.Substring(2, 2) + "月" + s.Substring(4, 2) + "日" : ymd_;
+		}
+
+		#endregion
+
 		#region 摘要
 
 		/// <summary>

@@ -184,6 +184,11 @@ namespace Hand.Fendevio.Hotei27
 					InjiHantei_Muko(ref outrec_, dm_);
 				}
 
+				// 契約年月日・支払年月日
+				if (outrec_.FieldName.要素３ == "41" || outrec_.FieldName.要素３ == "51")
+				{
+					outrec_.Text[0] = HoteiUtility.ToHeiseiDate(outrec_.Text[0]);
+				}
 					
 
 				// 控え用の制御追加

@@ -230,6 +230,13 @@ namespace Hand.Fendevio.Hotei27
 				{
 					this.InjiHantei_Muko( ref outrec_ , dm_ ) ;
 				}
+				else if (outrec_.FieldName.要素３ == "19")
+				{
+					// 異動区分は画面の選択肢の名前で印字します（0 異動なし、1 訂正、2 追加、3 無効）
+					string[] idou = { "異動なし", "訂正", "追加", "無効" };
+					int k;
+					if (int.TryParse(outrec_.Text[0], out k) && k >= 0 && k < idou.Length) outrec_.Text[0] = idou[k];
+				}
 			}
 
 			#endregion

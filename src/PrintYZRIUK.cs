@@ -150,6 +150,11 @@ namespace Hand.Fendevio.Hotei27
                     case "19":
                         InjiHantei_Muko(ref outrec_, dm_);
                         break;
+                    // 契約年月日・支払年月日
+                    case "41":
+                    case "61":
+                        outrec_.Text[0] = HoteiUtility.ToHeiseiDate(outrec_.Text[0]);
+                        break;
                 }
             }
           

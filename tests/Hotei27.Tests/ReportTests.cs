@@ -355,6 +355,30 @@ namespace Hotei27.Tests
 			finally { f.Dispose(); }
 		}
 
+		/// <summary>訂正分の配当の異動区分は画面の選択肢の名前で、譲受け・あっせんの年月日（270201）は日付で印字します。</summary>
+		[Fact]
+		public void SlipsPrintNamesAndDatesInsteadOfCodes()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				DataManager d = f.DataManager;
+				d["KKIHON_T_1_1_7"].I = 1;
+				Add(d, "HAITOU1", 1, "C19", 1);
+				Add(d, "HAITOU1", 2, "C19", 2);
+				PrintClass p = PrintHotei.Load("HAITOU", d, false);
+				p.SetSelectedItems(new List<bool> { true, true }, new List<int> { 1, 2 }, new List<string> { "訂正", "追加" });
+				var drawn = Draw(p.DrawClasses);
+				Assert.Equal(new[] { "訂正" }, Printed(drawn, "HAITOU_D_1_C19"));
+				Assert.Equal(new[] { "追加" }, Printed(drawn, "HAITOU_D_2_C19"));
+				Add(d, "YZRIUK1", 1, "C41", "270201", "C61", "270315");
+				Add(d, "ASSENN1", 1, "C41", "270201", "C51", "270315");
+				Assert.Equal(new[] { "平成27年03月15日" }, Printed(Draw(d, "YZRIUK", -1, new[] { true }), "YZRIUK_D_1_C61"));
+				Assert.Equal(new[] { "平成27年02月01日" }, Printed(Draw(d, "ASSENN", -1, new[] { true }), "ASSENN_D_1_C41"));
+			}
+			finally { f.Dispose(); }
+		}
+
 		[Fact]
 		public void OnePersonPaymentsPreviewListsThePaymentsOfTheRecipient()
 		{
