@@ -342,10 +342,10 @@ namespace Hotei27.Tests
 				d["KKIHON_T_3_1_1"].S = "1234567890123";
 				AddSyain(d, 1, "山田太郎", 1000m);
 				foreach (string t in new[] { "TAISYK1", "SIYORY1", "YZRIUK1", "ASSENN1", "HIKYJU1", "HAITOU1" }) Add(d, t, 1);
-				foreach (string id in new[] { "TAISYK", "TAISYK_2", "SIYORY", "YZRIUK", "ASSENN", "HIKYJU", "HAITOU", "SHOKEN", "GHOTEI" })
+				foreach (string id in new[] { "TAISYK", "TAISYK_2", "TAISYK_3", "SIYORY", "YZRIUK", "ASSENN", "HIKYJU", "HAITOU", "SHOKEN", "GHOTEI" })
 				{
 					var drawn = Draw(d, id, -1, new[] { true });
-					// 1 件は 1 枚目の欄だけ（TAISYK_2 は 1 人の 4 枚）
+					// 1 件は 1 枚目の欄だけ（TAISYK_2 は 1 人の 4 枚、TAISYK_3 の空の欄は値のない枠だけ）
 					int copies = id == "TAISYK_2" ? 4 : 1;
 					Assert.True(Enumerable.Repeat("株式会社支払", copies).SequenceEqual(Printed(drawn, "X_TYOSYUGIMUSYANM")), id);
 					Assert.True(Enumerable.Repeat("東京都千代田区1-1", copies).SequenceEqual(Printed(drawn, "X_TYOSYUGIMUSYAADR")), id);
