@@ -331,6 +331,56 @@ namespace Hotei27.Tests
 			finally { f.Dispose(); }
 		}
 
+		/// <summary>支払調書・退職所得の源泉徴収票・保険料控除申告書は支払者の住所・氏名又は名称・法人番号を（白紙の欄には印字せず）、合計表は法人番号も印字します。</summary>
+		[Fact]
+		public void SlipsPrintThePayer()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				DataManager d = f.DataManager;
+				d["X_TYOSYUGIMUSYANM"].S = "株式会社支払";
+				d["X_TYOSYUGIMUSYAADR"].S = "東京都千代田区1-1";
+				d["KKIHON_T_3_1_1"].S = "1234567890123";
+				AddSyain(d, 1, "山田太郎", 1000m);
+				foreach (string t in new[] { "TAISYK1", "SIYORY1", "YZRIUK1", "ASSENN1", "HIKYJU1", "HAITOU1" }) Add(d, t, 1);
+				foreach (string id in new[] { "TAISYK", "TAISYK_2", "TAISYK_3", "SIYORY", "YZRIUK", "ASSENN", "HIKYJU", "HAITOU", "SHOKEN", "GHOTEI" })
+				{
+					var drawn = Draw(d, id, -1, new[] { true });
+					// 1 件は 1 枚目の欄だけ（TAISYK_2 は 1 人の 4 枚、TAISYK_3 の空の欄は値のない枠だけ）
+					int copies = id == "TAISYK_2" ? 4 : 1;
+					Assert.True(Enumerable.Repeat("株式会社支払", copies).SequenceEqual(Printed(drawn, "X_TYOSYUGIMUSYANM")), id);
+					Assert.True(Enumerable.Repeat("東京都千代田区1-1", copies).SequenceEqual(Printed(drawn, "X_TYOSYUGIMUSYAADR")), id);
+					Assert.True(Enumerable.Repeat("1234567890123", copies).SequenceEqual(Printed(drawn, "KKIHON_T_3_1_1")), id);
+				}
+			}
+			finally { f.Dispose(); }
+		}
+
+		/// <summary>訂正分の配当の異動区分は画面の選択肢の名前で、譲受け・あっせんの年月日（270201）は日付で印字します。</summary>
+		[Fact]
+		public void SlipsPrintNamesAndDatesInsteadOfCodes()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				DataManager d = f.DataManager;
+				d["KKIHON_T_1_1_7"].I = 1;
+				Add(d, "HAITOU1", 1, "C19", 1);
+				Add(d, "HAITOU1", 2, "C19", 2);
+				PrintClass p = PrintHotei.Load("HAITOU", d, false);
+				p.SetSelectedItems(new List<bool> { true, true }, new List<int> { 1, 2 }, new List<string> { "訂正", "追加" });
+				var drawn = Draw(p.DrawClasses);
+				Assert.Equal(new[] { "訂正" }, Printed(drawn, "HAITOU_D_1_C19"));
+				Assert.Equal(new[] { "追加" }, Printed(drawn, "HAITOU_D_2_C19"));
+				Add(d, "YZRIUK1", 1, "C41", "270201", "C61", "270315");
+				Add(d, "ASSENN1", 1, "C41", "270201", "C51", "270315");
+				Assert.Equal(new[] { "平成27年03月15日" }, Printed(Draw(d, "YZRIUK", -1, new[] { true }), "YZRIUK_D_1_C61"));
+				Assert.Equal(new[] { "平成27年02月01日" }, Printed(Draw(d, "ASSENN", -1, new[] { true }), "ASSENN_D_1_C41"));
+			}
+			finally { f.Dispose(); }
+		}
+
 		[Fact]
 		public void RetirementCorrectionPrintsThePreviousSlipInvalidFirst()
 		{
