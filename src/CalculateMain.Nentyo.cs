@@ -93,20 +93,25 @@ namespace Hand.Fendevio.Hotei27
 		{
 			DataRow[] rows = D.T.Tables["KOBETU1"].Select("");
 			// 社員ごとに、控除後の金額（C191～C203、C205～C209）= 総支給金額 - 社会保険料等、
-			// 給料・手当等と賞与等の計（総支給金額 C154 / C160、算出税額 C244 / C250）を求めます
+			// 給料・手当等と賞与等の計（総支給金額 C154 / C160、社会保険料等 C174 / C180、控除後の金額 C204 / C210、算出税額 C244 / C250）を求めます
 			foreach (DataRow r in rows)
 			{
-				decimal kyuyo = 0, syoyo = 0, kyuyoZei = 0, syoyoZei = 0;
+				decimal kyuyo = 0, syoyo = 0, kyuyoZei = 0, syoyoZei = 0, kyuyoSyaho = 0, syoyoSyaho = 0;
 				for (int tuki = 1; tuki <= 18; tuki++)
 				{
 					int n = tuki - 1 + (tuki > 13 ? 1 : 0);
 					decimal sikyu = Convert.ToDecimal(r["C" + (141 + n)]);
 					decimal zei = Convert.ToDecimal(r["C" + (231 + n)]);
-					SetIfChanged(r, "C" + (191 + n), sikyu - Convert.ToDecimal(r["C" + (161 + n)]));
-					if (tuki <= 13) { kyuyo += sikyu; kyuyoZei += zei; } else { syoyo += sikyu; syoyoZei += zei; }
+					decimal syaho = Convert.ToDecimal(r["C" + (161 + n)]);
+					SetIfChanged(r, "C" + (191 + n), sikyu - syaho);
+					if (tuki <= 13) { kyuyo += sikyu; kyuyoZei += zei; kyuyoSyaho += syaho; } else { syoyo += sikyu; syoyoZei += zei; syoyoSyaho += syaho; }
 				}
 				SetIfChanged(r, "C154", kyuyo);
 				SetIfChanged(r, "C160", syoyo);
+				SetIfChanged(r, "C174", kyuyoSyaho);
+				SetIfChanged(r, "C180", syoyoSyaho);
+				SetIfChanged(r, "C204", kyuyo - kyuyoSyaho);
+				SetIfChanged(r, "C210", syoyo - syoyoSyaho);
 				SetIfChanged(r, "C244", kyuyoZei);
 				SetIfChanged(r, "C250", syoyoZei);
 			}

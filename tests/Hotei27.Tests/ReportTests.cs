@@ -158,6 +158,47 @@ namespace Hotei27.Tests
 			finally { f.Dispose(); }
 		}
 
+		/// <summary>源泉徴収簿の枠の値は、枠のラベルの下に印字します（ラベルだけと値だけを描いて、枠ごとにラベルの下端と値の上端を比べます）。</summary>
+		[Theory]
+		[InlineData("KGENBO_2")]
+		public void BoxValuesPrintBelowTheirLabels(string id)
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				for (int i = 1; i <= 4; i++) AddSyain(f.DataManager, i, "山田太郎", 1000m);
+				DrawClass dc = new PrintHotei(f.DataManager).CreateDocument(id, -1, new[] { true, true, true, true }).DrawClassList.Cast<DrawClass>().First();
+				bool values = false;
+				dc.onJudgeJyoken += (ref OutRecClass o, DataManager d, int r) => { if (o.Frame && o.Code == DrawCode.Field) { o.Text = new[] { "山田 8,888,888" }; o.IsPrint = values; } };
+				List<OutRecClass> boxes = dc.DrawItems.Select(OutRecClass.Parse).Where(o => o != null && o.Code == DrawCode.Field && o.Frame && o.Label != "").ToList();
+				// 1mm を 10 点に描き、ラベル（灰色）と値（黒）の点を数える（枠の線はもっと薄い）
+				Func<Bitmap> page = () =>
+				{
+					Bitmap b = new Bitmap((int)(dc.PaperSizeMM.Width * 10), (int)(dc.PaperSizeMM.Height * 10));
+					b.SetResolution(254, 254);
+					using (Graphics g = Graphics.FromImage(b)) { g.Clear(Color.White); dc.Draw(g); }
+					return b;
+				};
+				using (Bitmap labels = page())
+				{
+					// 値だけ：ラベル（10 列目）を消したレイアウトで描く
+					values = true;
+					for (int i = 0; i < dc.DrawItems.Count; i++) { string[] c = dc.DrawItems[i].Split('\t'); if (c.Length > 9) { c[9] = ""; dc.DrawItems[i] = string.Join("\t", c); } }
+					using (Bitmap text = page())
+					{
+						foreach (OutRecClass o in boxes)
+						{
+							Func<Bitmap, IEnumerable<int>> rows = b => Enumerable.Range((int)(o.Range.Y * 10), (int)(o.Range.Height * 10))
+								.Where(y => Enumerable.Range((int)(o.Range.X * 10), (int)(o.Range.Width * 10)).Any(x => b.GetPixel(x, y).GetBrightness() < 0.5f));
+							int[] v = rows(text).ToArray();
+							if (v.Length > 0) Assert.True(rows(labels).Max() < v.Min(), id + " " + o.FieldName + " " + o.Label);
+						}
+					}
+				}
+			}
+			finally { f.Dispose(); }
+		}
+
 		/// <summary>源泉徴収票・源泉徴収簿・保険料控除申告書・総括表・支払調書の枠のラベルは項目名（列の記号でない）で、支払調書は支払を受ける者の住所も印字します。</summary>
 		[Fact]
 		public void PrintedBoxesAreLabelledWithItemNames()
