@@ -30,13 +30,13 @@ namespace Hand.Fendevio.Hotei27
 				string where = "VIEWIDX = " + Convert.ToString(syain["C1"]);
 				DataRow k1 = First("KOBETU1", where), k2 = First("KOBETU2", where), k5 = First("KOBETU5", where);
 				if (k1 == null || k2 == null || k5 == null) continue;
-				CalcNentyo(k1, k2, First("KOBETU3", where), First("KOBETU4", where), k5);
+				decimal syaho = CalcNentyo(k1, k2, First("KOBETU3", where), First("KOBETU4", where), k5);
 				DataRow k6 = First("KOBETU6", where);
 				if (k6 == null) continue;
 				bool isRendo = Convert.ToInt32(k6["C1053"]) == 0;
-				if (isRendo) RendoGENHYO(k2, k5, k6);
+				if (isRendo) RendoGENHYO(k2, k5, k6, syaho);
 				// 連動するときの金額は入力できません
-				foreach (string col in new string[] { "A_C1066", "A_C1067", "A_C1068", "A_C1070" })
+				foreach (string col in new string[] { "A_C1066", "A_C1067", "A_C1068", "A_C1070", "A_C1086", "A_C1087" })
 				{
 					if (Convert.ToByte(k6[col]) != (isRendo ? 1 : 0)) k6[col] = (byte)(isRendo ? 1 : 0);
 				}
@@ -50,8 +50,8 @@ namespace Hand.Fendevio.Hotei27
 			return rows.Length == 0 ? null : rows[0];
 		}
 
-		/// <summary>1 人の年末調整です。</summary>
-		private void CalcNentyo(DataRow k1, DataRow k2, DataRow k3, DataRow k4, DataRow k5)
+		/// <summary>1 人の年末調整です。社会保険料等の金額（小規模企業共済等掛金を含む。年末調整をしない社員は 0）を返します。</summary>
+		private decimal CalcNentyo(DataRow k1, DataRow k2, DataRow k3, DataRow k4, DataRow k5)
 		{
 			Func<DataRow, string, decimal> c = (r, col) => r == null || r[col] == DBNull.Value ? 0m : Convert.ToDecimal(r[col]);
 			// 給料・手当等の計（C154）と賞与等の計（C160）、前職分（C326 支払金額、C327 徴収税額、C328 社会保険料等）
@@ -60,7 +60,7 @@ namespace Hand.Fendevio.Hotei27
 			SetIfChanged(k5, "C1005", kyuyo);
 			SetIfChanged(k5, "C1006", zei);
 
-			decimal kojogo = 0, seimeiKojo = 0, kojo = 0, kazei = 0, sansyutu = 0, nencho = 0, nenzei = 0;
+			decimal kojogo = 0, seimeiKojo = 0, kojo = 0, kazei = 0, sansyutu = 0, nencho = 0, nenzei = 0, syahoKojo = 0;
 			bool isNentyo = Convert.ToInt32(k2["C401"]) == 0 && kyuyo <= NentyoJogen;
 			if (isNentyo)
 			{
@@ -84,7 +84,8 @@ namespace Hand.Fendevio.Hotei27
 				// 地震保険料（C1455、保険料控除等は C753）と旧長期損害保険料（C1456、保険料控除等は C768）
 				decimal jisin = isSinkokusyo ? c(k4, "C1455") : c(k3, "C753"), kyucyoki = isSinkokusyo ? c(k4, "C1456") : c(k3, "C768");
 				decimal jisinKojo = Math.Min(50000m, Math.Min(50000m, jisin) + KyucyokiKojo(kyucyoki));
-				kojo = syaho + syokibo + seimeiKojo + jisinKojo + JintekiKojo(k2, kojogo);
+				syahoKojo = syaho + syokibo;
+				kojo = syahoKojo + seimeiKojo + jisinKojo + JintekiKojo(k2, kojogo);
 				kazei = Math.Max(0, Math.Floor((kojogo - kojo) / 1000m) * 1000m);
 				sansyutu = Zeigaku(kazei);
 				nencho = Math.Max(0, sansyutu - c(k2, "C637"));
@@ -97,19 +98,22 @@ namespace Hand.Fendevio.Hotei27
 			SetIfChanged(k5, "C1044", sansyutu);
 			SetIfChanged(k5, "C1023", nenzei);
 			SetIfChanged(k5, "C1024", isNentyo ? nenzei - zei : 0);
+			return syahoKojo;
 		}
 
 		/// <summary>
 		/// 源泉徴収票（KOBETU6）の金額：C1066 支払金額、C1068 給与所得控除後の金額、C1067 所得控除の額の合計額、
-		/// C1070 源泉徴収税額（年末調整をした社員は年調年税額、しない社員は徴収税額）。
+		/// C1070 源泉徴収税額（年末調整をした社員は年調年税額、しない社員は徴収税額）、C1086 社会保険料等の金額（syaho_）、C1087 生命保険料の控除額。
 		/// </summary>
-		private static void RendoGENHYO(DataRow k2, DataRow k5, DataRow k6)
+		private static void RendoGENHYO(DataRow k2, DataRow k5, DataRow k6, decimal syaho_)
 		{
 			bool isNentyo = Convert.ToInt32(k2["C401"]) == 0 && Convert.ToDecimal(k5["C1005"]) <= NentyoJogen;
 			SetIfChanged(k6, "C1066", Convert.ToDecimal(k5["C1005"]));
 			SetIfChanged(k6, "C1068", Convert.ToDecimal(k5["C1007"]));
 			SetIfChanged(k6, "C1067", Convert.ToDecimal(k5["C1017"]));
 			SetIfChanged(k6, "C1070", Convert.ToDecimal(k5[isNentyo ? "C1023" : "C1006"]));
+			SetIfChanged(k6, "C1086", syaho_);
+			SetIfChanged(k6, "C1087", Convert.ToDecimal(k5["C1009"]));
 		}
 
 		/// <summary>給与所得控除後の給与等の金額（所得税法別表第五、平成27年分）です。</summary>

@@ -431,6 +431,14 @@ namespace Hand.Fendevio.Hotei27
             /// </summary>
             private new void JyokenPrint( ref OutRecClass outrec_, DataManager dm_, int recno_ )
             {
+                // 支払者の項目の個別判定要素は、その欄の受給者（KSYAIN1）の DataRows の番号です。受給者のいない欄には印字しません。
+                int slot;
+                if ( int.TryParse( outrec_.Jyoken.個別判定要素, out slot ) && ( this.DataRows[slot] == null || this.DataRows[slot].Length == 0 ) )
+                {
+                    outrec_.IsPrint = false;
+                    return;
+                }
+
                 if ( outrec_.Jyoken.個別判定要素 == "市区町村二人目" )
                 {
                     // In the two-per-sheet layout, DataRows[2] is the second person's KSYAIN1

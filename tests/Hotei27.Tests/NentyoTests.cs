@@ -409,12 +409,15 @@ namespace Hotei27.Tests
 				EnterLedger(k, 0, 300000, 45000, 5000, 0, 0, 0);
 				Type_(k, "KOBETU_D_4_C801", "100000");
 				// 源泉徴収簿の生命保険料の控除額と給料・手当等 計 の社会保険料等・控除後の金額（4 か月分）、
-				// 源泉徴収票の給与所得控除後の金額（1,200,000 - 650,000）、保険料控除申告書の一般の生命保険料（新）
+				// 源泉徴収票の給与所得控除後の金額（1,200,000 - 650,000）・社会保険料等の金額・生命保険料の控除額、保険料控除申告書の一般の生命保険料（新）
 				var kgenbo = ReportTests.Draw(f.DataManager, "KGENBO_2", -1, new[] { true });
 				Assert.Contains("40,000", ReportTests.Printed(kgenbo, "PRINT_KINGAKU4"));
 				Assert.Contains("180,000", ReportTests.Printed(kgenbo, "KOBETU_D_4_C174"));
 				Assert.Contains("1,020,000", ReportTests.Printed(kgenbo, "KOBETU_D_4_C204"));
-				Assert.Contains("550,000", ReportTests.Printed(ReportTests.Draw(f.DataManager, "GENHYO_1", -1, new[] { true }), "KOBETU_D_2_C1068"));
+				var genhyo = ReportTests.Draw(f.DataManager, "GENHYO_1", -1, new[] { true });
+				Assert.Contains("550,000", ReportTests.Printed(genhyo, "KOBETU_D_2_C1068"));
+				Assert.Contains("180,000", ReportTests.Printed(genhyo, "KOBETU_D_2_C1086"));
+				Assert.Contains("40,000", ReportTests.Printed(genhyo, "KOBETU_D_2_C1087"));
 				Assert.Contains("100,000", ReportTests.Printed(ReportTests.Draw(f.DataManager, "SHOKEN", -1, new[] { true }), "KOBETU_D_2_C801"));
 			}
 			finally { f.Dispose(); }

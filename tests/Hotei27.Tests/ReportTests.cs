@@ -128,6 +128,12 @@ namespace Hotei27.Tests
 				Assert.Equal(2, doc.DrawClassList.Count);
 				var drawn = Draw(doc.DrawClassList.Cast<DrawClass>().Skip(1));
 				Assert.Equal(new[] { "社員5" }, Printed(drawn, "KSYAIN_D_1_C14"));
+				// 1 枚目の欄は上から 1～4 人目（空きの欄をはさまない）
+				Dictionary<string, float> top = new Dictionary<string, float>();
+				DrawClass first = doc.DrawClassList.Cast<DrawClass>().First();
+				first.onJudgeJyoken += (ref OutRecClass o, DataManager d, int r) => { if (o.FieldName.要素３ == "14" && o.IsPrint) top[o.Text[0]] = o.Range.Y; };
+				Draw(new[] { first });
+				Assert.Equal(new[] { "社員1", "社員2", "社員3", "社員4" }, top.OrderBy(x => x.Value).Select(x => x.Key).ToArray());
 				// 決定通知書（GENHYO_5）は 1 人ずつ 2 枚目（GENHYO_6）と組にする
 				doc = new PrintHotei(f.DataManager).CreateDocument("GENHYO_5", -1, new[] { true, false, true });
 				Assert.Equal(new[] { "GENHYO_5", "GENHYO_6", "GENHYO_5", "GENHYO_6" }, doc.DrawClassList.Cast<DrawClass>().Select(x => x.ID).ToArray());
@@ -144,7 +150,7 @@ namespace Hotei27.Tests
 				DataManager d = f.DataManager;
 				AddSyain(d, 1, "山田太郎", 0m);
 				AddSyain(d, 2, "鈴木花子", 5000m);
-				// 源泉徴収税額が 0 の人の差引徴収税額（C1070）は空欄、税額のある人は 0 を印字する
+				// 支払金額が 0 の人の源泉徴収税額（C1070）は空欄、支払金額のある人は 0 を印字する
 				Assert.Empty(Printed(Draw(d, "GENHYO", 1, null), "KOBETU_D_2_C1070"));
 				Assert.Equal(new[] { "0" }, Printed(Draw(d, "GENHYO", 2, null), "KOBETU_D_2_C1070"));
 				// 区分（C1050）の「無　効」は訂正分のデータ（KKIHON_T_1_1_7 = 1）でだけ「無効」と赤で印字する
@@ -158,9 +164,43 @@ namespace Hotei27.Tests
 			finally { f.Dispose(); }
 		}
 
-		/// <summary>源泉徴収簿の枠の値は、枠のラベルの下に印字します（ラベルだけと値だけを描いて、枠ごとにラベルの下端と値の上端を比べます）。</summary>
+		/// <summary>源泉徴収票（4 人で 1 枚）と給与支払報告書は社員の欄ごとに支払者を印字し（社員のいない欄には印字しない）、ラベルのない項目（年分の翌年など）は印字しません。</summary>
+		[Theory]
+		[InlineData("GENHYO_1")]
+		[InlineData("GENHYO")]
+		public void GenhyoPrintsThePayerOnEachSlipAndNothingUnlabelled(string id)
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				DataManager d = f.DataManager;
+				d["X_TYOSYUGIMUSYAADR"].S = "千代田区1-1";
+				d["X_TYOSYUGIMUSYANM"].S = "東京商事";
+				d["KKIHON_T_3_1_1"].S = "1234567890123";
+				AddSyain(d, 1, "山田太郎", 1000m);
+				AddSyain(d, 2, "鈴木花子", 2000m);
+				List<string> unlabelled = new List<string>();
+				HandDocument doc = new PrintHotei(d).CreateDocument(id, -1, new[] { true, true });
+				foreach (DrawClass dc in doc.DrawClassList)
+				{
+					dc.onJudgeJyoken += (ref OutRecClass o, DataManager m, int r) =>
+					{
+						if (o.IsPrint && o.Code == DrawCode.Field && (!o.Frame || o.Label == "") && string.Join("", o.Text).Trim() != "") unlabelled.Add(o.FieldName + " " + string.Join(" ", o.Text));
+					};
+				}
+				var drawn = Draw(doc.DrawClassList.Cast<DrawClass>());
+				Assert.Empty(unlabelled);
+				Assert.Equal(new[] { "千代田区1-1", "千代田区1-1" }, Printed(drawn, "X_TYOSYUGIMUSYAADR"));
+				Assert.Equal(new[] { "東京商事", "東京商事" }, Printed(drawn, "X_TYOSYUGIMUSYANM"));
+				Assert.Equal(new[] { "1234567890123", "1234567890123" }, Printed(drawn, "KKIHON_T_3_1_1"));
+			}
+			finally { f.Dispose(); }
+		}
+
+		/// <summary>源泉徴収簿と源泉徴収票の枠の値は、枠のラベルの下に印字します（ラベルだけと値だけを描いて、枠ごとにラベルの下端と値の上端を比べます）。</summary>
 		[Theory]
 		[InlineData("KGENBO_2")]
+		[InlineData("GENHYO_1")]
 		public void BoxValuesPrintBelowTheirLabels(string id)
 		{
 			FormMain f = TestEnv.StartMain();
@@ -217,6 +257,8 @@ namespace Hotei27.Tests
 						foreach (OutRecClass o in dc.DrawItems.Select(OutRecClass.Parse).Where(o => o != null && o.Code == DrawCode.Field))
 						{
 							Assert.False(System.Text.RegularExpressions.Regex.IsMatch(o.Label, "^[A-Za-z0-9_]+$"), id + " " + o.FieldName + " " + o.Label);
+							// 個別入力の 源泉徴収票 のタブと同じ項目名
+							if (o.FieldName.要素３ == "1070") Assert.Equal("源泉徴収税額", o.Label);
 						}
 					}
 				}
