@@ -192,6 +192,23 @@ namespace Hand.Fendevio.Hotei27
 
 		#endregion
 
+		#region 選択の項目
+
+		/// <summary>
+		/// 選択の項目の値（画面の選択肢の位置 0, 1, ...）を、画面のその選択肢の名前 names_ で印字します（0 の選択肢も印字します。
+		/// 画面と同じく、空の値は 0 の選択肢です）。名前が null の値（異動区分の「異動なし」など）とほかの値はそのままです。
+		/// </summary>
+		public static void PrintSentakuName(ref OutRecClass outrec_, params string[] names_)
+		{
+			int k;
+			int.TryParse(outrec_.Text[0], out k);
+			if (k < 0 || k >= names_.Length || names_[k] == null) return;
+			outrec_.Text[0] = names_[k];
+			outrec_.IsPrint = true;
+		}
+
+		#endregion
+
 		#region 摘要
 
 		/// <summary>

@@ -191,13 +191,23 @@ namespace Hand.Fendevio.Hotei27
 				}
 					
 
+				// 電子提出区分・提出区分は画面の選択肢の名前で印字
+				if (outrec_.FieldName.ToString() == "KKIHON_T_1_1_7")
+				{
+					HoteiUtility.PrintSentakuName(ref outrec_, "新規分", "訂正分");
+				}
+				if (outrec_.FieldName.要素３ == "16")
+				{
+					HoteiUtility.PrintSentakuName(ref outrec_, "提出する", "提出しない");
+				}
+
 				// 控え用の制御追加
 				if (outrec_.FieldName.要素３ == "17")
 				{
-					// 訂正印ありで訂正チェックONの場合に印字
-					if (dm_[(object)"KKIHON_T_1_1_7"].I != 0 && outrec_.Text[0] == "1")
+					// 訂正印ありで訂正チェックONの場合に印字（前回提出分は無効）
+					if (dm_[(object)"KKIHON_T_1_1_7"].I != 0 && (outrec_.Text[0] == "1" || outrec_.Text[0] == "3"))
 					{
-						outrec_.Text[0] = "訂正分";
+						outrec_.Text[0] = outrec_.Text[0] == "1" ? "訂正分" : "無効";
 					}
 					else
 					{

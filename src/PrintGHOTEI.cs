@@ -27,8 +27,22 @@ namespace Hand.Fendevio.Hotei27
 			: base(id_, dm_)
 		{
 			COMMONGOKEIH draw = new COMMONGOKEIH(id_, "HoteiPrn27.dll", dm_);
+			draw.onJudgeJyoken += SentakuName;
 			this.drawClasses.Add(draw);
 			this.DocumentName = draw.DocumentName;
+		}
+
+		#endregion
+
+		#region 選択の項目
+
+		/// <summary>調書の提出の要否（GHOTEI_T_タブ_9_2）と前年の提出の有無（_9_3）を、画面の選択肢の名前で印字します。</summary>
+		private static void SentakuName(ref OutRecClass outrec_, DataManager dm_, int recno_)
+		{
+			if (outrec_.FieldName.タグ名 != "GHOTEI") return;
+			string name = outrec_.FieldName.ToString();
+			if (name.EndsWith("_9_2")) HoteiUtility.PrintSentakuName(ref outrec_, "要", "否");
+			if (name.EndsWith("_9_3")) HoteiUtility.PrintSentakuName(ref outrec_, "有", "無");
 		}
 
 		#endregion

@@ -191,6 +191,7 @@ namespace Hand.Fendevio.Hotei27
 			/// <summary>
 			/// 要素３が24かつ個別判定要素の条件に「内書」があるかを判定
 			/// 要素３が28かつ文字列が「0」のときの印字を判定
+			/// 要素３が16～19（選択の項目）は、値を画面の選択肢の名前で印字
 			/// </summary>
 			/// <param name="outrec_"></param>
 			/// <param name="dm_"></param>
@@ -230,13 +231,11 @@ namespace Hand.Fendevio.Hotei27
 				{
 					this.InjiHantei_Muko( ref outrec_ , dm_ ) ;
 				}
-				else if (outrec_.FieldName.要素３ == "19")
-				{
-					// 異動区分は画面の選択肢の名前で印字します（0 異動なし、1 訂正、2 追加、3 無効）
-					string[] idou = { "異動なし", "訂正", "追加", "無効" };
-					int k;
-					if (int.TryParse(outrec_.Text[0], out k) && k >= 0 && k < idou.Length) outrec_.Text[0] = idou[k];
-				}
+				// 提出区分・居住者区分・課税区分・異動区分は画面の選択肢の名前で印字します（課税区分の 0 は、非居住者では一般分）
+				else if (outrec_.FieldName.要素３ == "16") HoteiUtility.PrintSentakuName(ref outrec_, "提出する", "提出しない");
+				else if (outrec_.FieldName.要素３ == "17") HoteiUtility.PrintSentakuName(ref outrec_, "居住者", "非居住者");
+				else if (outrec_.FieldName.要素３ == "18") HoteiUtility.PrintSentakuName(ref outrec_, DataRows[int.Parse(outrec_.FieldName.要素１) - 1][recno_]["C17"].ToString() == "1" ? "一般分" : "課税分", "非課税分", "軽減分");
+				else if (outrec_.FieldName.要素３ == "19") HoteiUtility.PrintSentakuName(ref outrec_, null, "訂正", "追加", "無効");
 			}
 
 			#endregion

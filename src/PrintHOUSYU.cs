@@ -105,6 +105,7 @@ namespace Hand.Fendevio.Hotei27
 			{
 
 				onJudgeJyoken += new DrawClass.judgeJyoken( JyokenPrint );
+				onJudgeJyoken += TeiseiControlClass.IdouKubun;	// 訂正区分（無効・訂正分）
 				onJyokenZero += new DrawClass.JyokenZero(Zero);
 				onInjiColor += new DrawClass.InjiColor(Inji);
 			}
@@ -114,6 +115,7 @@ namespace Hand.Fendevio.Hotei27
 			{
 
 				onJudgeJyoken += new DrawClass.judgeJyoken( JyokenPrint );
+				onJudgeJyoken += TeiseiControlClass.IdouKubun;	// 訂正区分（無効・訂正分）
 				onJyokenZero += new DrawClass.JyokenZero(Zero);
 				onInjiColor += new DrawClass.InjiColor(Inji);
 			}

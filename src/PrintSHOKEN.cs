@@ -471,6 +471,13 @@ namespace Hand.Fendevio.Hotei27
                         }
 
                         break;
+                    // 法人役員該当（チェック）・住民税の徴収方法は画面の名前で印字
+                    case "KSYAIN_D_1_C20":
+                        HoteiUtility.PrintSentakuName(ref outrec_, null, "該当");
+                        break;
+                    case "KSYAIN_D_1_C23":
+                        HoteiUtility.PrintSentakuName(ref outrec_, "特別徴収", "普通徴収");
+                        break;
                     //
                     // 扶養
                     //    

@@ -243,6 +243,10 @@ namespace Hand.Fendevio.Hotei27
                 {
                     InjiHantei_Muko(ref outrec_, dm_);
                 }
+
+                // 提出区分・訂正区分は画面の選択肢の名前で印字
+                if (outrec_.FieldName.要素３ == "16") HoteiUtility.PrintSentakuName(ref outrec_, "提出する", "提出しない");
+                if (outrec_.FieldName.要素３ == "17") HoteiUtility.PrintSentakuName(ref outrec_, null, "訂正", "追加", "無効");
             }
 
             /// <summary>

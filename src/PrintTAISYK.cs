@@ -191,6 +191,7 @@ namespace Hand.Fendevio.Hotei27
             {
                 // 判定処理登録
                 this.onJudgeJyoken += new judgeJyoken(JyokenPrint);
+                this.onJudgeJyoken += TeiseiControlClass.IdouKubun;    // 訂正区分（無効・訂正分）
                 // 0出力判断処理登録
                 this.onJyokenZero += new JyokenZero(Zero);
                 // 印鑑欄対応
@@ -208,6 +209,7 @@ namespace Hand.Fendevio.Hotei27
             {
                 // 判定処理登録
                 this.onJudgeJyoken += new judgeJyoken(JyokenPrint);
+                this.onJudgeJyoken += TeiseiControlClass.IdouKubun;    // 訂正区分（無効・訂正分）
                 // 0出力判断処理登録
                 this.onJyokenZero += new JyokenZero(Zero);
                 // 印鑑欄対応
@@ -366,6 +368,13 @@ namespace Hand.Fendevio.Hotei27
                     case "23":
                         // 印鑑欄対応
                         InjiHantei_Muko(ref outrec_, dm_);
+                        break;
+                    // 提出区分・退職後の役職は画面の選択肢の名前で印字
+                    case "20":
+                        HoteiUtility.PrintSentakuName(ref outrec_, "提出する", "提出しない");
+                        break;
+                    case "91":
+                        HoteiUtility.PrintSentakuName(ref outrec_, "有", "無");
                         break;
                 }
             }

@@ -155,6 +155,13 @@ namespace Hand.Fendevio.Hotei27
                     case "61":
                         outrec_.Text[0] = HoteiUtility.ToHeiseiDate(outrec_.Text[0]);
                         break;
+                    // 提出区分・訂正区分は画面の選択肢の名前で印字
+                    case "16":
+                        HoteiUtility.PrintSentakuName(ref outrec_, "提出する", "提出しない");
+                        break;
+                    case "17":
+                        HoteiUtility.PrintSentakuName(ref outrec_, null, "訂正", "追加", "無効");
+                        break;
                 }
             }
           

@@ -357,7 +357,10 @@ namespace Hotei27.Tests
 			finally { f.Dispose(); }
 		}
 
-		/// <summary>訂正分の配当の異動区分は画面の選択肢の名前で、譲受け・あっせんの年月日（270201）は日付で印字します。</summary>
+		/// <summary>
+		/// 支払調書・保険料控除申告書・合計表の選択の項目（区分など）は画面の選択肢の名前で、譲受け・あっせんの年月日（270201）は日付で印字します。
+		/// 訂正分の配当の訂正は、前回提出分を無効として先の欄に印字します。
+		/// </summary>
 		[Fact]
 		public void SlipsPrintNamesAndDatesInsteadOfCodes()
 		{
@@ -366,13 +369,23 @@ namespace Hotei27.Tests
 			{
 				DataManager d = f.DataManager;
 				d["KKIHON_T_1_1_7"].I = 1;
-				Add(d, "HAITOU1", 1, "C19", 1);
-				Add(d, "HAITOU1", 2, "C19", 2);
+				Add(d, "HAITOU1", 1, "C19", 1, "C17", 1);
+				Add(d, "HAITOU1", 2, "C19", 2, "C16", 1);
 				PrintClass p = PrintHotei.Load("HAITOU", d, false);
-				p.SetSelectedItems(new List<bool> { true, true }, new List<int> { 1, 2 }, new List<string> { "訂正", "追加" });
+				p.SetSelectedItems(new List<bool> { true, true, true }, new List<int> { 1, 1, 2 }, new List<string> { "", "", "" });
 				var drawn = Draw(p.DrawClasses);
-				Assert.Equal(new[] { "訂正" }, Printed(drawn, "HAITOU_D_1_C19"));
-				Assert.Equal(new[] { "追加" }, Printed(drawn, "HAITOU_D_2_C19"));
+				Assert.Equal(new[] { "無効", "訂正", "追加" }, new[] { 1, 2, 3 }.SelectMany(n => Printed(drawn, "HAITOU_D_" + n + "_C19")));
+				Assert.Equal(new[] { "非居住者", "一般分", "提出しない" }, new[] { "2_C17", "2_C18", "3_C16" }.SelectMany(x => Printed(drawn, "HAITOU_D_" + x)));
+				Add(d, "SIYORY1", 1, "C16", 1, "C17", 2);
+				Add(d, "TAISYK1", 1, "C21", 1, "C91", 1);
+				AddSyain(d, 1, "山田太郎", 0m);
+				d.T.Tables["KSYAIN1"].Rows[0]["C23"] = (byte)1;
+				d["GHOTEI_T_4_9_2"].I = 1;
+				var siyory = Draw(d, "SIYORY", 1, null);
+				var taisyk = Draw(d, "TAISYK", 1, null);
+				Assert.Equal(new[] { "提出しない", "追加", "提出する", "訂正分", "無", "普通徴収", "否" }, new[] {
+					Printed(siyory, "SIYORY_D_1_C16"), Printed(siyory, "SIYORY_D_1_C17"), Printed(taisyk, "TAISYK_D_1_C20"), Printed(taisyk, "TAISYK_D_1_C21"),
+					Printed(taisyk, "TAISYK_D_1_C91"), Printed(Draw(d, "SHOKEN", 1, null), "KSYAIN_D_1_C23"), Printed(Draw(d, "GHOTEI", 1, null), "GHOTEI_T_4_9_2") }.SelectMany(x => x));
 				Add(d, "YZRIUK1", 1, "C41", "270201", "C61", "270315");
 				Add(d, "ASSENN1", 1, "C41", "270201", "C51", "270315");
 				Assert.Equal(new[] { "平成27年03月15日" }, Printed(Draw(d, "YZRIUK", -1, new[] { true }), "YZRIUK_D_1_C61"));

@@ -10,6 +10,7 @@ namespace Hand.Fendevio.Lambda.Print
 	/// 訂正分（前回提出分を無効にして出し直す支払調書）の印刷を組み立てます。
 	/// 前回提出分の値は同じ表の C1nn 列（今回の Cnn に対応）にあり、SET_&lt;表&gt; はそれを今回の列に移したレコードを作ります。
 	/// 報酬・料金等の表には前回の列がない（C207 は備考）ので、前回提出分は今回の値のままです。
+	/// 前回提出分の訂正区分（異動区分）は無効（3）にします。
 	/// </summary>
 	public static class TeiseiControlClass
 	{
@@ -19,6 +20,12 @@ namespace Hand.Fendevio.Lambda.Print
 		private const int SlotCount = 4;
 		/// <summary>印刷用の DLL</summary>
 		private const string PrintDll = "HoteiPrn27.dll";
+		/// <summary>支払調書の表ごとの訂正区分（異動区分）の列</summary>
+		private static readonly Dictionary<string, string> IdouColumns = new Dictionary<string, string>
+		{
+			{ "HOUSYU1", "C101" }, { "TAISYK1", "C21" }, { "HAITOU1", "C19" }, { "HIKYJU1", "C18" },
+			{ "SIYORY1", "C17" }, { "YZRIUK1", "C17" }, { "ASSENN1", "C17" },
+		};
 
 		#endregion
 
@@ -31,21 +38,11 @@ namespace Hand.Fendevio.Lambda.Print
 		/// <summary>非居住者等の前回提出分</summary>
 		public static DataRow[] SET_HIKYJU1(DB.HIKYJU1Row row_, int viewidx_) { return PreviousRecord(row_, viewidx_); }
 		/// <summary>報酬・料金等の前回提出分（前回の列はないので、今回の値のまま）</summary>
-		public static DataRow[] SET_HOUSYU1(DB.HOUSYU1Row row_, int viewidx_)
-		{
-			DataRow[] rows = PreviousRecord(row_, viewidx_, 0);
-			rows[0]["C101"] = (byte)3;	// 前回提出分は無効として印字する
-			return rows;
-		}
+		public static DataRow[] SET_HOUSYU1(DB.HOUSYU1Row row_, int viewidx_) { return PreviousRecord(row_, viewidx_, 0); }
 		/// <summary>不動産の使用料等の前回提出分</summary>
 		public static DataRow[] SET_SIYORY1(DB.SIYORY1Row row_, int viewidx_) { return PreviousRecord(row_, viewidx_); }
 		/// <summary>退職所得の前回提出分</summary>
-		public static DataRow[] SET_TAISYK1(DB.TAISYK1Row row_, int viewidx_)
-		{
-			DataRow[] rows = PreviousRecord(row_, viewidx_);
-			rows[0]["C21"] = (byte)3;	// 前回提出分は無効として印字する
-			return rows;
-		}
+		public static DataRow[] SET_TAISYK1(DB.TAISYK1Row row_, int viewidx_) { return PreviousRecord(row_, viewidx_); }
 		/// <summary>不動産等の譲受けの対価の前回提出分</summary>
 		public static DataRow[] SET_YZRIUK1(DB.YZRIUK1Row row_, int viewidx_) { return PreviousRecord(row_, viewidx_); }
 
@@ -64,7 +61,7 @@ namespace Hand.Fendevio.Lambda.Print
 
 		/// <summary>
 		/// 同じ表の写しに、名前が length_ 文字の今回の列（C と番号）へ、番号に 100 を足した前回の列の値を移したレコードを 1 件作ります
-		/// （3 文字なら Cnn ← C1nn。0 なら前回の列を写さず、今回の値のままです）。
+		/// （3 文字なら Cnn ← C1nn。0 なら前回の列を写さず、今回の値のままです）。訂正区分（異動区分）は無効（3）にします。
 		/// </summary>
 		private static DataRow[] PreviousRecord(DataRow row_, int viewidx_, int length_)
 		{
@@ -80,6 +77,8 @@ namespace Hand.Fendevio.Lambda.Print
 				if (!row_.Table.Columns.Contains(src) || row_[src] == DBNull.Value) continue;
 				SetConverted(n, c, row_[src]);
 			}
+			string idou;
+			if (IdouColumns.TryGetValue(t.TableName, out idou)) n[idou] = (byte)3;	// 前回提出分は無効として印字する
 			if (t.Columns.Contains("VIEWIDX")) n["VIEWIDX"] = viewidx_;
 			t.Rows.Add(n);
 			return new DataRow[] { n };
@@ -123,7 +122,7 @@ namespace Hand.Fendevio.Lambda.Print
 
 		/// <summary>
 		/// 訂正分の一覧で選ばれたものを、4 件ずつ 1 枚の描画クラスにして drawClasses_ に加えます。
-		/// 同じ表示順が続けて並ぶとき（訂正）は、2 件目を前回提出分として印字します（報酬・料金等と退職所得は前回提出分を先の欄に）。
+		/// 同じ表示順が続けて並ぶとき（訂正）は、2 件目を前回提出分として、今回分の前の欄に印字します。
 		/// 描画クラスは「Draw&lt;ID の先頭&gt;」（例 SIYORY → DrawSIYORY）を探して作ります。
 		/// </summary>
 		public static void SetSelectedItems(string id_, List<bool> SelectItems_, List<int> ViewIdx_, List<string> TargetTeisei_, DataManager dm_, List<DrawClass> drawClasses_)
@@ -137,8 +136,8 @@ namespace Hand.Fendevio.Lambda.Print
 				if (!SelectItems_[i]) continue;
 				idx.Add(ViewIdx_[i]);
 				teisei.Add(i > 0 && ViewIdx_[i] == ViewIdx_[i - 1]);
-				// 報酬・料金等と退職所得の訂正は、前回提出分（無効）を赤で無効を印字する欄 1・3 に、今回分をその次の欄に置く
-				if (IsIdouKubun(id_) && teisei[teisei.Count - 1] && idx.Count > 1 && idx[idx.Count - 2] == ViewIdx_[i]) { idx.Reverse(idx.Count - 2, 2); teisei.Reverse(teisei.Count - 2, 2); }
+				// 支払調書の訂正は、前回提出分（無効）を赤で無効を印字する欄 1・3 に、今回分をその次の欄に置く
+				if (IdouColumns.ContainsKey(id_.Split('_')[0] + "1") && teisei[teisei.Count - 1] && idx.Count > 1 && idx[idx.Count - 2] == ViewIdx_[i]) { idx.Reverse(idx.Count - 2, 2); teisei.Reverse(teisei.Count - 2, 2); }
 			}
 			int k = 0;
 			do
@@ -151,7 +150,6 @@ namespace Hand.Fendevio.Lambda.Print
 					t[s] = k + s < idx.Count && teisei[k + s];
 				}
 				DrawClass draw = (DrawClass)Activator.CreateInstance(drawType, id_, PrintDll, dm_);
-				if (IsIdouKubun(id_)) draw.onJudgeJyoken += IdouKubun;
 				const BindingFlags flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 				MethodInfo rows = drawType.GetMethod("SetDataRow", flags, null,
 					new Type[] { typeof(int), typeof(string), typeof(int), typeof(string), typeof(int), typeof(string), typeof(int), typeof(string) }, null);
@@ -180,14 +178,8 @@ namespace Hand.Fendevio.Lambda.Print
 			while (k < idx.Count);
 		}
 
-		/// <summary>訂正区分を印字する ID（報酬・料金等、退職所得）か</summary>
-		private static bool IsIdouKubun(string id_)
-		{
-			return id_.StartsWith("HOUSYU") || id_.StartsWith("TAISYK");
-		}
-
-		/// <summary>報酬・料金等（C101）と退職所得（C21）の訂正区分を、訂正（1）は「訂正分」、無効（3、前回提出分）は「無効」と印字し、ほかは印字しません。</summary>
-		private static void IdouKubun(ref OutRecClass outrec_, DataManager dm_, int recno_)
+		/// <summary>報酬・料金等（C101）と退職所得（C21）の訂正区分を、訂正（1）は「訂正分」、無効（3、前回提出分）は「無効」と印字し、ほかは印字しません（両方の描画クラスが登録します）。</summary>
+		internal static void IdouKubun(ref OutRecClass outrec_, DataManager dm_, int recno_)
 		{
 			string tag = outrec_.FieldName.タグ名, no = outrec_.FieldName.要素３;
 			if (!(tag == "HOUSYU" && no == "101" || tag == "TAISYK" && no == "21")) return;
