@@ -266,6 +266,12 @@ namespace Hand.Fendevio.Lambda
 			return cell_.EditorName != "" && _editors.TryGetValue(cell_.EditorName, out ed) && (ed is laCheckBox || ed is laRadioGroup);
 		}
 
+		/// <summary>セルの常に表示する入力コントロール（laCheckBox, laRadioGroup）を画面が隠し、データの属性で入力できなくしているか</summary>
+		private bool IsHiddenByScreen(Row row_, Cell cell_, int recNo_)
+		{
+			return HasOwnDisplay(cell_) && !EditorOf(cell_).Visible && !FieldAttribute.IsInput(row_.GetAttribute(cell_.FieldName, recNo_));
+		}
+
 		/// <summary>常に表示する入力コントロール（laCheckBox, laRadioGroup）を、その行のセルの位置に置きます。</summary>
 		internal void PlaceEditors(Row row_)
 		{
@@ -422,8 +428,8 @@ namespace Hand.Fendevio.Lambda
 				if (ed is laComboBox) ((laComboBox)ed).DropDownWidth = Math.Max(se.Width, ed.Width); else ed.Width = se.Width;
 			}
 			LoadEditor(ed);
-			// 常に表示する入力コントロールは、画面が隠したなら隠したままにします
-			if (!(ed is laCheckBox || ed is laRadioGroup)) ed.Visible = true;
+			// 画面が隠して入力できなくした常に表示する入力コントロールは、隠したままにします
+			if (!IsHiddenByScreen(row_, cell, recNo_)) ed.Visible = true;
 			ed.BringToFront();
 			if (row_.AutoScroll) ScrollIntoView(row_, new Rectangle(rows.Left + b.X, rows.Top + b.Y, b.Width, b.Height));
 			ActiveControl = ed;
@@ -674,8 +680,8 @@ namespace Hand.Fendevio.Lambda
 			if (string.IsNullOrEmpty(target))
 			{
 				List<Cell> order = _activeRow.InputOrder;
-				// 画面が隠した入力コントロール（laCheckBox, laRadioGroup）のセルには進みません
-				order.RemoveAll(c => c != _activeCell && HasOwnDisplay(c) && !EditorOf(c).Visible && EditorOf(c).Parent != null && EditorOf(c).Parent.Visible);
+				// 画面が隠して入力できなくしたセルには進みません
+				order.RemoveAll(c => c != _activeCell && IsHiddenByScreen(_activeRow, c, recNo));
 				int i = order.IndexOf(_activeCell);
 				if (order.Count == 0) return;
 				i += next ? 1 : -1;

@@ -267,6 +267,29 @@ namespace Hotei27.Tests
 		}
 
 		[Fact]
+		public void D3_CorrectionChoiceIsShownWhenItsItemIsEntered()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				f.DataManager["KKIHON_T_1_1_7"].I = 1;
+				f.MDIFormShow("TAISYK", "TYOSYO", "退職所得の源泉徴収票");
+				Application.DoEvents();
+				Table_TAISYK_1 s = (Table_TAISYK_1)f.SearchChildForm("TAISYK_TYOSYO");
+				Enter(s, "TAISYK_D_1_C19", 0, "Kato");
+				s.ToolBarDataSelect.buttonNew.PerformClick();
+				Application.DoEvents();
+				Enter(s, "TAISYK_D_1_C19", 0, "Mori");
+				s.SelectReDraw((int)f.DataManager.T.Tables["TAISYK1"].Select("C19 = 'Kato'")[0]["VIEWIDX"]);
+				Application.DoEvents();
+				// 訂正区分の選択肢は、その項目に移ると見えて選べます
+				s.MoveFieldNo("TAISYK_D_1_C21");
+				Assert.True(Find(s, s.GetCell("TAISYK_D_1_C21").EditorName).Visible);
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
 		public void D3_RetirementSubmitChoiceListsTheRecordsTotalPaid()
 		{
 			FormMain f = TestEnv.StartMain();
