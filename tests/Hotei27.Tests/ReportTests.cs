@@ -197,11 +197,11 @@ namespace Hotei27.Tests
 			finally { f.Dispose(); }
 		}
 
-		/// <summary>源泉徴収簿と源泉徴収票の枠の値は、枠のラベルの下に印字します（ラベルだけと値だけを描いて、枠ごとにラベルの下端と値の上端を比べます）。</summary>
+		/// <summary>源泉徴収簿と源泉徴収票の枠の値は、複数行（住所など）でも枠のラベルの下に印字します（ラベルだけと値だけを描いて、枠ごとにラベルの下端と値の上端を比べます）。</summary>
 		[Theory]
-		[InlineData("KGENBO_2")]
-		[InlineData("GENHYO_1")]
-		public void BoxValuesPrintBelowTheirLabels(string id)
+		[InlineData("KGENBO_2", 1)]
+		[InlineData("GENHYO_1", 3)]
+		public void BoxValuesPrintBelowTheirLabels(string id, int lines)
 		{
 			FormMain f = TestEnv.StartMain();
 			try
@@ -209,7 +209,7 @@ namespace Hotei27.Tests
 				for (int i = 1; i <= 4; i++) AddSyain(f.DataManager, i, "山田太郎", 1000m);
 				DrawClass dc = new PrintHotei(f.DataManager).CreateDocument(id, -1, new[] { true, true, true, true }).DrawClassList.Cast<DrawClass>().First();
 				bool values = false;
-				dc.onJudgeJyoken += (ref OutRecClass o, DataManager d, int r) => { if (o.Frame && o.Code == DrawCode.Field) { o.Text = new[] { "山田 8,888,888" }; o.IsPrint = values; } };
+				dc.onJudgeJyoken += (ref OutRecClass o, DataManager d, int r) => { if (o.Frame && o.Code == DrawCode.Field) { o.Text = Enumerable.Repeat("山田 8,888,888", lines).ToArray(); o.IsPrint = values; } };
 				List<OutRecClass> boxes = dc.DrawItems.Select(OutRecClass.Parse).Where(o => o != null && o.Code == DrawCode.Field && o.Frame && o.Label != "").ToList();
 				// 1mm を 10 点に描き、ラベル（灰色）と値（黒）の点を数える（枠の線はもっと薄い）
 				Func<Bitmap> page = () =>

@@ -481,9 +481,37 @@ namespace Hand.Fendevio.Lambda.Print
 					// 1 行の文字が枠の幅に入らなければ、折り返してラベルに重ならないよう文字を小さくする（幅ちょうどの文字をプリンタが折り返したり切ったりしないよう、1 行の文字は折り返さず切らない）
 					float w = text.IndexOf('\n') < 0 ? g.MeasureString(text, font).Width : 0f;
 					if (w > 0f) sf.FormatFlags |= StringFormatFlags.NoWrap | StringFormatFlags.NoClip;
+					if (w == 0f)
+					{
+						DrawLines(g, outrec_, text.Split('\n'), font, brush, inner, sf);
+						return;
+					}
 					using (Font fit = w > inner.Width ? new Font(font.FontFamily, font.Size * inner.Width / w, font.Style, GraphicsUnit.World) : (Font)font.Clone())
 						g.DrawString(text, fit, brush, inner, sf);
 				}
+			}
+		}
+
+		/// <summary>
+		/// 複数行の文字（住所など）を、枠の上のラベルの場所より下に入る大きさで 1 行ずつ描きます
+		/// （Mono は複数行の文字の高さを 1 行ごとに mm の整数に切り上げるため、行の位置はここで決めます）。
+		/// </summary>
+		private static void DrawLines(Graphics g, OutRecClass outrec_, string[] lines_, Font font_, Brush brush_, RectangleF inner_, StringFormat sf_)
+		{
+			float room = inner_.Height - (outrec_.Frame ? Math.Min(LabelSize, inner_.Height * 0.35f) * 1.5f : 0f);
+			float width = 0f;
+			foreach (string line in lines_) width = Math.Max(width, g.MeasureString(line, font_).Width);
+			float size = Math.Min(font_.Size, room / lines_.Length / 1.2f);
+			if (width > inner_.Width) size = Math.Min(size, font_.Size * inner_.Width / width);
+			float height = size * 1.2f;
+			float top = sf_.LineAlignment == StringAlignment.Far ? inner_.Bottom - height * lines_.Length
+				: inner_.Bottom - room + (sf_.LineAlignment == StringAlignment.Center ? (room - height * lines_.Length) / 2 : 0f);
+			using (Font fit = new Font(font_.FontFamily, size, font_.Style, GraphicsUnit.World))
+			using (StringFormat one = new StringFormat(sf_))
+			{
+				one.LineAlignment = StringAlignment.Near;
+				one.FormatFlags |= StringFormatFlags.NoWrap | StringFormatFlags.NoClip;
+				for (int i = 0; i < lines_.Length; i++) g.DrawString(lines_[i], fit, brush_, new RectangleF(inner_.X, top + height * i, inner_.Width, height), one);
 			}
 		}
 
