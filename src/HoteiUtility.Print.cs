@@ -48,8 +48,14 @@ namespace Hand.Fendevio.Hotei27
 		public static void SetUserData(DataManager d, int[] values_, bool isZeirishi_)
 		{
 			if (!isZeirishi_ || values_ == null) return;
-			if (values_.Length > 0 && d[PRINT7].I != values_[0]) d[PRINT7].S = values_[0].ToString();
-			if (values_.Length > 1 && d[PRINT8].I != values_[1]) d[PRINT8].S = values_[1].ToString();
+			if (values_.Length > 0) SetPrintSetting(d, PRINT7, values_[0]);
+			if (values_.Length > 1) SetPrintSetting(d, PRINT8, values_[1]);
+		}
+
+		/// <summary>印刷の設定の単一項目 name_ に、値が変わったときだけ value_ を書きます（同じ値ではデータを変更しません）。</summary>
+		public static void SetPrintSetting(DataManager d, string name_, int value_)
+		{
+			if (d[name_].I != value_) d[name_].I = value_;
 		}
 
 		/// <summary>

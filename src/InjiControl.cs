@@ -91,18 +91,12 @@ namespace Hand.Fendevio.Hotei27
 			if (changed) try { ConfigManager.GetInstance().Save(); } catch (Exception) { }
 			if (D == null || D.IsReadOnly) return;
 			if (changed) D.Modified = true;
-			Set(D, HoteiUtility.PRINT12, Index(s.radioButton7, s.radioButton8, s.radioButton9));
-			Set(D, HoteiUtility.PRINT13, Index(s.radioButton10, s.radioButton11, s.radioButton12));
-			Set(D, HoteiUtility.PRINT14, Index(s.radioButton13, s.radioButton14, s.radioButton15));
-			Set(D, HoteiUtility.PRINT10, s.radioButton18.Checked ? 0 : 1);
-			Set(D, HoteiUtility.PRINT7, s.radioButton19.Checked ? 0 : 1);
-			Set(D, HoteiUtility.PRINT8, s.radioButton21.Checked ? 0 : 1);
-		}
-
-		/// <summary>値が変わったときだけ書きます。</summary>
-		private static void Set(DataManager D, string name_, int value_)
-		{
-			if (D[name_].I != value_) D[name_].I = value_;
+			HoteiUtility.SetPrintSetting(D, HoteiUtility.PRINT12, Index(s.radioButton7, s.radioButton8, s.radioButton9));
+			HoteiUtility.SetPrintSetting(D, HoteiUtility.PRINT13, Index(s.radioButton10, s.radioButton11, s.radioButton12));
+			HoteiUtility.SetPrintSetting(D, HoteiUtility.PRINT14, Index(s.radioButton13, s.radioButton14, s.radioButton15));
+			HoteiUtility.SetPrintSetting(D, HoteiUtility.PRINT10, s.radioButton18.Checked ? 0 : 1);
+			HoteiUtility.SetPrintSetting(D, HoteiUtility.PRINT7, s.radioButton19.Checked ? 0 : 1);
+			HoteiUtility.SetPrintSetting(D, HoteiUtility.PRINT8, s.radioButton21.Checked ? 0 : 1);
 		}
 
 		private static void Check(int value_, params RadioButton[] r_)

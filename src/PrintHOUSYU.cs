@@ -263,9 +263,7 @@ namespace Hand.Fendevio.Hotei27
 					case "104":
 					case "105":
 					case "106":
-						if (outrec_.FieldName.タグ名 != "HOUSYU") break;
-						outrec_.Text[0] = SentakuNames[outrec_.FieldName.要素３][int.Parse(outrec_.Text[0])];
-						outrec_.IsPrint = true;
+						if (outrec_.FieldName.タグ名 == "HOUSYU") HoteiUtility.PrintSentakuName(ref outrec_, SentakuNames[outrec_.FieldName.要素３]);
 						break;
 				}
 			}

@@ -478,14 +478,14 @@ namespace Hand.Fendevio.Lambda.Print
 				{
 					// 枠の線に文字が付かないよう左右を少し空ける
 					RectangleF inner = r.Width > 2f ? new RectangleF(r.X + 0.5f, r.Y, r.Width - 1f, r.Height) : r;
-					// 1 行の文字が枠の幅に入らなければ、折り返してラベルに重ならないよう文字を小さくする（幅ちょうどの文字をプリンタが折り返したり切ったりしないよう、1 行の文字は折り返さず切らない）
-					float w = text.IndexOf('\n') < 0 ? g.MeasureString(text, font).Width : 0f;
-					if (w > 0f) sf.FormatFlags |= StringFormatFlags.NoWrap | StringFormatFlags.NoClip;
-					if (w == 0f)
+					if (text.IndexOf('\n') >= 0)
 					{
 						DrawLines(g, outrec_, text.Split('\n'), font, brush, inner, sf);
 						return;
 					}
+					// 1 行の文字が枠の幅に入らなければ、折り返してラベルに重ならないよう文字を小さくする（幅ちょうどの文字をプリンタが折り返したり切ったりしないよう、1 行の文字は折り返さず切らない）
+					float w = g.MeasureString(text, font).Width;
+					sf.FormatFlags |= StringFormatFlags.NoWrap | StringFormatFlags.NoClip;
 					using (Font fit = w > inner.Width ? new Font(font.FontFamily, font.Size * inner.Width / w, font.Style, GraphicsUnit.World) : (Font)font.Clone())
 						g.DrawString(text, fit, brush, inner, sf);
 				}
