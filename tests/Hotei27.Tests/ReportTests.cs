@@ -239,6 +239,31 @@ namespace Hotei27.Tests
 			finally { f.Dispose(); }
 		}
 
+		/// <summary>カラーの帳票（一覧の カラー）は様式（枠・ラベル）を赤で、白黒の帳票は赤なしで印字します。</summary>
+		[Theory]
+		[InlineData("GENHYO_C", true)]
+		[InlineData("GENHYO_3_C", true)]
+		[InlineData("SOKATU_C", true)]
+		[InlineData("GENHYO", false)]
+		public void ColourFormsPrintInRed(string id, bool red)
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				AddSyain(f.DataManager, 1, "山田太郎", 1000m);
+				Add(f.DataManager, "KSITYO1", 1, "C12", "千代田区");
+				DrawClass dc = new PrintHotei(f.DataManager).CreateDocument(id, -1, new[] { true }).DrawClassList.Cast<DrawClass>().First();
+				using (Bitmap b = new Bitmap(420, 600))
+				{
+					using (Graphics g = Graphics.FromImage(b)) { g.Clear(Color.White); dc.Draw(g); }
+					int reds = 0;
+					for (int y = 0; y < b.Height; y++) for (int x = 0; x < b.Width; x++) { Color c = b.GetPixel(x, y); if (c.R > 200 && c.G < 120 && c.B < 120) reds++; }
+					Assert.Equal(red, reds > 500);
+				}
+			}
+			finally { f.Dispose(); }
+		}
+
 		/// <summary>源泉徴収票・源泉徴収簿・保険料控除申告書・総括表・支払調書の枠のラベルは項目名（列の記号でない）で、支払調書は支払を受ける者の住所と、選択の項目を選択肢の名前で印字します。</summary>
 		[Fact]
 		public void PrintedBoxesAreLabelledWithItemNames()

@@ -251,7 +251,9 @@ namespace Hand.Fendevio.Lambda.Print
 							outrec.Range = new RectangleF(r.X, r.Y + outrec.Pitch * l, r.Width, r.Height);
 						}
 						int recno = layout.Rows > 1 ? (CurPageNo - 1) * layout.Rows + l : baseRecNo;
-						DrawFrame(g, outrec, l == 0);
+						// カラーの帳票は、様式（枠・線・ラベル・文字）を様式の色で描く
+						if (!Layout.FormColor.IsEmpty && outrec.Code != DrawCode.Field && outrec.Color == Color.Black) outrec.Color = Layout.FormColor;
+						DrawFrame(g, outrec, l == 0, Layout.FormColor);
 						if (Prepare(ref outrec, recno) && outrec.IsPrint)
 						{
 							DrawText(g, outrec);
@@ -401,7 +403,7 @@ namespace Hand.Fendevio.Lambda.Print
 		}
 
 		/// <summary>枠・線とラベルを描きます。</summary>
-		private static void DrawFrame(Graphics g, OutRecClass outrec_, bool withLabel_)
+		private static void DrawFrame(Graphics g, OutRecClass outrec_, bool withLabel_, Color formColor_)
 		{
 			RectangleF r = outrec_.Range;
 			switch (outrec_.Code)
@@ -423,7 +425,7 @@ namespace Hand.Fendevio.Lambda.Print
 			}
 			if (outrec_.Frame && r.Width > 0 && r.Height > 0)
 			{
-				using (Pen pen = new Pen(FrameColor, 0.1f))
+				using (Pen pen = new Pen(formColor_.IsEmpty ? FrameColor : formColor_, 0.1f))
 				{
 					g.DrawRectangle(pen, r.X, r.Y, r.Width, r.Height);
 				}
@@ -432,7 +434,7 @@ namespace Hand.Fendevio.Lambda.Print
 			{
 				float size = r.Height > 0 ? Math.Min(LabelSize, r.Height * 0.35f) : LabelSize;
 				using (Font f = new Font(PrintFonts.Family, size, FontStyle.Regular, GraphicsUnit.World))
-				using (Brush b = new SolidBrush(LabelColor))
+				using (Brush b = new SolidBrush(formColor_.IsEmpty ? LabelColor : formColor_))
 				{
 					g.DrawString(outrec_.Label, f, b, r.X + 0.3f, r.Y + 0.2f);
 				}

@@ -9,7 +9,7 @@ namespace Hand.Fendevio.Lambda.Print
 
 	/// <summary>
 	/// 帳票のレイアウトです。レイアウトは印刷用の DLL（HoteiPrn27.dll）に「&lt;ID&gt;.layout」の名前で埋め込まれた UTF-8 の文字列で、
-	/// 先頭の見出し行「FORM タブ ID タブ 題名 タブ 用紙(A4/A3/B5) タブ 向き(P 縦/L 横)」と、出力レコード 1 件 1 行（<see cref="OutRecClass"/>）からなります。
+	/// 先頭の見出し行「FORM タブ ID タブ 題名 タブ 用紙(A4/A3/B5) タブ 向き(P 縦/L 横)[ タブ 様式の色(Red など)]」と、出力レコード 1 件 1 行（<see cref="OutRecClass"/>）からなります。
 	/// DLL やレイアウトがなければ、何も印字しない白紙のレイアウトになります。
 	/// </summary>
 	internal class PrintLayout
@@ -30,6 +30,8 @@ namespace Hand.Fendevio.Lambda.Print
 		internal string Paper { get; private set; } = "A4";
 		/// <summary>横向きか</summary>
 		internal bool Landscape { get; private set; }
+		/// <summary>様式（枠・ラベル・文字）の色。カラーの帳票だけが持ち、ないときは Color.Empty です。</summary>
+		internal Color FormColor { get; private set; } = Color.Empty;
 		/// <summary>出力レコードの行</summary>
 		internal List<string> Lines { get; private set; } = new List<string>();
 
@@ -75,6 +77,7 @@ namespace Hand.Fendevio.Lambda.Print
 							if (c.Length > 2) layout.Title = c[2];
 							if (c.Length > 3 && c[3].Length > 0) layout.Paper = c[3];
 							if (c.Length > 4) layout.Landscape = c[4] == "L";
+							if (c.Length > 5 && c[5].Length > 0) layout.FormColor = Color.FromName(c[5]);
 							continue;
 						}
 						if (line.Length == 0 || line.StartsWith("#")) continue;
