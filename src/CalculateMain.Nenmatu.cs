@@ -171,19 +171,23 @@ namespace Hand.Fendevio.Hotei27
 					kojo += HaigusyaTokubetu(haiShotoku);
 				}
 			}
+			decimal fuyo = 0;
 			for (int n = 0; n < 10; n++)
 			{
 				int b = 440 + 20 * n;
 				if (Convert.ToString(k2["C" + (b + 1)]) == "" || Convert.ToDecimal(k2["C" + (b + 7)]) > 380000m) continue;
 				switch (Convert.ToString(k2["C" + (b + 9)]))
 				{
-					case "一般": kojo += 380000m; break;
-					case "特定": kojo += 630000m; break;
-					case "老人": kojo += 480000m; break;
-					case "老親等": kojo += 580000m; break;
+					case "一般": fuyo += 380000m; break;
+					case "特定": fuyo += 630000m; break;
+					case "老人": fuyo += 480000m; break;
+					case "老親等": fuyo += 580000m; break;
 				}
 				kojo += Syogai(Convert.ToString(k2["C" + (b + 10)]), Convert.ToString(k2["C" + (b + 8)]));
 			}
+			// 扶養控除の額（C636）
+			SetIfChanged(k2, "C636", fuyo);
+			kojo += fuyo;
 			kojo += Convert.ToInt32(k2["C410"]) == 1 ? 400000m : Convert.ToInt32(k2["C409"]) == 1 ? 270000m : 0;
 			switch (Convert.ToString(k2["C411"]))
 			{

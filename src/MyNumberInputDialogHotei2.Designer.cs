@@ -32,16 +32,17 @@ namespace Hand.Fendevio.Hotei27
 			// 
 			this.mynumberGrid1.Targets.Add(new MynumberTarget("KSYAIN1", "C24", "C11", "C14"));
 			this.mynumberGrid1.Families.Add(new MynumberFamily("KOBETU2", "C422", "C421", "", "配偶者"));
-			this.mynumberGrid1.Families.Add(new MynumberFamily("KOBETU2", "C442", "C441", "C443", ""));
-			this.mynumberGrid1.Families.Add(new MynumberFamily("KOBETU2", "C462", "C461", "C463", ""));
-			this.mynumberGrid1.Families.Add(new MynumberFamily("KOBETU2", "C482", "C481", "C483", ""));
-			this.mynumberGrid1.Families.Add(new MynumberFamily("KOBETU2", "C502", "C501", "C503", ""));
-			this.mynumberGrid1.Families.Add(new MynumberFamily("KOBETU2", "C522", "C521", "C523", ""));
-			this.mynumberGrid1.Families.Add(new MynumberFamily("KOBETU2", "C542", "C541", "C543", ""));
-			this.mynumberGrid1.Families.Add(new MynumberFamily("KOBETU2", "C562", "C561", "C563", ""));
-			this.mynumberGrid1.Families.Add(new MynumberFamily("KOBETU2", "C582", "C581", "C583", ""));
-			this.mynumberGrid1.Families.Add(new MynumberFamily("KOBETU2", "C602", "C601", "C603", ""));
-			this.mynumberGrid1.Families.Add(new MynumberFamily("KOBETU2", "C622", "C621", "C623", ""));
+			// 扶養親族等には続柄の項目がない（C443 + 20n は生年月日の元号）
+			this.mynumberGrid1.Families.Add(new MynumberFamily("KOBETU2", "C442", "C441", "", ""));
+			this.mynumberGrid1.Families.Add(new MynumberFamily("KOBETU2", "C462", "C461", "", ""));
+			this.mynumberGrid1.Families.Add(new MynumberFamily("KOBETU2", "C482", "C481", "", ""));
+			this.mynumberGrid1.Families.Add(new MynumberFamily("KOBETU2", "C502", "C501", "", ""));
+			this.mynumberGrid1.Families.Add(new MynumberFamily("KOBETU2", "C522", "C521", "", ""));
+			this.mynumberGrid1.Families.Add(new MynumberFamily("KOBETU2", "C542", "C541", "", ""));
+			this.mynumberGrid1.Families.Add(new MynumberFamily("KOBETU2", "C562", "C561", "", ""));
+			this.mynumberGrid1.Families.Add(new MynumberFamily("KOBETU2", "C582", "C581", "", ""));
+			this.mynumberGrid1.Families.Add(new MynumberFamily("KOBETU2", "C602", "C601", "", ""));
+			this.mynumberGrid1.Families.Add(new MynumberFamily("KOBETU2", "C622", "C621", "", ""));
 			// 
 			// mynumberGrid4（退職所得）
 			// 

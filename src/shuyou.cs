@@ -173,10 +173,10 @@ namespace Hand.Fendevio.Hotei27 {
             // For example, source slot 5 into target slot 1 copies C541 to C461.
             row["C" + Convert.ToString(441 + keyValue.Key * 20)] = sourceKobetu2Row_["C" + Convert.ToString(441 + keyValue.Value * 20)].ToString();                        // 扶養親族等氏名
             row["C" + Convert.ToString(442 + keyValue.Key * 20)] = sourceKobetu2Row_["C" + Convert.ToString(442 + keyValue.Value * 20)].ToString();                        // 個人番号
-            row["C" + Convert.ToString(443 + keyValue.Key * 20)] = sourceKobetu2Row_["C" + Convert.ToString(443 + keyValue.Value * 20)].ToString();                        // 続柄
-            row["C" + Convert.ToString(444 + keyValue.Key * 20)] = (int)sourceKobetu2Row_["C" + Convert.ToString(444 + keyValue.Value * 20)];                              // 生年月日_元号区分
-            row["C" + Convert.ToString(445 + keyValue.Key * 20)] = (int)sourceKobetu2Row_["C" + Convert.ToString(445 + keyValue.Value * 20)];                              // 生年月日_年
-            row["C" + Convert.ToString(446 + keyValue.Key * 20)] = (int)sourceKobetu2Row_["C" + Convert.ToString(446 + keyValue.Value * 20)];                              // 生年月日_月
+            row["C" + Convert.ToString(443 + keyValue.Key * 20)] = sourceKobetu2Row_["C" + Convert.ToString(443 + keyValue.Value * 20)].ToString();                        // 生年月日_元号
+            row["C" + Convert.ToString(444 + keyValue.Key * 20)] = (int)sourceKobetu2Row_["C" + Convert.ToString(444 + keyValue.Value * 20)];                              // 生年月日_年
+            row["C" + Convert.ToString(445 + keyValue.Key * 20)] = (int)sourceKobetu2Row_["C" + Convert.ToString(445 + keyValue.Value * 20)];                              // 生年月日_月
+            row["C" + Convert.ToString(446 + keyValue.Key * 20)] = (int)sourceKobetu2Row_["C" + Convert.ToString(446 + keyValue.Value * 20)];                              // 生年月日_日
             string yuko = "";
             var koudoNenrei = (int)sourceKobetu2Row_["C" + Convert.ToString(440 + keyValue.Value * 20)] + 1;
             // With the one-year shift, the elderly mark is recomputed from age + 1, and only when
@@ -217,9 +217,8 @@ namespace Hand.Fendevio.Hotei27 {
             // 380000. For example, a stored age of 18 with the shift becomes 19, and income of
             // 380000 then gets "○".
             row["C" + Convert.ToString(449 + keyValue.Key * 20)] = CheckFuyo((int)sourceKobetu2Row_["C" + Convert.ToString(440 + keyValue.Value * 20)], (decimal)sourceKobetu2Row_["C" + Convert.ToString(447 + keyValue.Value * 20)]) ? "○" : string.Empty;  // 扶養親族等該当区分(表示用)
-            row["C" + Convert.ToString(453 + keyValue.Key * 20)] = sourceKobetu2Row_["C" + Convert.ToString(453 + keyValue.Value * 20)].ToString();                        // 障害者区分
+            row["C" + Convert.ToString(450 + keyValue.Key * 20)] = sourceKobetu2Row_["C" + Convert.ToString(450 + keyValue.Value * 20)].ToString();                        // 障害者区分
             row["C" + Convert.ToString(447 + keyValue.Key * 20)] = (decimal)sourceKobetu2Row_["C" + Convert.ToString(447 + keyValue.Value * 20)];                      // 年間の所得の見積額
-            row["C" + Convert.ToString(454 + keyValue.Key * 20)] = sourceKobetu2Row_["C" + Convert.ToString(454 + keyValue.Value * 20)].ToString();                        // 国外区分
           }
           row.EndEdit();
           dataTable.Rows.Add(row);
@@ -244,13 +243,12 @@ namespace Hand.Fendevio.Hotei27 {
           foreach (var keyValue in nensyoTargetIndex) {
             row["C" + Convert.ToString(441 + keyValue.Key * 20)] = sourceKobetu2Row_["C" + Convert.ToString(441 + keyValue.Value * 20)].ToString();                        // 扶養親族等氏名
             row["C" + Convert.ToString(442 + keyValue.Key * 20)] = sourceKobetu2Row_["C" + Convert.ToString(442 + keyValue.Value * 20)].ToString();                        // 個人番号
-            row["C" + Convert.ToString(443 + keyValue.Key * 20)] = sourceKobetu2Row_["C" + Convert.ToString(443 + keyValue.Value * 20)].ToString();                        // 続柄
-            row["C" + Convert.ToString(444 + keyValue.Key * 20)] = (int)sourceKobetu2Row_["C" + Convert.ToString(444 + keyValue.Value * 20)];                              // 生年月日_元号区分
-            row["C" + Convert.ToString(445 + keyValue.Key * 20)] = (int)sourceKobetu2Row_["C" + Convert.ToString(445 + keyValue.Value * 20)];                              // 生年月日_年
-            row["C" + Convert.ToString(446 + keyValue.Key * 20)] = (int)sourceKobetu2Row_["C" + Convert.ToString(446 + keyValue.Value * 20)];                              // 生年月日_月
-            row["C" + Convert.ToString(453 + keyValue.Key * 20)] = sourceKobetu2Row_["C" + Convert.ToString(453 + keyValue.Value * 20)].ToString();                        // 障害者区分
+            row["C" + Convert.ToString(443 + keyValue.Key * 20)] = sourceKobetu2Row_["C" + Convert.ToString(443 + keyValue.Value * 20)].ToString();                        // 生年月日_元号
+            row["C" + Convert.ToString(444 + keyValue.Key * 20)] = (int)sourceKobetu2Row_["C" + Convert.ToString(444 + keyValue.Value * 20)];                              // 生年月日_年
+            row["C" + Convert.ToString(445 + keyValue.Key * 20)] = (int)sourceKobetu2Row_["C" + Convert.ToString(445 + keyValue.Value * 20)];                              // 生年月日_月
+            row["C" + Convert.ToString(446 + keyValue.Key * 20)] = (int)sourceKobetu2Row_["C" + Convert.ToString(446 + keyValue.Value * 20)];                              // 生年月日_日
+            row["C" + Convert.ToString(450 + keyValue.Key * 20)] = sourceKobetu2Row_["C" + Convert.ToString(450 + keyValue.Value * 20)].ToString();                        // 障害者区分
             row["C" + Convert.ToString(447 + keyValue.Key * 20)] = (decimal)sourceKobetu2Row_["C" + Convert.ToString(447 + keyValue.Value * 20)];                      // 年間の所得の見積額
-            row["C" + Convert.ToString(454 + keyValue.Key * 20)] = sourceKobetu2Row_["C" + Convert.ToString(454 + keyValue.Value * 20)].ToString();                        // 国外区分
           }
           row.EndEdit();
           dataTable.Rows.Add(row);
@@ -716,12 +714,11 @@ namespace Hand.Fendevio.Hotei27 {
           row.VIEWIDX = 1;
           foreach (var keyValue in nonNensyoTargetIndex) {
             row["C" + Convert.ToString(441 + keyValue.Key * 20)] = sourceKobetu2Row_["C" + Convert.ToString(441 + keyValue.Value * 20)].ToString();                        // 扶養親族等氏名
-            row["C" + Convert.ToString(1522 + keyValue.Key * 20)] = sourceKobetu2Row_["C" + Convert.ToString(1522 + keyValue.Value * 20)].ToString();                      // フリガナ
             row["C" + Convert.ToString(442 + keyValue.Key * 20)] = sourceKobetu2Row_["C" + Convert.ToString(442 + keyValue.Value * 20)].ToString();                        // 個人番号
-            row["C" + Convert.ToString(443 + keyValue.Key * 20)] = sourceKobetu2Row_["C" + Convert.ToString(443 + keyValue.Value * 20)].ToString();                        // 続柄
-            row["C" + Convert.ToString(444 + keyValue.Key * 20)] = (int)sourceKobetu2Row_["C" + Convert.ToString(444 + keyValue.Value * 20)];                              // 生年月日_元号区分
-            row["C" + Convert.ToString(445 + keyValue.Key * 20)] = (int)sourceKobetu2Row_["C" + Convert.ToString(445 + keyValue.Value * 20)];                              // 生年月日_年
-            row["C" + Convert.ToString(446 + keyValue.Key * 20)] = (int)sourceKobetu2Row_["C" + Convert.ToString(446 + keyValue.Value * 20)];                              // 生年月日_月
+            row["C" + Convert.ToString(443 + keyValue.Key * 20)] = sourceKobetu2Row_["C" + Convert.ToString(443 + keyValue.Value * 20)].ToString();                        // 生年月日_元号
+            row["C" + Convert.ToString(444 + keyValue.Key * 20)] = (int)sourceKobetu2Row_["C" + Convert.ToString(444 + keyValue.Value * 20)];                              // 生年月日_年
+            row["C" + Convert.ToString(445 + keyValue.Key * 20)] = (int)sourceKobetu2Row_["C" + Convert.ToString(445 + keyValue.Value * 20)];                              // 生年月日_月
+            row["C" + Convert.ToString(446 + keyValue.Key * 20)] = (int)sourceKobetu2Row_["C" + Convert.ToString(446 + keyValue.Value * 20)];                              // 生年月日_日
             string yuko = "";
             var koudoNenrei = (int)sourceKobetu2Row_["C" + Convert.ToString(440 + keyValue.Value * 20)] + 1;
             if (isPlusItinen) {
@@ -751,11 +748,8 @@ namespace Hand.Fendevio.Hotei27 {
             }
             row["C" + Convert.ToString(448 + keyValue.Key * 20)] = yuko;                                                                                                // 同居区分(表示用)
             row["C" + Convert.ToString(449 + keyValue.Key * 20)] = CheckFuyo((int)sourceKobetu2Row_["C" + Convert.ToString(440 + keyValue.Value * 20)], (decimal)sourceKobetu2Row_["C" + Convert.ToString(447 + keyValue.Value * 20)]) ? "○" : string.Empty;  // 扶養親族等該当区分(表示用)
-            row["C" + Convert.ToString(453 + keyValue.Key * 20)] = sourceKobetu2Row_["C" + Convert.ToString(453 + keyValue.Value * 20)].ToString();                        // 障害者区分
+            row["C" + Convert.ToString(450 + keyValue.Key * 20)] = sourceKobetu2Row_["C" + Convert.ToString(450 + keyValue.Value * 20)].ToString();                        // 障害者区分
             row["C" + Convert.ToString(447 + keyValue.Key * 20)] = (decimal)sourceKobetu2Row_["C" + Convert.ToString(447 + keyValue.Value * 20)];                      // 年間の所得の見積額
-            row["C" + Convert.ToString(1520 + keyValue.Key * 20)] = sourceKobetu2Row_["C" + Convert.ToString(1520 + keyValue.Value * 20)].ToString();                   // 国籍
-            row["C" + Convert.ToString(1521 + keyValue.Key * 20)] = (decimal)sourceKobetu2Row_["C" + Convert.ToString(1521 + keyValue.Value * 20)];                   // 16～18歳対象算定額
-            row["C" + Convert.ToString(454 + keyValue.Key * 20)] = sourceKobetu2Row_["C" + Convert.ToString(454 + keyValue.Value * 20)].ToString();                        // 国外区分
           }
           row.EndEdit();
           dataTable.Rows.Add(row);
@@ -775,16 +769,13 @@ namespace Hand.Fendevio.Hotei27 {
           row.VIEWIDX = 1;
           foreach (var keyValue in nensyoTargetIndex) {
             row["C" + Convert.ToString(441 + keyValue.Key * 20)] = sourceKobetu2Row_["C" + Convert.ToString(441 + keyValue.Value * 20)].ToString();                        // 扶養親族等氏名
-            row["C" + Convert.ToString(1522 + keyValue.Key * 20)] = sourceKobetu2Row_["C" + Convert.ToString(1522 + keyValue.Value * 20)].ToString();                      // フリガナ
             row["C" + Convert.ToString(442 + keyValue.Key * 20)] = sourceKobetu2Row_["C" + Convert.ToString(442 + keyValue.Value * 20)].ToString();                        // 個人番号
-            row["C" + Convert.ToString(443 + keyValue.Key * 20)] = sourceKobetu2Row_["C" + Convert.ToString(443 + keyValue.Value * 20)].ToString();                        // 続柄
-            row["C" + Convert.ToString(444 + keyValue.Key * 20)] = (int)sourceKobetu2Row_["C" + Convert.ToString(444 + keyValue.Value * 20)];                              // 生年月日_元号区分
-            row["C" + Convert.ToString(445 + keyValue.Key * 20)] = (int)sourceKobetu2Row_["C" + Convert.ToString(445 + keyValue.Value * 20)];                              // 生年月日_年
-            row["C" + Convert.ToString(446 + keyValue.Key * 20)] = (int)sourceKobetu2Row_["C" + Convert.ToString(446 + keyValue.Value * 20)];                              // 生年月日_月
-            row["C" + Convert.ToString(453 + keyValue.Key * 20)] = sourceKobetu2Row_["C" + Convert.ToString(453 + keyValue.Value * 20)].ToString();                        // 障害者区分
+            row["C" + Convert.ToString(443 + keyValue.Key * 20)] = sourceKobetu2Row_["C" + Convert.ToString(443 + keyValue.Value * 20)].ToString();                        // 生年月日_元号
+            row["C" + Convert.ToString(444 + keyValue.Key * 20)] = (int)sourceKobetu2Row_["C" + Convert.ToString(444 + keyValue.Value * 20)];                              // 生年月日_年
+            row["C" + Convert.ToString(445 + keyValue.Key * 20)] = (int)sourceKobetu2Row_["C" + Convert.ToString(445 + keyValue.Value * 20)];                              // 生年月日_月
+            row["C" + Convert.ToString(446 + keyValue.Key * 20)] = (int)sourceKobetu2Row_["C" + Convert.ToString(446 + keyValue.Value * 20)];                              // 生年月日_日
+            row["C" + Convert.ToString(450 + keyValue.Key * 20)] = sourceKobetu2Row_["C" + Convert.ToString(450 + keyValue.Value * 20)].ToString();                        // 障害者区分
             row["C" + Convert.ToString(447 + keyValue.Key * 20)] = (decimal)sourceKobetu2Row_["C" + Convert.ToString(447 + keyValue.Value * 20)];                      // 年間の所得の見積額
-            row["C" + Convert.ToString(1520 + keyValue.Key * 20)] = sourceKobetu2Row_["C" + Convert.ToString(1520 + keyValue.Value * 20)].ToString();                   // 国籍
-            row["C" + Convert.ToString(454 + keyValue.Key * 20)] = sourceKobetu2Row_["C" + Convert.ToString(454 + keyValue.Value * 20)].ToString();                        // 国外区分
           }
           row.EndEdit();
           dataTable.Rows.Add(row);

@@ -136,6 +136,29 @@ namespace Hotei27.Tests
 		}
 
 		[Fact]
+		public void DependantsShowNoEraAsTheirRelation()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				AddPeople(f.DataManager);
+				// 個別入力の扶養控除等：配偶者と扶養親族（C443 は生年月日の元号）
+				DataRow k2 = f.DataManager.T.Tables["KOBETU2"].NewRow();
+				k2["VIEWIDX"] = 1; k2["C1"] = 1; k2["C421"] = "山田花子"; k2["C441"] = "山田一郎"; k2["C443"] = "平成";
+				f.DataManager.T.Tables["KOBETU2"].Rows.Add(k2);
+				string[] zokugara = null;
+				TestEnv.OnNextDialog(d =>
+				{
+					zokugara = Grid(d, "mynumberGrid1").Uds.Rows.Select(r => Convert.ToString(r["zokugara"])).ToArray();
+					d.Close();
+				});
+				Click(f, "MYNUMB_MYNUM");
+				Assert.Equal(new[] { "", "配偶者", "", "" }, zokugara);
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
 		public void WrongInputIsRejectedOrMarked()
 		{
 			FormMain f = TestEnv.StartMain();
