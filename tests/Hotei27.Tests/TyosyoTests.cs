@@ -353,6 +353,36 @@ namespace Hotei27.Tests
 			finally { f.Dispose(); }
 		}
 
+		/// <summary>使用料・譲受け・あっせん・非居住者の前回提出分のタブは今回の項目の前回の値（C1nn）を取り、訂正分の無効の調書に印字します。</summary>
+		[Theory]
+		[InlineData("SIYORY", "C88", "1,300,000", "1,200,000")]
+		[InlineData("YZRIUK", "C98", "31,000,000", "30,000,000")]
+		[InlineData("ASSENN", "C61", "1,100,000", "1,000,000")]
+		[InlineData("HIKYJU", "C25", "183,780", "163,360")]
+		public void D4_CorrectionSlipPrintsThePreviousSubmissionsAmountAsInvalid(string key, string col, string now, string before)
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				f.DataManager["KKIHON_T_1_1_7"].I = 1;
+				f.DataManager["DKIHON_T_1_1_2"].I = 1;
+				f.MDIFormShow(key, "TYOSYO", key);
+				Application.DoEvents();
+				FormMDIBaseHotei s = (FormMDIBaseHotei)f.SearchChildForm(key + "_TYOSYO");
+				Enter(s, key + "_D_1_" + col, 0, now.Replace(",", ""));
+				((TabControl)Find(s, "tabControl1")).SelectedIndex = 1;
+				Application.DoEvents();
+				Enter(s, key + "_D_1_C1" + col.Substring(1), 0, before.Replace(",", ""));
+				int v = Convert.ToInt32(f.DataManager.T.Tables[key + "1"].Rows[0]["VIEWIDX"]);
+				Hand.Fendevio.Lambda.Print.PrintClass p = PrintHotei.Load(key, f.DataManager, false);
+				p.SetSelectedItems(new System.Collections.Generic.List<bool> { true, true }, new System.Collections.Generic.List<int> { v, v }, new System.Collections.Generic.List<string> { "", "" });
+				var drawn = ReportTests.Draw(p.DrawClasses);
+				Assert.Equal(new[] { before }, ReportTests.Printed(drawn, key + "_D_1_" + col));
+				Assert.Equal(new[] { now }, ReportTests.Printed(drawn, key + "_D_2_" + col));
+			}
+			finally { f.Dispose(); }
+		}
+
 		[Fact]
 		public void D7_NonResidentTakesItsTaxKindAndAmountsByKindAndPrintsThem()
 		{
