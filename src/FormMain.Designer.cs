@@ -751,6 +751,15 @@ namespace Hand.Fendevio.Hotei27
 				HoteiUtility.CreateSyainDetailRows(_dataManager, Convert.ToInt32(syain["C1"]), Convert.ToInt32(syain["VIEWIDX"]));
 			}
 			_dataManager["X_NENBUN"].I = _dataManager["X_NENBUN"].I + 1;
+			// 配偶者（C420～）と扶養親族（C440 + 20n～）の年齢・区分を、新しい年分で個別入力と同じく計算し直します。
+			// 生年月日のある人だけ、所得の入力と同じ計算にして、入力した同居はそのままにします
+			foreach (DataRow k2 in _dataManager.T.Tables["KOBETU2"].Rows)
+			{
+				for (int c = 420; c <= 620; c += 20)
+				{
+					if (k2["C" + (c + 3)].ToString() != "") Table_KOBETU.InputCalc(_dataManager, k2, k2["C" + (c + 7)].ToString(), "KOBETU_D_2_C" + (c + 7));
+				}
+			}
 			_dataManager.FilePath = "";
 			_dataManager.Modified = true;
 			CalculateMain.AllExecute(_dataManager, EventArgs.Empty);

@@ -15,6 +15,15 @@ namespace Hand.Fendevio.Hotei27
         /// <param name="fieldNo_"></param>
         private void InputCalc(string value_, string fieldNo_)
         {
+            if (InputCalc(base.D, GetActiveRow(), value_, fieldNo_)) rowList3.Refresh();
+        }
+
+        /// <summary>
+        /// 計算処理（扶養控除等の行 drKobetu に、生年月日と所得から D の年分の年齢・区分を入れます）。計算した項目なら true を返します。
+        /// データ繰越からも呼びます。
+        /// </summary>
+        internal static bool InputCalc(DataManager D, DataRow drKobetu, string value_, string fieldNo_)
+        {
             // Unlisted fields return at default, leaving InvokeEvent and rowList3 untouched. Every
             // listed case breaks to the code after the switch even when its try body threw, so
             // InvokeEvent is always turned back on there.
@@ -27,10 +36,9 @@ namespace Hand.Fendevio.Hotei27
                 case "KOBETU_D_2_C426":
                 case "KOBETU_D_2_C427":
 
-                    DataRow drKobetu = GetActiveRow();
                     // This stays false while the row is written, and the code after the switch
                     // turns it back on.
-                    base.D.InvokeEvent = false;
+                    D.InvokeEvent = false;
                     try
                     {
                         drKobetu.BeginEdit();
@@ -47,7 +55,7 @@ namespace Hand.Fendevio.Hotei27
                         decimal wShotoku = fieldNo_ == "KOBETU_D_2_C427" ? GetStringToDecimal(value_) : (decimal)drKobetu["C427"];
 
                         //--年齢
-                        int wNenrei = HoteiUtility.GetNenrei(wGengo, wYear, wMonth, wDay, base.D["X_NENBUN"].I);
+                        int wNenrei = HoteiUtility.GetNenrei(wGengo, wYear, wMonth, wDay, D["X_NENBUN"].I);
                         drKobetu["C420"] = wNenrei;
 
                         //--配偶者控除の所得上限を超える時
@@ -165,8 +173,7 @@ namespace Hand.Fendevio.Hotei27
                 case "KOBETU_D_2_C626":
                 case "KOBETU_D_2_C627":
 
-                    drKobetu = GetActiveRow();
-                    base.D.InvokeEvent = false;
+                    D.InvokeEvent = false;
                     try
                     {
                         #region 表示名項目操作
@@ -204,7 +211,7 @@ namespace Hand.Fendevio.Hotei27
                         decimal wWSHOTOKU = fieldNo_ == "KOBETU_D_2_" + wXO_WSHOTOKU ? GetStringToDecimal(value_) : (decimal)drKobetu[wXO_WSHOTOKU];
 
                         //--年齢
-                        int wNenrei = HoteiUtility.GetNenrei(wWGENGO, wWEAR, wWMONTH, wWDAY, base.D["X_NENBUN"].I);
+                        int wNenrei = HoteiUtility.GetNenrei(wWGENGO, wWEAR, wWMONTH, wWDAY, D["X_NENBUN"].I);
                         #endregion
                         #endregion
                         drKobetu.BeginEdit();
@@ -335,8 +342,7 @@ namespace Hand.Fendevio.Hotei27
                 case "KOBETU_D_2_C588":
                 case "KOBETU_D_2_C608":
                 case "KOBETU_D_2_C628":
-                    drKobetu = GetActiveRow();
-                    base.D.InvokeEvent = false;
+                    D.InvokeEvent = false;
                     try
                     {
                         #region 表示名項目操作
@@ -393,10 +399,10 @@ namespace Hand.Fendevio.Hotei27
                 #endregion
 
                 default:
-                    return;
+                    return false;
             }
-            base.D.InvokeEvent = true;
-            rowList3.Refresh();
+            D.InvokeEvent = true;
+            return true;
         }
 
 
@@ -470,7 +476,7 @@ namespace Hand.Fendevio.Hotei27
         /// 入力してないと空文字登録でエラーするので
         /// </summary>
         /// <returns></returns>
-        private int GetStringToInt(string value_)
+        private static int GetStringToInt(string value_)
         {
             // Empty, non-numeric or out-of-range text all give 0, for example "", "abc" and
             // "99999999999". int.Parse also rejects "1,000", which gives 0.
@@ -493,7 +499,7 @@ namespace Hand.Fendevio.Hotei27
         /// 入力してないと空文字登録でエラーするので
         /// </summary>
         /// <returns></returns>
-        private decimal GetStringToDecimal(string value_)
+        private static decimal GetStringToDecimal(string value_)
         {
             // Empty or unparsable text gives 0. decimal.Parse accepts the current culture's group
             // separator, so "380,000" gives 380000 where comma is that separator.

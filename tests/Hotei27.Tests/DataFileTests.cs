@@ -181,6 +181,27 @@ namespace Hotei27.Tests
 		}
 
 		[Fact]
+		public void CarryOverGivesTheFamilyTheAgesAndKubunOfTheNewYear()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				HoteiUtility.CreateNewData(f.DataManager, 1, "KSYAIN1");
+				f.MDIFormShow("KOBETU", "NENTYO", "個別入力");
+				Application.DoEvents();
+				// 平成27年分：配偶者 昭和50年4月1日生まれ（40 歳）、扶養親族 平成9年5月1日生まれ（18 歳、一般）
+				string[] input = { "C423", "昭和", "C424", "50", "C425", "4", "C426", "1", "C443", "平成", "C444", "9", "C445", "5", "C446", "1" };
+				for (int i = 0; i < input.Length; i += 2) Type_(f, "KOBETU_NENTYO", "KOBETU_D_2_" + input[i], input[i + 1]);
+				TestEnv.Answers.Enqueue(DialogResult.OK);
+				TestEnv.Answers.Enqueue(DialogResult.No);
+				Click(f, "データ繰越B");
+				DataRow k2 = f.DataManager.T.Tables["KOBETU2"].Rows[0];
+				Assert.Equal(new object[] { 41, "一般", 19, "特定" }, new[] { k2["C420"], k2["C429"], k2["C440"], k2["C449"] });
+			}
+			finally { TestEnv.Answers.Clear(); f.Dispose(); }
+		}
+
+		[Fact]
 		public void OpeningAndClosingScreensLeavesTheDataUnchanged()
 		{
 			FormMain f = TestEnv.StartMain();
