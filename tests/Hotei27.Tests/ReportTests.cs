@@ -164,11 +164,19 @@ namespace Hotei27.Tests
 			finally { f.Dispose(); }
 		}
 
-		/// <summary>源泉徴収票（4 人で 1 枚）と給与支払報告書は社員の欄ごとに支払者を印字し（社員のいない欄には印字しない）、ラベルのない項目（年分の翌年など）は印字しません。</summary>
+		/// <summary>
+		/// 源泉徴収票（4 人・2 人で 1 枚、各人別）・給与支払報告書・決定通知書は社員の欄ごとに支払者と社会保険料等の金額・生命保険料の控除額を印字し
+		/// （社員のいない欄には印字しない）、ラベルのない項目（年分の翌年など）は印字しません。
+		/// </summary>
 		[Theory]
-		[InlineData("GENHYO_1")]
-		[InlineData("GENHYO")]
-		public void GenhyoPrintsThePayerOnEachSlipAndNothingUnlabelled(string id)
+		[InlineData("GENHYO_1", 2)]
+		[InlineData("GENHYO", 2)]
+		[InlineData("GENHYO_3", 2)]
+		[InlineData("GENHYO_3_C", 2)]
+		[InlineData("GENHYO_7", 2)]
+		[InlineData("GENHYO_8", 2)]
+		[InlineData("GENHYO_5", 4)]
+		public void GenhyoPrintsThePayerOnEachSlipAndNothingUnlabelled(string id, int slips)
 		{
 			FormMain f = TestEnv.StartMain();
 			try
@@ -179,6 +187,7 @@ namespace Hotei27.Tests
 				d["KKIHON_T_3_1_1"].S = "1234567890123";
 				AddSyain(d, 1, "山田太郎", 1000m);
 				AddSyain(d, 2, "鈴木花子", 2000m);
+				foreach (DataRow k6 in d.T.Tables["KOBETU6"].Rows) { k6["C1086"] = 600000m; k6["C1087"] = 35000m; }
 				List<string> unlabelled = new List<string>();
 				HandDocument doc = new PrintHotei(d).CreateDocument(id, -1, new[] { true, true });
 				foreach (DrawClass dc in doc.DrawClassList)
@@ -190,17 +199,23 @@ namespace Hotei27.Tests
 				}
 				var drawn = Draw(doc.DrawClassList.Cast<DrawClass>());
 				Assert.Empty(unlabelled);
-				Assert.Equal(new[] { "千代田区1-1", "千代田区1-1" }, Printed(drawn, "X_TYOSYUGIMUSYAADR"));
-				Assert.Equal(new[] { "東京商事", "東京商事" }, Printed(drawn, "X_TYOSYUGIMUSYANM"));
-				Assert.Equal(new[] { "1234567890123", "1234567890123" }, Printed(drawn, "KKIHON_T_3_1_1"));
+				Assert.Equal(Enumerable.Repeat("千代田区1-1", slips), Printed(drawn, "X_TYOSYUGIMUSYAADR"));
+				Assert.Equal(Enumerable.Repeat("東京商事", slips), Printed(drawn, "X_TYOSYUGIMUSYANM"));
+				Assert.Equal(Enumerable.Repeat("1234567890123", slips), Printed(drawn, "KKIHON_T_3_1_1"));
+				Assert.Contains("600,000", Printed(drawn, "KOBETU_D_2_C1086"));
+				Assert.Contains("35,000", Printed(drawn, "KOBETU_D_2_C1087"));
 			}
 			finally { f.Dispose(); }
 		}
 
-		/// <summary>源泉徴収簿と源泉徴収票の枠の値は、複数行（住所など）でも枠のラベルの下に印字します（ラベルだけと値だけを描いて、枠ごとにラベルの下端と値の上端を比べます）。</summary>
+		/// <summary>
+		/// 源泉徴収簿と源泉徴収票の枠の値は、複数行（住所など）でも枠のラベルの下に印字します（ラベルだけと値だけを描いて、枠ごとにラベルの下端と値の上端を比べます）。
+		/// 住所の枠は、行の間が 2.4mm（2mm の文字）より詰まらない高さです。
+		/// </summary>
 		[Theory]
 		[InlineData("KGENBO_2", 1)]
 		[InlineData("GENHYO_1", 3)]
+		[InlineData("GENHYO_3", 3)]
 		public void BoxValuesPrintBelowTheirLabels(string id, int lines)
 		{
 			FormMain f = TestEnv.StartMain();
@@ -232,6 +247,7 @@ namespace Hotei27.Tests
 								.Where(y => Enumerable.Range((int)(o.Range.X * 10), (int)(o.Range.Width * 10)).Any(x => b.GetPixel(x, y).GetBrightness() < 0.5f));
 							int[] v = rows(text).ToArray();
 							if (v.Length > 0) Assert.True(rows(labels).Max() < v.Min(), id + " " + o.FieldName + " " + o.Label);
+							if (v.Length > 0 && o.Label == "住所") Assert.True(v.Max() - v.Min() >= (lines - 1) * 24, id + " " + o.FieldName + " " + (v.Max() - v.Min()));
 						}
 					}
 				}
@@ -250,7 +266,7 @@ namespace Hotei27.Tests
 				AddSyain(d, 1, "山田太郎", 1000m);
 				Add(d, "KJUKYU1", 1, "C14", "大阪市北区");
 				Add(d, "HOUSYU1", 1, "C114", 500000, "C105", 1);
-				foreach (string id in new[] { "GENHYO", "KGENBO_2", "SHOKEN", "SOKATU", "HOUSYU" })
+				foreach (string id in new[] { "GENHYO", "GENHYO_3", "GENHYO_3_C", "GENHYO_5", "GENHYO_7", "GENHYO_8", "KGENBO_2", "SHOKEN", "SOKATU", "HOUSYU" })
 				{
 					foreach (DrawClass dc in new PrintHotei(d).CreateDocument(id, 1, null).DrawClassList)
 					{
