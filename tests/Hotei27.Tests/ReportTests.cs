@@ -124,10 +124,12 @@ namespace Hotei27.Tests
 			{
 				Add(f.DataManager, "KSYAIN1", 1, "C14", "SATO TARO");
 				// 個別入力の扶養親族：年齢、氏名、生年月日（元号・年・月・日）、障害者。1 人目は 16 歳以上、2 人目は 16 歳未満
-				Add(f.DataManager, "KOBETU2", 1, "C440", 17, "C441", "SATO HANAKO", "C443", "平成", "C444", 10, "C445", 4, "C446", 2, "C450", "一般",
+				// 個人番号の列はマイナンバーの ID（番号を引かない帳票は ID を印字しない）
+				Add(f.DataManager, "KOBETU2", 1, "C440", 17, "C441", "SATO HANAKO", "C442", "0f1e2d3c", "C443", "平成", "C444", 10, "C445", 4, "C446", 2, "C450", "一般",
 					"C460", 10, "C461", "SATO JIRO", "C463", "平成", "C464", 17, "C465", 6, "C466", 3);
 				var drawn = Draw(f.DataManager, "SHUYOU", -1, new[] { true });
 				Assert.Equal(new[] { "SATO HANAKO" }, Printed(drawn, "KOBETU_D_3_C441"));
+				Assert.DoesNotContain("0f1e2d3c", Printed(drawn, "KOBETU_D_3_C442"));
 				Assert.Equal(new[] { "平成", "10", "4", "2", "一般" }, new[] { 443, 444, 445, 446, 450 }.SelectMany(c => Printed(drawn, "KOBETU_D_3_C" + c)).ToArray());
 				Assert.Equal(new[] { "SATO JIRO" }, Printed(drawn, "KOBETU_D_4_C441"));
 				Assert.Equal(new[] { "平成", "17", "6", "3" }, new[] { 443, 444, 445, 446 }.SelectMany(c => Printed(drawn, "KOBETU_D_4_C" + c)).ToArray());

@@ -295,6 +295,11 @@ namespace Hand.Fendevio.Lambda.Print
 						outrec_.Text = new string[] { number ?? string.Empty };
 						onMyNumberPrintIsPrintSetting(ref outrec_, outrec_.Text[0], recno_);
 					}
+					else if (outrec_.IsMynumber)
+					{
+						// 番号を引かない描画クラスは、マイナンバーの ID を印字しない
+						outrec_.Text = new string[] { string.Empty };
+					}
 					OnEditData(ref outrec_);
 					break;
 			}
