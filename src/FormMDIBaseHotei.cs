@@ -790,7 +790,8 @@ namespace Hand.Fendevio.Hotei27
         protected void SetZenkaiAttribute(RowList list_)
         {
             byte attribute = D["DKIHON_T_1_1_2"].I == 1 ? FieldAttribute.Normal : FieldAttribute.Display;
-            foreach (Cell cell in list_.meisai.Cells) cell.Attribute = attribute;
+            // 大きさのない埋め草の欄は入力させない
+            foreach (Cell cell in list_.meisai.Cells) if (!cell.Size.IsEmpty) cell.Attribute = attribute;
         }
 
         #region Event

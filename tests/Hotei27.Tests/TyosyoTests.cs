@@ -23,6 +23,13 @@ namespace Hotei27.Tests
 			Application.DoEvents();
 		}
 
+		/// <summary>parent の中の最初の RowList を探します。</summary>
+		private static RowList FindRowList(Control parent)
+		{
+			foreach (Control c in parent.Controls) { RowList r = c as RowList ?? FindRowList(c); if (r != null) return r; }
+			return null;
+		}
+
 		/// <summary>名前が name のコントロールを探します。</summary>
 		private static Control Find(Control parent, string name)
 		{
@@ -373,6 +380,12 @@ namespace Hotei27.Tests
 				((TabControl)Find(s, "tabControl1")).SelectedIndex = 1;
 				Application.DoEvents();
 				Enter(s, key + "_D_1_C1" + col.Substring(1), 0, before.Replace(",", ""));
+				// 前回の最後の項目から Tab で進んでも、見えない埋め草の欄には入らない
+				RowList zen = FindRowList(((TabControl)Find(s, "tabControl1")).TabPages[1]);
+				s.MoveFieldNo(zen.meisai.Cells.Cast<Cell>().Last(c => !c.Size.IsEmpty).FieldName, 0);
+				typeof(FormMDIBase).GetMethod("EditorKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(s, new object[] { s.Row.Editor, new KeyEventArgs(Keys.Tab) });
+				Application.DoEvents();
+				Assert.False(((IInputCompo)s.Row.Editor).Cell.Size.IsEmpty);
 				int v = Convert.ToInt32(f.DataManager.T.Tables[key + "1"].Rows[0]["VIEWIDX"]);
 				Hand.Fendevio.Lambda.Print.PrintClass p = PrintHotei.Load(key, f.DataManager, false);
 				p.SetSelectedItems(new System.Collections.Generic.List<bool> { true, true }, new System.Collections.Generic.List<int> { v, v }, new System.Collections.Generic.List<string> { "", "" });
