@@ -151,12 +151,15 @@ namespace Hand.Fendevio.Hotei27
                     case "20":
                         InjiHantei_Muko(ref outrec_, dm_);
                         break;
-                    // 提出区分・異動区分は画面の選択肢の名前で印字
+                    // 提出区分・異動区分・課税区分は画面の選択肢の名前で印字
                     case "16":
                         HoteiUtility.PrintSentakuName(ref outrec_, "提出する", "提出しない");
                         break;
                     case "18":
                         HoteiUtility.PrintSentakuName(ref outrec_, null, "訂正", "追加", "無効");
+                        break;
+                    case "19":
+                        HoteiUtility.PrintSentakuName(ref outrec_, "課税分", "軽減分", "免税分");
                         break;
                     // 再提出時の決定又は更正
                     case "23":

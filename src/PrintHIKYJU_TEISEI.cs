@@ -120,6 +120,10 @@ namespace Hand.Fendevio.Hotei27
 						#endregion
 
 						break;
+					// 課税区分は画面の選択肢の名前で印字
+					case "19":
+						HoteiUtility.PrintSentakuName(ref outrec_, "課税分", "軽減分", "免税分");
+						break;
 					default: break;
 				}
 			}

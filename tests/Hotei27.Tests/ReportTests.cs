@@ -239,6 +239,46 @@ namespace Hotei27.Tests
 			finally { f.Dispose(); }
 		}
 
+		/// <summary>源泉徴収簿の住所は、隣の提出市町村と同じ大きさの文字で自分の枠の中に印字します（縮めず、隣の枠に掛からない）。</summary>
+		[Fact]
+		public void WithholdingBookAddressPrintsFullSizeInsideItsBox()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				AddSyain(f.DataManager, 1, "TANAKA", 0m);
+				DataRow syain = f.DataManager.T.Tables["KSYAIN1"].Rows[0];
+				syain["C18"] = "TOKYO-TO CHIYODA-KU 1-2-3";
+				syain["C19"] = "CHIYODA-KU";
+				DrawClass dc = new PrintHotei(f.DataManager).CreateDocument("KGENBO_2", -1, new[] { true }).DrawClassList.Cast<DrawClass>().First();
+				// 住所と提出市町村の値だけを、ラベルを消したレイアウトで 1mm を 10 点に描く
+				Dictionary<string, Rectangle> box = new Dictionary<string, Rectangle>();
+				dc.onJudgeJyoken += (ref OutRecClass o, DataManager d, int r) =>
+				{
+					string k = o.FieldName.ToString();
+					if (k == "KSYAIN_D_1_C18" || k == "KSYAIN_D_1_C19") box[k] = Rectangle.Round(new RectangleF(o.Range.X * 10, o.Range.Y * 10, o.Range.Width * 10, o.Range.Height * 10));
+					else o.IsPrint = false;
+				};
+				for (int i = 0; i < dc.DrawItems.Count; i++) { string[] c = dc.DrawItems[i].Split('\t'); if (c.Length > 9) { c[9] = ""; dc.DrawItems[i] = string.Join("\t", c); } }
+				using (Bitmap b = new Bitmap((int)(dc.PaperSizeMM.Width * 10), (int)(dc.PaperSizeMM.Height * 10)))
+				{
+					b.SetResolution(254, 254);
+					using (Graphics g = Graphics.FromImage(b)) { g.Clear(Color.White); dc.Draw(g); }
+					// 枠の中の値の点（枠の線の 2 点内側から）の、左右の端と高さ
+					Func<string, int[]> ink = k =>
+					{
+						Rectangle r = Rectangle.Inflate(box[k], -2, -2);
+						var p = Enumerable.Range(r.X, r.Width).SelectMany(x => Enumerable.Range(r.Y, r.Height).Select(y => new Point(x, y))).Where(q => b.GetPixel(q.X, q.Y).GetBrightness() < 0.5f).ToList();
+						return new[] { p.Min(q => q.X), p.Max(q => q.X), p.Max(q => q.Y) - p.Min(q => q.Y) };
+					};
+					int[] adr = ink("KSYAIN_D_1_C18"), city = ink("KSYAIN_D_1_C19");
+					Assert.True(adr[2] >= city[2], "住所の文字の高さ " + adr[2] + " < 提出市町村 " + city[2]);
+					Assert.True(adr[1] < box["KSYAIN_D_1_C18"].Right && city[0] > box["KSYAIN_D_1_C18"].Right, "住所が提出市町村の枠に掛かる");
+				}
+			}
+			finally { f.Dispose(); }
+		}
+
 		/// <summary>源泉徴収票・源泉徴収簿・保険料控除申告書・総括表・支払調書の枠のラベルは項目名（列の記号でない）で、支払調書は支払を受ける者の住所と、選択の項目を選択肢の名前で印字します。</summary>
 		[Fact]
 		public void PrintedBoxesAreLabelledWithItemNames()
@@ -469,6 +509,9 @@ namespace Hotei27.Tests
 				Assert.Equal(new[] { "提出しない", "追加", "提出する", "訂正分", "無", "普通徴収", "否" }, new[] {
 					Printed(siyory, "SIYORY_D_1_C16"), Printed(siyory, "SIYORY_D_1_C17"), Printed(taisyk, "TAISYK_D_1_C20"), Printed(taisyk, "TAISYK_D_1_C21"),
 					Printed(taisyk, "TAISYK_D_1_C91"), Printed(Draw(d, "SHOKEN", 1, null), "KSYAIN_D_1_C23"), Printed(Draw(d, "GHOTEI", 1, null), "GHOTEI_T_4_9_2") }.SelectMany(x => x));
+				// 非居住者の課税区分（1 軽減分）は今回分・訂正分の支払調書とも
+				Add(d, "HIKYJU1", 1, "C19", 1);
+				Assert.Equal(new[] { "軽減分", "軽減分" }, new[] { "HIKYJU", "HIKYJU_1" }.SelectMany(id => Printed(Draw(d, id, 1, null), "HIKYJU_D_1_C19")));
 				Add(d, "YZRIUK1", 1, "C41", "270201", "C61", "270315");
 				Add(d, "ASSENN1", 1, "C41", "270201", "C51", "270315");
 				Assert.Equal(new[] { "平成27年03月15日" }, Printed(Draw(d, "YZRIUK", -1, new[] { true }), "YZRIUK_D_1_C61"));
@@ -508,10 +551,15 @@ namespace Hotei27.Tests
 			{
 				DataManager d = f.DataManager;
 				Add(d, "KJUKYU1", 1, "C12", "受給者一");
-				Add(d, "KJUKYU1", 2, "C12", "受給者二");
+				Add(d, "KJUKYU1", 2, "C12", "受給者二", "C16", "２ 弁護士・税理士等", "C17", "ZEIRISHI");
 				Add(d, "GOTRAN1", 2, "C1", 1);
 				Add(d, "GOTRAN1", 3, "C1", 2, "C309", 150000, "C310", 15315);
-				var drawn = Draw(d, "HITORI", 2, null);
+				// 受給者の欄の区分・細目は、受給者の画面の支払区分・区分(2)
+				Dictionary<string, string> kubun = new Dictionary<string, string>();
+				HandDocument doc = new PrintHotei(d).CreateDocument("HITORI", 2, null);
+				doc.DrawClassList.Cast<DrawClass>().First().onJudgeJyoken += (ref OutRecClass o, DataManager m, int r) => { if (o.Frame && o.IsPrint) kubun[o.Label] = o.Text[0]; };
+				var drawn = Draw(doc.DrawClassList.Cast<DrawClass>());
+				Assert.Equal(new[] { "２ 弁護士・税理士等", "ZEIRISHI" }, new[] { kubun["区分"], kubun["細目"] });
 				Assert.Contains("受給者二", Printed(drawn, "KJUKYU_D_1_C12"));
 				// 支払の合計は見出しの行と受給者の欄（支払額の合計・源泉徴収税額の合計）に
 				Assert.Equal(new[] { "150,000", "150,000" }, Printed(drawn, "GOTRAN_T_1_1_4"));
