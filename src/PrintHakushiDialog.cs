@@ -43,6 +43,8 @@ namespace Hand.Fendevio.Hotei27
             HoteiUtility.SetHeaderFooter(HeaderFooter);
 
             injiControl1.SetteiLoad(DataManager);
+            // プレビューを閉じたら、プレビューの印字設定で変えた設定を読み直します（印刷・閉じるで元の設定に戻しません）
+            buttonPreview.Click += delegate { injiControl1.SetteiLoad(DataManager); };
             // 一覧タブのタブ名変更
            
 

@@ -55,6 +55,8 @@ namespace Hand.Fendevio.Hotei27
 			HoteiUtility.SetHeaderFooter(this.HeaderFooter);
 
 			this.injiControl1.SetteiLoad(DataManager);
+			// プレビューを閉じたら、プレビューの印字設定で変えた設定を読み直します（印刷・閉じるで元の設定に戻しません）
+			this.buttonPreview.Click += delegate { this.injiControl1.SetteiLoad(DataManager); };
 
 			//各Gridの設定
 			this.tabPage1.Tab.Text = "税理士情報";

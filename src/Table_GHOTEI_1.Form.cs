@@ -72,6 +72,8 @@ namespace Hand.Fendevio.Hotei27
 			InitializeComponent();
 			// タブのページの行は、並べたすべての欄が入る高さにします（スクロールで最後の欄まで届きます）
 			foreach (Row row in new[] { row1, row2, row3, row4 }) row.Height = Math.Max(row.Height, row.DesignSize.Height);
+			// 離れるタブのページは先頭に戻します（隠れたページは大きさが変わるとスクロールバーだけが先頭に戻り、最後の欄まで届かなくなります）
+			tabControl1.Deselecting += (s, e) => e.TabPage.AutoScrollPosition = System.Drawing.Point.Empty;
 			D = dataManager_;
 			// 新規分のデータでは、すべての調書を集計した合計のタブを開きます
 			if (Table_KKIHON.GetDenshiTeisyutuKubun(D) == Table_KKIHON.DenshiTeisyutuKubun.新規分) tabControl1.SelectedIndex = 3;

@@ -128,5 +128,39 @@ namespace Hotei27.Tests
 			}
 			finally { f.Dispose(); }
 		}
+
+		[Fact]
+		public void G1_EveryTabScrollsToItsLastItemAfterMaximiseAndRestore()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				f.MDIFormShow("GHOTEI", "GOKEI", "法定調書合計表");
+				Application.DoEvents();
+				FormMDIBase s = (FormMDIBase)f.SearchChildForm("GHOTEI_GOKEI");
+				TabControl tabs = s.Controls.OfType<TabControl>().Single();
+				// 最大化してタブを順に見て（最後までスクロールして）、元の大きさに戻します
+				s.WindowState = FormWindowState.Maximized;
+				foreach (TabPage p in tabs.TabPages) ScrollToEnd(tabs, p);
+				s.WindowState = FormWindowState.Normal;
+				Application.DoEvents();
+				foreach (TabPage p in tabs.TabPages)
+				{
+					// スクロールの終わりで、行の最後の欄（備考）まで見えます
+					ScrollToEnd(tabs, p);
+					Assert.True(p.Controls.OfType<Row>().Single().Bottom <= p.ClientSize.Height, p.Text);
+				}
+			}
+			finally { f.Dispose(); }
+		}
+
+		/// <summary>タブのページを開いて、スクロールの終わりまで動かします。</summary>
+		private static void ScrollToEnd(TabControl tabs, TabPage p)
+		{
+			tabs.SelectedTab = p;
+			Application.DoEvents();
+			p.AutoScrollPosition = new System.Drawing.Point(0, 10000);
+			Application.DoEvents();
+		}
 	}
 }

@@ -409,6 +409,44 @@ namespace Hotei27.Tests
 		}
 
 		[Fact]
+		public void YearChosenInTheHakushiPreviewIsKeptByTheDialog()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				DataManager d = f.DataManager;
+				foreach (string t in new[] { "KSYAIN1", "KOBETU1", "KOBETU2", "KOBETU3", "KOBETU4", "KOBETU5", "KOBETU6", "KOBETU7" })
+				{
+					DataRow r = d.T.Tables[t].NewRow();
+					r["VIEWIDX"] = 1;
+					if (r.Table.Columns.Contains("C1")) r["C1"] = 1;
+					r.Table.Rows.Add(r);
+				}
+				ConfigManager.GetInstance().Setting.HoteiSetting.PrintOption.Nenbun = 1;
+				TestEnv.OnNextDialog(h =>
+				{
+					TestEnv.OnNextDialog(p =>
+					{
+						TestEnv.OnNextDialog(s =>
+						{
+							All(s).OfType<RadioButton>().Single(x => x.Text == "翌年分").Checked = true;
+							All(s).OfType<Button>().Single(x => x.Name == "buttonOK").PerformClick();
+						});
+						((HandPreviewDialog)p).ButtonPrintOption2.PerformClick();
+						p.Close();
+					});
+					HakushiDocument(h, "SHUYOU");
+					All(h).OfType<Button>().Single(x => x.Name == "buttonPreview").PerformClick();
+					All(h).OfType<Button>().Single(x => x.Name == "buttonClose").PerformClick();
+				});
+				Click(f, "HAKUSI_ITIRAN");
+				// ダイアログを閉じたあとも、年分はプレビューの印字設定で選んだ翌年分
+				Assert.Equal((d["X_NENBUN"].I + 1).ToString(), Printed(new PrintHotei(d).CreateDocument("SHUYOU", -1, new[] { true }), "X_NENBUN"));
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
 		public void HakushiPreviewAndItsPrintCarryTheDialogsHeader()
 		{
 			FormMain f = TestEnv.StartMain();
