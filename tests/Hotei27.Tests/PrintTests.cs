@@ -18,6 +18,19 @@ namespace Hotei27.Tests
 	{
 		private static void Click(FormMain f, string key) { f.Toolbars.PerformToolClick(f.Toolbars.Tools[key]); }
 
+		/// <summary>社員（KSYAIN1）と年末調整の表（KOBETU1-7）に、表示順 viewidx_ ごとの行を入れます。</summary>
+		private static void AddEmployees(DataManager d, params int[] viewidx_)
+		{
+			foreach (int i in viewidx_)
+				foreach (string t in new[] { "KSYAIN1", "KOBETU1", "KOBETU2", "KOBETU3", "KOBETU4", "KOBETU5", "KOBETU6", "KOBETU7" })
+				{
+					DataRow r = d.T.Tables[t].NewRow();
+					r["VIEWIDX"] = i;
+					if (r.Table.Columns.Contains("C1")) r["C1"] = i;
+					r.Table.Rows.Add(r);
+				}
+		}
+
 		private static IEnumerable<Control> All(Control c)
 		{
 			foreach (Control x in c.Controls)
@@ -372,14 +385,7 @@ namespace Hotei27.Tests
 			try
 			{
 				DataManager d = f.DataManager;
-				foreach (int i in new[] { 1, 2 })
-					foreach (string t in new[] { "KSYAIN1", "KOBETU1", "KOBETU2", "KOBETU3", "KOBETU4", "KOBETU5", "KOBETU6", "KOBETU7" })
-					{
-						DataRow r = d.T.Tables[t].NewRow();
-						r["VIEWIDX"] = i;
-						if (r.Table.Columns.Contains("C1")) r["C1"] = i;
-						r.Table.Rows.Add(r);
-					}
+				AddEmployees(d, 1, 2);
 				int pages = 0;
 				string printed = null;
 				TestEnv.OnNextDialog(h =>
@@ -415,13 +421,7 @@ namespace Hotei27.Tests
 			try
 			{
 				DataManager d = f.DataManager;
-				foreach (string t in new[] { "KSYAIN1", "KOBETU1", "KOBETU2", "KOBETU3", "KOBETU4", "KOBETU5", "KOBETU6", "KOBETU7" })
-				{
-					DataRow r = d.T.Tables[t].NewRow();
-					r["VIEWIDX"] = 1;
-					if (r.Table.Columns.Contains("C1")) r["C1"] = 1;
-					r.Table.Rows.Add(r);
-				}
+				AddEmployees(d, 1);
 				ConfigManager.GetInstance().Setting.HoteiSetting.PrintOption.Nenbun = 1;
 				TestEnv.OnNextDialog(h =>
 				{
@@ -492,13 +492,7 @@ namespace Hotei27.Tests
 			{
 				DataManager d = f.DataManager;
 				int year = d["X_NENBUN"].I;
-				foreach (string t in new[] { "KSYAIN1", "KOBETU1", "KOBETU2", "KOBETU3", "KOBETU4", "KOBETU5", "KOBETU6", "KOBETU7" })
-				{
-					DataRow r = d.T.Tables[t].NewRow();
-					r["VIEWIDX"] = 1;
-					if (r.Table.Columns.Contains("C1")) r["C1"] = 1;
-					r.Table.Rows.Add(r);
-				}
+				AddEmployees(d, 1);
 				Dictionary<string, string> printed = new Dictionary<string, string>();
 				foreach (string choice in new[] { "入力した年分", "翌年分" })
 				{

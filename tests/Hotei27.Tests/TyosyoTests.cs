@@ -23,13 +23,6 @@ namespace Hotei27.Tests
 			Application.DoEvents();
 		}
 
-		/// <summary>parent の中の最初の RowList を探します。</summary>
-		private static RowList FindRowList(Control parent)
-		{
-			foreach (Control c in parent.Controls) { RowList r = c as RowList ?? FindRowList(c); if (r != null) return r; }
-			return null;
-		}
-
 		/// <summary>名前が name のコントロールを探します。</summary>
 		private static Control Find(Control parent, string name)
 		{
@@ -377,11 +370,12 @@ namespace Hotei27.Tests
 				Application.DoEvents();
 				FormMDIBaseHotei s = (FormMDIBaseHotei)f.SearchChildForm(key + "_TYOSYO");
 				Enter(s, key + "_D_1_" + col, 0, now.Replace(",", ""));
-				((TabControl)Find(s, "tabControl1")).SelectedIndex = 1;
+				TabControl tabs = (TabControl)Find(s, "tabControl1");
+				tabs.SelectedIndex = 1;
 				Application.DoEvents();
 				Enter(s, key + "_D_1_C1" + col.Substring(1), 0, before.Replace(",", ""));
 				// 前回の最後の項目から Tab で進んでも、見えない埋め草の欄には入らない
-				RowList zen = FindRowList(((TabControl)Find(s, "tabControl1")).TabPages[1]);
+				RowList zen = tabs.TabPages[1].Controls.OfType<RowList>().Single();
 				s.MoveFieldNo(zen.meisai.Cells.Cast<Cell>().Last(c => !c.Size.IsEmpty).FieldName, 0);
 				typeof(FormMDIBase).GetMethod("EditorKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(s, new object[] { s.Row.Editor, new KeyEventArgs(Keys.Tab) });
 				Application.DoEvents();
