@@ -729,8 +729,8 @@ namespace Hand.Fendevio.Hotei27
 				+ (string.IsNullOrEmpty(_dataManager.FilePath) ? "" : " - " + System.IO.Path.GetFileName(_dataManager.FilePath));
 		}
 
-		/// <summary>繰越で引き継ぐテーブル（社員、市町村、受給者と扶養親族）</summary>
-		private static readonly string[] CarryOverTables = { "KSYAIN1", "KSITYO1", "KJUKYU1", "KFUDOU1", "KOBETU2", "MainMenu", DataManager.ITEMS };
+		/// <summary>繰越で引き継ぐテーブル（社員、市町村、受給者と扶養親族、そのマイナンバー）</summary>
+		private static readonly string[] CarryOverTables = { "KSYAIN1", "KSITYO1", "KJUKYU1", "KFUDOU1", "KOBETU2", Hand.Fendevio.Lambda.Print.CipherDataManager.NUMBER1, "MainMenu", DataManager.ITEMS };
 
 		/// <summary>
 		/// 今のデータを翌年分に繰り越します。社員・市町村・受給者の情報と基本情報を引き継ぎ、
@@ -746,6 +746,8 @@ namespace Hand.Fendevio.Hotei27
 			{
 				if (Array.IndexOf(CarryOverTables, dt.TableName) < 0) dt.Clear();
 			}
+			// 引き継がない人（退職所得など）のマイナンバーは残しません
+			_dataManager.CipherD.RemoveUnusedNumbers();
 			foreach (DataRow syain in _dataManager.T.Tables["KSYAIN1"].Rows)
 			{
 				HoteiUtility.CreateSyainDetailRows(_dataManager, Convert.ToInt32(syain["C1"]), Convert.ToInt32(syain["VIEWIDX"]));

@@ -240,6 +240,67 @@ namespace Hotei27.Tests
 		}
 
 		[Fact]
+		public void CarryOverKeepsTheNumbersOfTheCarriedPeopleOnly()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				DataManager dm = f.DataManager;
+				AddPeople(dm);
+				DataRow k2 = dm.T.Tables["KOBETU2"].Select("VIEWIDX = 1")[0];
+				k2["C421"] = "山田花子";
+				TestEnv.OnNextDialog(d =>
+				{
+					Type(Grid(d, "mynumberGrid1"), 0, Number1);
+					Type(Grid(d, "mynumberGrid1"), 1, Number2);
+					Type(Grid(d, "mynumberGrid5"), 0, Number3);
+					Type(Grid(d, "mynumberGrid4"), 0, "456789012346");
+					Button(d, "buttonOK").PerformClick();
+				});
+				Click(f, "MYNUMB_MYNUM");
+				Assert.Equal(4, dm.T.Tables["NUMBER1"].Rows.Count);
+				TestEnv.Answers.Enqueue(DialogResult.OK);
+				TestEnv.Answers.Enqueue(DialogResult.No);
+				Click(f, "データ繰越B");
+				Assert.Equal(28, dm["X_NENBUN"].I);
+				k2 = dm.T.Tables["KOBETU2"].Select("VIEWIDX = 1")[0];
+				Assert.Equal(Number1, dm.CipherD.GetMynumber((string)dm.T.Tables["KSYAIN1"].Select("", "VIEWIDX")[0]["C24"]));
+				Assert.Equal(Number2, dm.CipherD.GetMynumber((string)k2["C422"]));
+				Assert.Equal(Number3, dm.CipherD.GetMynumber((string)dm.T.Tables["KJUKYU1"].Rows[0]["C21"]));
+				// 退職所得は繰り越さないので、その番号も残さない
+				Assert.Equal(3, dm.T.Tables["NUMBER1"].Rows.Count);
+			}
+			finally { TestEnv.Answers.Clear(); f.Dispose(); }
+		}
+
+		/// <summary>マイナンバーの ID を持つ表の画面（新規分と訂正分）には、ID の列のセルがありません（番号はマイナンバー入力だけが扱います）。</summary>
+		[Fact]
+		public void NoScreenShowsOrTakesTheIdOfANumber()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				List<string> ids = new List<string>();
+				HoteiUtility.SetMynumberIDList(ids);
+				ids.RemoveAll(id => !id.Contains("_D_"));
+				foreach (int teisei in new[] { 0, 1 })
+				{
+					f.DataManager["KKIHON_T_1_1_7"].I = teisei;
+					foreach (string key in ids.Select(id => id.Substring(0, 6)).Distinct())
+					{
+						DataRow menu = f.DataManager.T.Tables["MainMenu"].Select("KEY = '" + key + "'")[0];
+						f.MDIFormShow(key, (string)menu["GRP"], (string)menu["CAPTION"]);
+						Application.DoEvents();
+						FormMDIBase s = (FormMDIBase)f.SearchChildForm(key + "_" + menu["GRP"]);
+						Assert.All(ids, id => Assert.Null(s.GetCell(id)));
+						s.Close();
+					}
+				}
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
 		public void AnotherUsersKeyCannotReadTheNumbers()
 		{
 			FormMain f = TestEnv.StartMain();
