@@ -169,6 +169,10 @@ namespace Hand.Fendevio.Hotei27
 		private Hand.Fendevio.Lambda.Controls.laRadioButton laRadioButton7;
 		private Hand.Fendevio.Lambda.Controls.laRadioButton laRadioButton8;
 		private Hand.Fendevio.Lambda.Controls.laRadioButton laRadioButton9;
+		private Hand.Fendevio.Lambda.Controls.laRadioGroup laRadioGroup4;
+		private Hand.Fendevio.Lambda.Controls.laRadioButton laRadioButton10;
+		private Hand.Fendevio.Lambda.Controls.laRadioButton laRadioButton11;
+		private Hand.Fendevio.Lambda.Controls.laRadioButton laRadioButton12;
 		private Hand.Fendevio.Lambda.Controls.laTextBox laTextBox1;
 		private Hand.Fendevio.Lambda.Controls.laComboBox laComboBox1;
 		private Hand.Fendevio.Lambda.Controls.laTextBox laTextBox2;
@@ -223,6 +227,10 @@ namespace Hand.Fendevio.Hotei27
 			this.tabPage2 = new System.Windows.Forms.TabPage();
 			this.laComboBox2 = new Hand.Fendevio.Lambda.Controls.laComboBox();
 			this.laTextBox2 = new Hand.Fendevio.Lambda.Controls.laTextBox();
+			this.laRadioGroup4 = new Hand.Fendevio.Lambda.Controls.laRadioGroup();
+			this.laRadioButton10 = new Hand.Fendevio.Lambda.Controls.laRadioButton();
+			this.laRadioButton11 = new Hand.Fendevio.Lambda.Controls.laRadioButton();
+			this.laRadioButton12 = new Hand.Fendevio.Lambda.Controls.laRadioButton();
 			this.rowList3 = new Hand.Fendevio.Lambda.Controls.RowList();
 			this.toolBarDataSelect71 = new Hand.Fendevio.Hotei27.ToolBarDataSelect7();
 			this.splitContainer1.Panel2.SuspendLayout();
@@ -235,6 +243,7 @@ namespace Hand.Fendevio.Hotei27
 			this.laRadioGroup2.SuspendLayout();
 			this.laRadioGroup1.SuspendLayout();
 			this.tabPage2.SuspendLayout();
+			this.laRadioGroup4.SuspendLayout();
 			this.SuspendLayout();
 			// 
 			// splitContainer1
@@ -637,6 +646,7 @@ namespace Hand.Fendevio.Hotei27
 			this.tabPage2.BackColor = System.Drawing.Color.LightGray;
 			this.tabPage2.Controls.Add(this.laComboBox2);
 			this.tabPage2.Controls.Add(this.laTextBox2);
+			this.tabPage2.Controls.Add(this.laRadioGroup4);
 			this.tabPage2.Controls.Add(this.rowList3);
 			this.tabPage2.Location = new System.Drawing.Point(4, 23);
 			this.tabPage2.Name = "tabPage2";
@@ -668,6 +678,56 @@ namespace Hand.Fendevio.Hotei27
 			this.laTextBox2.Name = "laTextBox2";
 			this.laTextBox2.Size = new System.Drawing.Size(100, 20);
 			this.laTextBox2.TabIndex = 4;
+			// 
+			// laRadioGroup4
+			// 
+			this.laRadioGroup4.BackColor = System.Drawing.Color.LightGray;
+			this.laRadioGroup4.Cell = null;
+			this.laRadioGroup4.Controls.Add(this.laRadioButton10);
+			this.laRadioGroup4.Controls.Add(this.laRadioButton11);
+			this.laRadioGroup4.Controls.Add(this.laRadioButton12);
+			this.laRadioGroup4.CurrentRecordNum = 0;
+			this.laRadioGroup4.DataItem = null;
+			this.laRadioGroup4.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.laRadioGroup4.ForeColor = System.Drawing.Color.Black;
+			this.laRadioGroup4.IsDBFirstSetting = true;
+			this.laRadioGroup4.Location = new System.Drawing.Point(120, 108);
+			this.laRadioGroup4.Name = "laRadioGroup4";
+			this.laRadioGroup4.RadioButton.Add(this.laRadioButton10);
+			this.laRadioGroup4.RadioButton.Add(this.laRadioButton11);
+			this.laRadioGroup4.RadioButton.Add(this.laRadioButton12);
+			this.laRadioGroup4.Size = new System.Drawing.Size(336, 17);
+			this.laRadioGroup4.TabIndex = 5;
+			// 
+			// laRadioButton10
+			// 
+			this.laRadioButton10.Location = new System.Drawing.Point(3, -2);
+			this.laRadioButton10.Name = "laRadioButton10";
+			this.laRadioButton10.Size = new System.Drawing.Size(104, 24);
+			this.laRadioButton10.TabIndex = 0;
+			this.laRadioButton10.TabStop = true;
+			this.laRadioButton10.Text = "課税分";
+			this.laRadioButton10.UseVisualStyleBackColor = true;
+			// 
+			// laRadioButton11
+			// 
+			this.laRadioButton11.Location = new System.Drawing.Point(113, -2);
+			this.laRadioButton11.Name = "laRadioButton11";
+			this.laRadioButton11.Size = new System.Drawing.Size(101, 24);
+			this.laRadioButton11.TabIndex = 1;
+			this.laRadioButton11.TabStop = true;
+			this.laRadioButton11.Text = "軽減分";
+			this.laRadioButton11.UseVisualStyleBackColor = true;
+			// 
+			// laRadioButton12
+			// 
+			this.laRadioButton12.Location = new System.Drawing.Point(220, -2);
+			this.laRadioButton12.Name = "laRadioButton12";
+			this.laRadioButton12.Size = new System.Drawing.Size(104, 24);
+			this.laRadioButton12.TabIndex = 2;
+			this.laRadioButton12.TabStop = true;
+			this.laRadioButton12.Text = "免税分";
+			this.laRadioButton12.UseVisualStyleBackColor = true;
 			// 
 			// rowList3
 			// 
@@ -827,6 +887,7 @@ namespace Hand.Fendevio.Hotei27
 			this.tabPage1.PerformLayout();
 			this.laRadioGroup2.ResumeLayout(false);
 			this.laRadioGroup1.ResumeLayout(false);
+			this.laRadioGroup4.ResumeLayout(false);
 			this.tabPage2.ResumeLayout(false);
 			this.tabPage2.PerformLayout();
 			this.ResumeLayout(false);

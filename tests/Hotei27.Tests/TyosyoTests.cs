@@ -390,6 +390,37 @@ namespace Hotei27.Tests
 			finally { f.Dispose(); }
 		}
 
+		/// <summary>非居住者の訂正分：前回提出分のタブで選んだ課税区分を、無効の調書に選択肢の名前で印字します。</summary>
+		[Fact]
+		public void D4_NonResidentCorrectionSlipPrintsThePreviousTaxKind()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				f.DataManager["KKIHON_T_1_1_7"].I = 1;
+				f.MDIFormShow("HIKYJU", "TYOSYO", "HIKYJU");
+				Application.DoEvents();
+				FormMDIBaseHotei s = (FormMDIBaseHotei)f.SearchChildForm("HIKYJU_TYOSYO");
+				TabControl tabs = (TabControl)Find(s, "tabControl1");
+				// 今回は「軽減分」（1）、前回は「免税分」（2）
+				for (int tab = 0; tab < 2; tab++)
+				{
+					tabs.SelectedIndex = tab;
+					Application.DoEvents();
+					s.MoveFieldNo(tab == 0 ? "HIKYJU_D_1_C19" : "HIKYJU_D_1_C119", 0);
+					((RadioButton)((laRadioGroup)s.Row.Editor).RadioButton[tab + 1]).Checked = true;
+					Application.DoEvents();
+				}
+				int v = Convert.ToInt32(f.DataManager.T.Tables["HIKYJU1"].Rows[0]["VIEWIDX"]);
+				Hand.Fendevio.Lambda.Print.PrintClass p = PrintHotei.Load("HIKYJU", f.DataManager, false);
+				p.SetSelectedItems(new System.Collections.Generic.List<bool> { true, true }, new System.Collections.Generic.List<int> { v, v }, new System.Collections.Generic.List<string> { "", "" });
+				var drawn = ReportTests.Draw(p.DrawClasses);
+				Assert.Equal(new[] { "免税分" }, ReportTests.Printed(drawn, "HIKYJU_D_1_C19"));
+				Assert.Equal(new[] { "軽減分" }, ReportTests.Printed(drawn, "HIKYJU_D_2_C19"));
+			}
+			finally { f.Dispose(); }
+		}
+
 		[Fact]
 		public void D7_NonResidentTakesItsTaxKindAndAmountsByKindAndPrintsThem()
 		{
