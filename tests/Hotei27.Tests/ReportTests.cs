@@ -341,6 +341,21 @@ namespace Hotei27.Tests
 			finally { f.Dispose(); }
 		}
 
+		/// <summary>受給者交付用の源泉徴収票（翌年分）は、白紙印刷のダイアログの帳票名を題にして印字します。</summary>
+		[Fact]
+		public void RecipientsGenhyoIsTitledAsItsRowInTheDialog()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				string name = HakushiList.ReadList("HoteiPrn27.dll").Single(c => c[1] == "GENHYO_8")[2];
+				DrawClass dc = new PrintHotei(f.DataManager).CreateDocument("GENHYO_8", 1, null).DrawClassList.Cast<DrawClass>().First();
+				string title = dc.DrawItems.Select(OutRecClass.Parse).Single(o => o != null && o.FieldName.ToString() == "TITLE").Label;
+				Assert.Equal(name.Normalize(System.Text.NormalizationForm.FormKC), title.Normalize(System.Text.NormalizationForm.FormKC));
+			}
+			finally { f.Dispose(); }
+		}
+
 		/// <summary>源泉徴収票・源泉徴収簿・保険料控除申告書・総括表・支払調書の枠のラベルは項目名（列の記号でない）で、支払調書は支払を受ける者の住所と、選択の項目を選択肢の名前で印字します。</summary>
 		[Fact]
 		public void PrintedBoxesAreLabelledWithItemNames()
