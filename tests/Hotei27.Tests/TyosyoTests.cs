@@ -24,6 +24,15 @@ namespace Hotei27.Tests
 		}
 
 		/// <summary>名前が name のコントロールを探します。</summary>
+		/// <summary>表 key1 の最初のレコードを、訂正分の一覧で 2 件（前回提出分と今回分）選んだとおりに描きます。</summary>
+		private static System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<ReportTests.Drawn>> DrawCorrection(DataManager d, string key)
+		{
+			int v = Convert.ToInt32(d.T.Tables[key + "1"].Rows[0]["VIEWIDX"]);
+			Hand.Fendevio.Lambda.Print.PrintClass p = PrintHotei.Load(key, d, false);
+			p.SetSelectedItems(new System.Collections.Generic.List<bool> { true, true }, new System.Collections.Generic.List<int> { v, v }, new System.Collections.Generic.List<string> { "", "" });
+			return ReportTests.Draw(p.DrawClasses);
+		}
+
 		private static Control Find(Control parent, string name)
 		{
 			foreach (Control c in parent.Controls)
@@ -380,10 +389,7 @@ namespace Hotei27.Tests
 				typeof(FormMDIBase).GetMethod("EditorKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(s, new object[] { s.Row.Editor, new KeyEventArgs(Keys.Tab) });
 				Application.DoEvents();
 				Assert.False(((IInputCompo)s.Row.Editor).Cell.Size.IsEmpty);
-				int v = Convert.ToInt32(f.DataManager.T.Tables[key + "1"].Rows[0]["VIEWIDX"]);
-				Hand.Fendevio.Lambda.Print.PrintClass p = PrintHotei.Load(key, f.DataManager, false);
-				p.SetSelectedItems(new System.Collections.Generic.List<bool> { true, true }, new System.Collections.Generic.List<int> { v, v }, new System.Collections.Generic.List<string> { "", "" });
-				var drawn = ReportTests.Draw(p.DrawClasses);
+				var drawn = DrawCorrection(f.DataManager, key);
 				Assert.Equal(new[] { before }, ReportTests.Printed(drawn, key + "_D_1_" + col));
 				Assert.Equal(new[] { now }, ReportTests.Printed(drawn, key + "_D_2_" + col));
 			}
@@ -411,10 +417,7 @@ namespace Hotei27.Tests
 					((RadioButton)((laRadioGroup)s.Row.Editor).RadioButton[tab + 1]).Checked = true;
 					Application.DoEvents();
 				}
-				int v = Convert.ToInt32(f.DataManager.T.Tables["HIKYJU1"].Rows[0]["VIEWIDX"]);
-				Hand.Fendevio.Lambda.Print.PrintClass p = PrintHotei.Load("HIKYJU", f.DataManager, false);
-				p.SetSelectedItems(new System.Collections.Generic.List<bool> { true, true }, new System.Collections.Generic.List<int> { v, v }, new System.Collections.Generic.List<string> { "", "" });
-				var drawn = ReportTests.Draw(p.DrawClasses);
+				var drawn = DrawCorrection(f.DataManager, "HIKYJU");
 				Assert.Equal(new[] { "免税分" }, ReportTests.Printed(drawn, "HIKYJU_D_1_C19"));
 				Assert.Equal(new[] { "軽減分" }, ReportTests.Printed(drawn, "HIKYJU_D_2_C19"));
 			}
