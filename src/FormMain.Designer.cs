@@ -735,7 +735,7 @@ namespace Hand.Fendevio.Hotei27
 		/// <summary>
 		/// 今のデータを翌年分に繰り越します。社員・市町村・受給者の情報と基本情報を引き継ぎ、
 		/// 年ごとの金額のデータを消して年分を 1 つ進めた、名前のない新しいデータにします。
-		/// 社員には、新しい社員と同じく個別入力と給与明細の行を作り直します。
+		/// 社員には、新しい社員と同じく個別入力と給与明細の行を、受給者には支払調書の行を作り直します。
 		/// </summary>
 		private void DataCarryOver()
 		{
@@ -751,6 +751,10 @@ namespace Hand.Fendevio.Hotei27
 			foreach (DataRow syain in _dataManager.T.Tables["KSYAIN1"].Rows)
 			{
 				HoteiUtility.CreateSyainDetailRows(_dataManager, Convert.ToInt32(syain["C1"]), Convert.ToInt32(syain["VIEWIDX"]));
+			}
+			foreach (DataRow jukyu in _dataManager.T.Tables["KJUKYU1"].Rows)
+			{
+				_dataManager.T.Tables["HOUSYU1"].Rows.Add(Table_KJUKYU.NewHousyuRow(_dataManager, Convert.ToInt32(jukyu["C1"])));
 			}
 			_dataManager["X_NENBUN"].I = _dataManager["X_NENBUN"].I + 1;
 			// 配偶者（C420～）と扶養親族（C440 + 20n～）の年齢・区分を、新しい年分で個別入力と同じく計算し直します。

@@ -163,15 +163,7 @@ namespace Hand.Fendevio.Hotei27
                     int viewidx = (this.D.T.Tables[jyukyuTableNum].Rows.Count == 0) ? 1 :
                         (int)this.D.T.Tables[jyukyuTableNum].Compute("Max(VIEWIDX)", null) + 1;
 
-                    DataRow rowBuf = this.D.T.Tables[tyosyoTableNum].NewRow();
-                    rowBuf.BeginEdit();
-                    // The payment-report row stores the recipient's C1 in its VIEWIDX.
-                    // BeforeButtonDelete relies on this link to find the row again.
-                    rowBuf["VIEWIDX"] = no;
-                    rowBuf["C103"] = 1;
-                    rowBuf["C105"] = D["KKIHON_T_1_1_5"].I;
-                    rowBuf["C106"] = D["KKIHON_T_1_1_17"].I;
-                    rowBuf.EndEdit();
+                    DataRow rowBuf = NewHousyuRow(this.D, no);
 
                     DataRow newRow = this.D.T.Tables[jyukyuTableNum].NewRow();
                     newRow.BeginEdit();
@@ -188,6 +180,23 @@ namespace Hand.Fendevio.Hotei27
             catch (Exception e) { HoteiUtility.DebugMessageShow(e.ToString()); }
 
             this.D.InvokeEvent = true;
+        }
+
+        /// <summary>
+        /// 受給者（C1 が no）の支払調書（HOUSYU1）の行を作ります。表にはまだ加えません。
+        /// </summary>
+        public static DataRow NewHousyuRow(Hand.Fendevio.Lambda.DataManager d, int no)
+        {
+            DataRow rowBuf = d.T.Tables["HOUSYU1"].NewRow();
+            rowBuf.BeginEdit();
+            // The payment-report row stores the recipient's C1 in its VIEWIDX.
+            // BeforeButtonDelete relies on this link to find the row again.
+            rowBuf["VIEWIDX"] = no;
+            rowBuf["C103"] = 1;
+            rowBuf["C105"] = d["KKIHON_T_1_1_5"].I;
+            rowBuf["C106"] = d["KKIHON_T_1_1_17"].I;
+            rowBuf.EndEdit();
+            return rowBuf;
         }
 
         /// <summary>

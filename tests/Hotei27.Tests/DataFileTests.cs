@@ -202,6 +202,27 @@ namespace Hotei27.Tests
 		}
 
 		[Fact]
+		public void CarryOverGivesEachRecipientItsPaymentReport()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				TyosyoTests.AddJukyusya(f, "TANAKA HANAKO");
+				TestEnv.Answers.Enqueue(DialogResult.OK);
+				TestEnv.Answers.Enqueue(DialogResult.No);
+				Click(f, "データ繰越B");
+				// 繰り越した受給者の支払調書に、摘要を入力します
+				f.MDIFormShow("HOUSYU", "TYOSYO", "支払調書");
+				Application.DoEvents();
+				Type_(f, "HOUSYU_TYOSYO", "HOUSYU_D_1_C107", "TEKIYO-28");
+				DataRow h = f.DataManager.T.Tables["HOUSYU1"].Rows.Cast<DataRow>().Single();
+				Assert.Equal(f.DataManager.T.Tables["KJUKYU1"].Rows[0]["C1"], h["VIEWIDX"]);
+				Assert.Equal("TEKIYO-28", h["C107"]);
+			}
+			finally { TestEnv.Answers.Clear(); f.Dispose(); }
+		}
+
+		[Fact]
 		public void OpeningAndClosingScreensLeavesTheDataUnchanged()
 		{
 			FormMain f = TestEnv.StartMain();
