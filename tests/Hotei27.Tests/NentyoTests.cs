@@ -605,8 +605,8 @@ namespace Hotei27.Tests
 				Row meisai = ((RowList)((Form)f.SearchChildForm("KOBETU_NENTYO")).Controls.Find("rowList3", true).Single()).meisai;
 				// セルの見出し：同じ行で左にある見出し（配偶者・扶養n、項目名）と、同じ列の上にある項目名
 				var captions = meisai.Cells.Where(c => c.Size.Width > 0).Select(c => string.Join(" ", meisai.FixedCells.Where(x => x.Size.Width > 0 &&
-					(x.Location.Y <= c.Location.Y && c.Location.Y < x.Location.Y + x.Size.Height && x.Location.X + x.Size.Width <= c.Location.X
-					|| x.Location.X == c.Location.X && x.Size.Width == c.Size.Width && x.Location.Y < c.Location.Y)).OrderBy(x => x.Location.X).Select(x => x.Text))).ToList();
+					(x.Bounds.Top <= c.Bounds.Top && c.Bounds.Top < x.Bounds.Bottom && x.Bounds.Right <= c.Bounds.Left
+					|| x.Bounds.Left == c.Bounds.Left && x.Bounds.Width == c.Bounds.Width && x.Bounds.Top < c.Bounds.Top)).OrderBy(x => x.Bounds.Left).Select(x => x.Text))).ToList();
 				Assert.Equal(113, captions.Count);
 				Assert.DoesNotContain("", captions);
 				Assert.Equal(captions.Count, captions.Distinct().Count());
