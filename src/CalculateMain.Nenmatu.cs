@@ -1,6 +1,7 @@
 namespace Hand.Fendevio.Hotei27
 {
 	using System;
+	using System.Collections.Generic;
 	using System.Data;
 	using Hand.Fendevio.Lambda;
 
@@ -30,15 +31,20 @@ namespace Hand.Fendevio.Hotei27
 				string where = "VIEWIDX = " + Convert.ToString(syain["C1"]);
 				DataRow k1 = First("KOBETU1", where), k2 = First("KOBETU2", where), k5 = First("KOBETU5", where);
 				if (k1 == null || k2 == null || k5 == null) continue;
-				decimal syaho = CalcNentyo(k1, k2, First("KOBETU3", where), First("KOBETU4", where), k5);
+				decimal jisin, jutaku;
+				decimal syaho = CalcNentyo(k1, k2, First("KOBETU3", where), First("KOBETU4", where), k5, out jisin, out jutaku);
 				DataRow k6 = First("KOBETU6", where);
 				if (k6 == null) continue;
 				bool isRendo = Convert.ToInt32(k6["C1053"]) == 0;
-				if (isRendo) RendoGENHYO(k2, k5, k6, syaho);
-				// 連動するときの金額は入力できません
-				foreach (string col in new string[] { "A_C1066", "A_C1067", "A_C1068", "A_C1070", "A_C1086", "A_C1087" })
+				if (isRendo)
 				{
-					if (Convert.ToByte(k6[col]) != (isRendo ? 1 : 0)) k6[col] = (byte)(isRendo ? 1 : 0);
+					RendoGENHYO(k2, k5, k6, syaho);
+					RendoGENHYORan(k2, k5, k6, jisin, jutaku, D["X_NENBUN"].I);
+				}
+				// 連動するときの金額と欄は入力できません
+				foreach (string col in RendoColumns)
+				{
+					if (Convert.ToByte(k6["A_" + col]) != (isRendo ? 1 : 0)) k6["A_" + col] = (byte)(isRendo ? 1 : 0);
 				}
 			}
 		}
@@ -50,8 +56,11 @@ namespace Hand.Fendevio.Hotei27
 			return rows.Length == 0 ? null : rows[0];
 		}
 
-		/// <summary>1 人の年末調整です。社会保険料等の金額（小規模企業共済等掛金を含む。年末調整をしない社員は 0）を返します。</summary>
-		private decimal CalcNentyo(DataRow k1, DataRow k2, DataRow k3, DataRow k4, DataRow k5)
+		/// <summary>
+		/// 1 人の年末調整です。社会保険料等の金額（小規模企業共済等掛金を含む。年末調整をしない社員は 0）を返します。
+		/// jisin_ は地震保険料の控除額、jutaku_ は算出所得税額から差し引いた住宅借入金等特別控除の額です（年末調整をしない社員は 0）。
+		/// </summary>
+		private decimal CalcNentyo(DataRow k1, DataRow k2, DataRow k3, DataRow k4, DataRow k5, out decimal jisin_, out decimal jutaku_)
 		{
 			Func<DataRow, string, decimal> c = (r, col) => r == null || r[col] == DBNull.Value ? 0m : Convert.ToDecimal(r[col]);
 			// 給料・手当等の計（C154）と賞与等の計（C160）、前職分（C326 支払金額、C327 徴収税額、C328 社会保険料等）
@@ -90,6 +99,13 @@ namespace Hand.Fendevio.Hotei27
 				sansyutu = Zeigaku(kazei);
 				nencho = Math.Max(0, sansyutu - c(k2, "C637"));
 				nenzei = Math.Floor(nencho * 1.021m / 100m) * 100m;
+				jisin_ = jisinKojo;
+				jutaku_ = sansyutu - nencho;
+			}
+			else
+			{
+				jisin_ = 0;
+				jutaku_ = 0;
 			}
 			SetIfChanged(k5, "C1007", kojogo);
 			SetIfChanged(k5, "C1009", seimeiKojo);
@@ -114,6 +130,105 @@ namespace Hand.Fendevio.Hotei27
 			SetIfChanged(k6, "C1070", Convert.ToDecimal(k5[isNentyo ? "C1023" : "C1006"]));
 			SetIfChanged(k6, "C1086", syaho_);
 			SetIfChanged(k6, "C1087", Convert.ToDecimal(k5["C1009"]));
+		}
+
+		/// <summary>
+		/// 連動するとき年末調整が埋め、入力できない源泉徴収票（KOBETU6）の列：金額、控除対象配偶者の有無等と人数、本人の欄（外国人・死亡退職・災害者・中途就・退職を除く）、
+		/// 受給者生年月日、控除対象配偶者・控除対象扶養親族・16歳未満の扶養親族の氏名と個人番号（フリガナと区分は入力します）。
+		/// </summary>
+		private static readonly string[] RendoColumns = {
+			"C1066", "C1067", "C1068", "C1070", "C1086", "C1087",
+			"C1071", "C1072", "C1073", "C1074", "C1075", "C1076", "C1077", "C1078", "C1079", "C1080", "C1081", "C1082", "C1083", "C1084", "C1088", "C1089",
+			"C1095", "C1099", "C1100", "C1101", "C1102", "C1103", "C1104", "C1105", "C1113", "C1114", "C1115", "C1116",
+			"C1193", "C1194", "C1197", "C1198", "C1201", "C1202", "C1205", "C1206", "C1209", "C1210", "C1213", "C1214", "C1217", "C1218", "C1221", "C1222", "C1225", "C1226" };
+
+		/// <summary>
+		/// 源泉徴収票（KOBETU6）の欄を個別入力（扶養控除等 KOBETU2）から埋めます（nenbun_ は年分）。
+		/// 控除対象配偶者（氏名があり所得の見積額が 38 万円以下）：甲欄は C1071 有・C1072 無、乙欄は C1073 従有・C1074 従無、区分が老人なら C1075 老人。
+		/// C1076 配偶者特別控除の額、控除対象扶養親族の数（所得の見積額が 38 万円以下）：C1077 特定、C1078 老人の内 同居の老親等、C1079 老人（老人と老親等）、C1080 その他（一般）、
+		/// C1081 16歳未満扶養親族の数（年少）、障害者の数（控除対象配偶者と扶養親族）：C1082 同居の特別障害者、C1083 特別障害者、C1084 その他、
+		/// C1088 地震保険料の控除額、C1089 住宅借入金等特別控除の額。
+		/// 本人：C1095 未成年者、C1099 乙欄、C1100 特別障害者、C1101 その他の障害者、C1102 寡婦、C1103 特別の寡婦、C1104 寡夫、C1105 勤労学生、
+		/// C1113～C1116 生年月日（元号の頭文字 明・大・昭・平、年、月、日）。
+		/// 氏名と個人番号（マイナンバーの ID）を 4 列ごとの +1、+2 に：C1192～ 控除対象配偶者、C1196～ 控除対象扶養親族 4 人、C1212～ 16歳未満の扶養親族 4 人（家族情報の順）。
+		/// </summary>
+		private static void RendoGENHYORan(DataRow k2, DataRow k5, DataRow k6, decimal jisin_, decimal jutaku_, int nenbun_)
+		{
+			Func<string, string> s = col => Convert.ToString(k2[col]);
+			string[] maru = new string[13];
+			int[] ninzu = new int[8];
+			bool isHaigusya = s("C421") != "" && Convert.ToDecimal(k2["C427"]) <= 380000m;
+			int hyo = Convert.ToInt32(k2["C401"]);
+			SetRan(k6, "C1071", hyo <= 1 && isHaigusya ? "○" : "");
+			SetRan(k6, "C1072", hyo <= 1 && !isHaigusya ? "○" : "");
+			SetRan(k6, "C1073", hyo == 2 && isHaigusya ? "○" : "");
+			SetRan(k6, "C1074", hyo == 2 && !isHaigusya ? "○" : "");
+			SetRan(k6, "C1075", isHaigusya && s("C429") == "老人" ? "○" : "");
+			bool isNentyo = hyo == 0 && Convert.ToDecimal(k5["C1005"]) <= NentyoJogen;
+			SetRan(k6, "C1076", isNentyo && s("C421") != "" && Convert.ToDecimal(k5["C1007"]) <= 10000000m ? HaigusyaTokubetu(Convert.ToDecimal(k2["C427"])) : 0m);
+			List<int> fuyo = new List<int>(), nensyo = new List<int>();
+			if (isHaigusya) Syogaisya(ninzu, s("C430"), s("C428"));
+			for (int n = 0; n < 10; n++)
+			{
+				int b = 440 + 20 * n;
+				if (s("C" + (b + 1)) == "" || Convert.ToDecimal(k2["C" + (b + 7)]) > 380000m) continue;
+				string kubun = s("C" + (b + 9)), dokyo = s("C" + (b + 8));
+				switch (kubun)
+				{
+					case "特定": ninzu[0]++; break;
+					case "老親等": ninzu[2]++; if (dokyo == "同居") ninzu[1]++; break;
+					case "老人": ninzu[2]++; break;
+					case "一般": ninzu[3]++; break;
+					case "年少": ninzu[4]++; break;
+				}
+				if (kubun == "年少") nensyo.Add(b);
+				else if (kubun != "") fuyo.Add(b);
+				Syogaisya(ninzu, s("C" + (b + 10)), dokyo);
+			}
+			for (int i = 0; i < ninzu.Length; i++) SetRan(k6, "C" + (1077 + i), ninzu[i]);
+			SetRan(k6, "C1088", jisin_);
+			SetRan(k6, "C1089", jutaku_);
+			int nenrei = HoteiUtility.GetNenrei(s("C402"), Convert.ToInt32(k2["C403"]), Convert.ToInt32(k2["C404"]), Convert.ToInt32(k2["C405"]), nenbun_);
+			SetRan(k6, "C1095", nenrei >= 0 && nenrei < 20 ? "○" : "");
+			SetRan(k6, "C1099", hyo == 2 ? "○" : "");
+			SetRan(k6, "C1100", Convert.ToInt32(k2["C410"]) == 1 ? "○" : "");
+			SetRan(k6, "C1101", Convert.ToInt32(k2["C410"]) != 1 && Convert.ToInt32(k2["C409"]) == 1 ? "○" : "");
+			SetRan(k6, "C1102", s("C411") == "寡婦" ? "○" : "");
+			SetRan(k6, "C1103", s("C411") == "特別の寡婦" ? "○" : "");
+			SetRan(k6, "C1104", s("C411") == "寡夫" ? "○" : "");
+			SetRan(k6, "C1105", Convert.ToInt32(k2["C413"]) == 1 ? "○" : "");
+			// 元号は年齢を求められる（明治～平成の）ときだけ、その頭文字
+			SetRan(k6, "C1113", nenrei >= 0 ? s("C402").Trim().Substring(0, 1) : "");
+			SetRan(k6, "C1114", nenrei >= 0 ? k2["C403"] : 0);
+			SetRan(k6, "C1115", nenrei >= 0 ? k2["C404"] : 0);
+			SetRan(k6, "C1116", nenrei >= 0 ? k2["C405"] : 0);
+			// 氏名のある人を、控除対象配偶者、控除対象扶養親族、16歳未満の扶養親族の欄の順に
+			for (int i = 0; i < 9; i++)
+			{
+				int b = i == 0 ? (isHaigusya ? 420 : -1) : i <= 4 ? (i - 1 < fuyo.Count ? fuyo[i - 1] : -1) : (i - 5 < nensyo.Count ? nensyo[i - 5] : -1);
+				SetRan(k6, "C" + (1193 + 4 * i), b < 0 ? "" : s("C" + (b + 1)));
+				SetRan(k6, "C" + (1194 + 4 * i), b < 0 ? "" : s("C" + (b + 2)));
+			}
+		}
+
+		/// <summary>障害者の数（ninzu_[5] 同居の特別障害者、[6] 特別障害者、[7] その他）に、1 人の障害者の入力（特別を含めば特別障害者）を数えます。</summary>
+		private static void Syogaisya(int[] ninzu_, string syogai_, string dokyo_)
+		{
+			if (syogai_ == "") return;
+			if (syogai_.IndexOf("特別") < 0)
+			{
+				ninzu_[7]++;
+				return;
+			}
+			ninzu_[6]++;
+			if (dokyo_ == "同居") ninzu_[5]++;
+		}
+
+		/// <summary>源泉徴収票の欄に、列の型にした値を（変わるときだけ）入れます。</summary>
+		private static void SetRan(DataRow r, string column, object value)
+		{
+			object v = Convert.ChangeType(value, r.Table.Columns[column].DataType);
+			if (!Equals(r[column], v)) r[column] = v;
 		}
 
 		/// <summary>給与所得控除後の給与等の金額（所得税法別表第五、平成27年分）です。</summary>
@@ -157,13 +272,14 @@ namespace Hand.Fendevio.Hotei27
 		/// </summary>
 		private static decimal JintekiKojo(DataRow k2, decimal shotoku)
 		{
-			decimal kojo = 380000m;
+			decimal kojo = 380000m, haiKojo = 0;
 			decimal haiShotoku = Convert.ToDecimal(k2["C427"]);
 			if (Convert.ToString(k2["C421"]) != "")
 			{
 				if (haiShotoku <= 380000m)
 				{
-					kojo += Convert.ToString(k2["C429"]) == "老人" ? 480000m : 380000m;
+					haiKojo = Convert.ToString(k2["C429"]) == "老人" ? 480000m : 380000m;
+					kojo += haiKojo;
 					kojo += Syogai(Convert.ToString(k2["C430"]), Convert.ToString(k2["C428"]));
 				}
 				else if (shotoku <= 10000000m)
@@ -171,6 +287,8 @@ namespace Hand.Fendevio.Hotei27
 					kojo += HaigusyaTokubetu(haiShotoku);
 				}
 			}
+			// 配偶者控除の額（C434）
+			SetIfChanged(k2, "C434", haiKojo);
 			decimal fuyo = 0;
 			for (int n = 0; n < 10; n++)
 			{

@@ -484,6 +484,48 @@ namespace Hotei27.Tests
 			finally { f.Dispose(); }
 		}
 
+		/// <summary>家族情報の 1 人（0 は配偶者、n は扶養 n）の氏名、マイナンバーの ID、所得の見積額と区分を入れます。</summary>
+		private static void Family(DataRow k2, int n, string name, decimal shotoku, string kubun)
+		{
+			int b = 420 + 20 * n;
+			k2["C" + (b + 1)] = name;
+			k2["C" + (b + 2)] = "id-" + name;
+			k2["C" + (b + 7)] = shotoku;
+			k2["C" + (b + 9)] = kubun;
+		}
+
+		[Fact]
+		public void YearEndFillsTheFamilyAndBirthBoxesOfTheWithholdingSlip()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				DataRow syain = Ledger(f, 3600000, 0);
+				DataRow k2 = Linked(f, "KOBETU2", syain);
+				k2["C402"] = "昭和";
+				k2["C403"] = 45;
+				k2["C404"] = 7;
+				k2["C405"] = 7;
+				Family(k2, 0, "HANAKO", 0, "一般");
+				Family(k2, 1, "ICHIRO", 0, "一般");
+				Family(k2, 2, "JIRO", 0, "特定");
+				Family(k2, 3, "SABURO", 0, "年少");
+				// 所得の見積額が 38 万円を超える扶養親族は数えない
+				Family(k2, 4, "SOBO", 500000, "老人");
+				f.DataManager.ForcedInvokeCalculate("KOBETU");
+				Assert.Equal(380000m, k2["C434"]);
+				DataRow k6 = Linked(f, "KOBETU6", syain);
+				Assert.Equal(new object[] { "○", "", "", 1, 0, 1, 1, "昭", 45, 7, 7 },
+					new[] { "C1071", "C1072", "C1075", "C1077", "C1079", "C1080", "C1081", "C1113", "C1114", "C1115", "C1116" }.Select(c => k6[c]).ToArray());
+				// 控除対象配偶者、控除対象扶養親族 1・2、16歳未満の扶養親族 1 の氏名と ID
+				Assert.Equal(new object[] { "HANAKO", "id-HANAKO", "ICHIRO", "JIRO", "", "SABURO", "id-SABURO" },
+					new[] { "C1193", "C1194", "C1197", "C1201", "C1205", "C1213", "C1214" }.Select(c => k6[c]).ToArray());
+				// 連動するときは入力できません
+				Assert.Equal((byte)1, k6["A_C1071"]);
+			}
+			finally { f.Dispose(); }
+		}
+
 		[Fact]
 		public void WidowAndWorkingStudentFlagsFollowTheIncome()
 		{

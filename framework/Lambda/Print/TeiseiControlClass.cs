@@ -48,8 +48,21 @@ namespace Hand.Fendevio.Lambda.Print
 
 		/// <summary>源泉徴収票の前回提出分（KOBETU7）から社員（KSYAIN1）のレコードを作ります。</summary>
 		public static DataRow[] SET_KSYAIN1(DB.KOBETU7Row row_, int viewidx_) { return CopyTo(row_, "KSYAIN1", viewidx_); }
-		/// <summary>源泉徴収票の前回提出分（KOBETU7）から源泉徴収票（KOBETU6）のレコードを作ります。</summary>
-		public static DataRow[] SET_KOBETU6(DB.KOBETU7Row row_, int viewidx_) { return CopyTo(row_, "KOBETU6", viewidx_); }
+		/// <summary>
+		/// 源泉徴収票の前回提出分（KOBETU7）から源泉徴収票（KOBETU6）のレコードを作ります。
+		/// 前回の欄（控除対象配偶者の有無等・人数・本人の欄・生年月日）は今回の同じ欄の列に移します。
+		/// </summary>
+		public static DataRow[] SET_KOBETU6(DB.KOBETU7Row row_, int viewidx_)
+		{
+			DataRow[] rows = CopyTo(row_, "KOBETU6", viewidx_);
+			if (rows.Length == 0) return rows;
+			foreach (int[] r in new int[][] { new[] { 1211, 1071, 14 }, new[] { 1228, 1088, 2 }, new[] { 1235, 1095, 13 }, new[] { 1252, 1113, 4 } })
+			{
+				// 前回の列 r[0] から r[2] 列を、今回の列 r[1] から
+				for (int i = 0; i < r[2]; i++) SetConverted(rows[0], rows[0].Table.Columns["C" + (r[1] + i)], row_["C" + (r[0] + i)]);
+			}
+			return rows;
+		}
 
 		/// <summary>
 		/// 同じ表の写しに、C1nn 列の値を Cnn 列に移したレコードを 1 件作ります（VIEWIDX は viewidx_）。
