@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Hand.Fendevio.Hotei27;
@@ -611,6 +612,54 @@ namespace Hotei27.Tests
 				Assert.DoesNotContain("", captions);
 				Assert.Equal(captions.Count, captions.Distinct().Count());
 				Assert.Contains("扶養10 所得の見積額", captions);
+			}
+			finally { f.Dispose(); }
+		}
+
+		[Fact]
+		public void EveryCellOfTheWithholdingSlipListsIsToldByItsCaptions()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				f.MDIFormShow("KOBETU", "NENTYO", "個別入力");
+				Application.DoEvents();
+				Form k = (Form)f.SearchChildForm("KOBETU_NENTYO");
+				int[] k6 = Enumerable.Range(1071, 14).Concat(new[] { 1088, 1089 }).Concat(Enumerable.Range(1095, 13)).Concat(Enumerable.Range(1113, 4))
+					.Concat(Enumerable.Range(0, 9).SelectMany(i => new[] { 1192 + 4 * i, 1193 + 4 * i, 1195 + 4 * i })).ToArray();
+				int[] k7 = Enumerable.Range(1211, 14).Concat(new[] { 1228, 1229 }).Concat(Enumerable.Range(1235, 13)).Concat(Enumerable.Range(1252, 4)).ToArray();
+				foreach (string list in new[] { "rowList9", "rowList4_2", "rowList4_3", "rowList4_4", "rowList10", "rowList11", "rowList5_1", "rowList5_2" })
+				{
+					Row meisai = ((RowList)k.Controls.Find(list, true).Single()).meisai;
+					var cells = meisai.Cells.Where(c => c.Size.Width > 0).ToList();
+					var captions = meisai.FixedCells.Where(x => x.Size.Width > 0).ToList();
+					var boxes = captions.Select(x => x.Bounds).Concat(cells.Select(c => c.Bounds)).ToList();
+					Assert.Empty(from i in Enumerable.Range(0, boxes.Count) from j in Enumerable.Range(0, i) where boxes[i].IntersectsWith(boxes[j]) select boxes[i]);
+					bool k6List = !list.StartsWith("rowList5_");
+					string table = k6List ? "KOBETU_D_6_C" : "KOBETU_D_7_C";
+					Assert.Empty((k6List ? k6 : k7).Select(c => table + c).Except(cells.Select(c => c.FieldName)));
+					Assert.DoesNotContain(cells, c => Enumerable.Range(0, 9).Any(i => c.FieldName == "KOBETU_D_6_C" + (1194 + 4 * i)));	// 個人番号は表示しない
+					// セルの名前：同じ行で左にある見出しと、列の上に積み重なった項目名（項目名の下の同じ幅のセルの列は越え、行の見出しで止まる）
+					var names = cells.Select(c =>
+					{
+						var parts = captions.Where(x => x.Bounds.Top <= c.Bounds.Top && c.Bounds.Top < x.Bounds.Bottom && x.Bounds.Right <= c.Bounds.Left).OrderBy(x => x.Bounds.Left).Select(x => x.Text).ToList();
+						int at = parts.Count;
+						for (Rectangle r = c.Bounds; ; )
+						{
+							FixedCell x = captions.FirstOrDefault(h => h.Bounds.Bottom == r.Top && h.Bounds.Left <= r.Left && r.Right <= h.Bounds.Right
+								&& !cells.Any(o => o.Bounds.Top < h.Bounds.Bottom && h.Bounds.Top < o.Bounds.Bottom && o.Bounds.Left >= h.Bounds.Right));
+							Cell same = cells.FirstOrDefault(o => o.Bounds.Bottom == r.Top && o.Bounds.Left == r.Left && o.Bounds.Width == r.Width);
+							if (x != null) parts.Insert(at, x.Text);
+							else if (same == null || parts.Count > at) break;
+							r = new Rectangle(r.Left, (x != null ? x.Bounds : same.Bounds).Top, r.Width, 0);
+						}
+						return string.Join(" ", parts);
+					}).ToList();
+					Assert.DoesNotContain("", names);
+					Assert.Equal(names.Count, names.Distinct().Count());
+					Assert.Contains("本人が障害者 特別", names);
+					if (k6List) Assert.Contains("16歳未満の扶養親族4 区分", names);
+				}
 			}
 			finally { f.Dispose(); }
 		}
