@@ -1,4 +1,4 @@
-namespace Hand.Fendevio.Hotei27
+﻿namespace Hand.Fendevio.Hotei27
 {
 	using System;
 	using System.Collections.Generic;
@@ -833,7 +833,11 @@ namespace Hand.Fendevio.Hotei27
 					using (PrintAtenaDialog d = new PrintAtenaDialog()) { d.DataManager = _dataManager; d.FormMainBase = this; ShowPrintDialog(d); }
 					break;
 				case "MYNUMB":
-					using (MyNumberInputDialogHotei2 f = new MyNumberInputDialogHotei2(_dataManager)) f.ShowDialog(this);
+					using (MyNumberInputDialogHotei2 f = new MyNumberInputDialogHotei2(_dataManager))
+					{
+						// 家族の個人番号（マイナンバーの ID）は年末調整が源泉徴収票の欄に写すため、計算し直します
+						if (f.ShowDialog(this) == DialogResult.OK) _dataManager.ForcedInvokeCalculate("KOBETU");
+					}
 					break;
 			}
 		}
