@@ -185,6 +185,28 @@ namespace Hotei27.Tests
 			finally { f.Dispose(); }
 		}
 
+		/// <summary>源泉徴収票は控除対象配偶者の有無等の ○ と扶養親族の数を印字し、生年月日の元号は 4 つの枠のうちその元号の枠にだけ ○ を印字します。</summary>
+		[Fact]
+		public void GenhyoPrintsTheFamilyBoxesAndTheBirthEra()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				AddSyain(f.DataManager, 1, "山田太郎", 1000m);
+				DataRow k6 = f.DataManager.T.Tables["KOBETU6"].Rows[0];
+				k6["C1071"] = "○"; k6["C1077"] = 1; k6["C1113"] = "昭"; k6["C1114"] = 45;
+				DrawClass dc = new PrintHotei(f.DataManager).CreateDocument("GENHYO_1", -1, new[] { true }).DrawClassList.Cast<DrawClass>().First();
+				List<string> eras = new List<string>();
+				dc.onJudgeJyoken += (ref OutRecClass o, DataManager d, int r) => { if (o.FieldName.ToString() == "KOBETU_D_2_C1113") eras.Add(o.Jyoken.個別判定要素 + (o.IsPrint ? o.Text[0] : "")); };
+				var drawn = Draw(new[] { dc });
+				Assert.Equal(new[] { "○" }, Printed(drawn, "KOBETU_D_2_C1071"));
+				Assert.Equal(new[] { "1" }, Printed(drawn, "KOBETU_D_2_C1077"));
+				Assert.Equal(new[] { "45" }, Printed(drawn, "KOBETU_D_2_C1114"));
+				Assert.Equal(new[] { "明治", "大正", "昭和○", "平成" }, eras);
+			}
+			finally { f.Dispose(); }
+		}
+
 		/// <summary>
 		/// 源泉徴収票（4 人・2 人で 1 枚、各人別）・給与支払報告書・決定通知書は社員の欄ごとに支払者と社会保険料等の金額・生命保険料の控除額を印字し
 		/// （社員のいない欄には印字しない）、ラベルのない項目（年分の翌年など）は印字しません。
