@@ -207,6 +207,55 @@ namespace Hotei27.Tests
 			finally { f.Dispose(); }
 		}
 
+		/// <summary>平成28年分の源泉徴収票は、年末調整が家族情報から埋めた控除対象配偶者・16歳未満の扶養親族の氏名と個人番号を、番号は社員の番号と同じ印字設定で印字します。</summary>
+		[Fact]
+		public void Genhyo28PrintsTheNamedFamilyWithTheirNumbers()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				DataManager d = f.DataManager;
+				d["X_NENBUN"].I = 28;
+				AddSyain(d, 1, "山田太郎", 0m);
+				DataRow k2 = d.T.Tables["KOBETU2"].Rows[0];
+				k2["C421"] = "山田花子";
+				k2["C422"] = d.CipherD.SetMynumber(null, "123456789018", "");
+				k2["C441"] = "山田三郎";
+				k2["C442"] = d.CipherD.SetMynumber(null, "234567890121", "");
+				k2["C449"] = "年少";
+				d.ForcedInvokeCalculate("KOBETU");
+				var drawn = Draw(d, "GENHYO_7", -1, new[] { true });
+				Assert.Equal(new[] { "山田花子", "123456789018", "山田三郎", "234567890121" },
+					new[] { "C1193", "C1194", "C1213", "C1214" }.SelectMany(c => Printed(drawn, "KOBETU_D_2_" + c)).ToArray());
+				d[HoteiUtility.PRINT12].I = 1;
+				Assert.Equal(new[] { "************" }, Printed(Draw(d, "GENHYO_7", -1, new[] { true }), "KOBETU_D_2_C1194"));
+			}
+			finally { f.Dispose(); }
+		}
+
+		/// <summary>源泉徴収票の訂正分：前回提出分（KOBETU7）の欄は、その源泉徴収票（GENHYO_4）と、白紙印刷(訂正分)の無効として印字する欄の今回分と同じ枠に印字します。</summary>
+		[Fact]
+		public void PreviousWithholdingSlipPrintsItsBoxes()
+		{
+			FormMain f = TestEnv.StartMain();
+			try
+			{
+				DataManager d = f.DataManager;
+				d["KKIHON_T_1_1_7"].I = 1;
+				AddSyain(d, 1, "山田太郎", 1000m);
+				DataRow k7 = d.T.Tables["KOBETU7"].Rows[0];
+				k7["C1211"] = "○";
+				k7["C1217"] = 2;
+				Assert.Equal(new[] { "○" }, Printed(Draw(d, "GENHYO_4", 1, null), "KOBETU_D_1_C1211"));
+				PrintClass p = PrintHotei.Load("GENHYO_1", d, false);
+				p.SetSelectedItems(new List<bool> { true, true }, new List<int> { 1, 1 }, new List<string> { "訂正", "訂正" });
+				// 今回分は 1 つ目の欄（KOBETU_D_2）、前回提出分は 2 つ目の欄（KOBETU_D_6）
+				var drawn = Draw(p.DrawClasses);
+				Assert.Equal(new[] { "○", "2" }, new[] { "C1071", "C1077" }.SelectMany(c => Printed(drawn, "KOBETU_D_6_" + c)).ToArray());
+			}
+			finally { f.Dispose(); }
+		}
+
 		/// <summary>
 		/// 源泉徴収票（4 人・2 人で 1 枚、各人別）・給与支払報告書・決定通知書は社員の欄ごとに支払者と社会保険料等の金額・生命保険料の控除額を印字し
 		/// （社員のいない欄には印字しない）、ラベルのない項目（年分の翌年など）は印字しません。
