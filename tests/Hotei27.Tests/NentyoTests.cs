@@ -477,10 +477,16 @@ namespace Hotei27.Tests
 				((RadioButton)g.RadioButton[1]).Checked = true;	// 連動しない
 				Application.DoEvents();
 				Type_(k, "KOBETU_D_6_C1070", "12345");
+				// 控除対象配偶者の有無等の 従有 は印の欄：○ か空だけ
+				k.MoveFieldNo("KOBETU_D_6_C1073", 0);
+				k.ActiveControl.Text = "x";
+				k.MoveFieldNo("KOBETU_D_6_C1070", 0);
+				Assert.Equal("○ を選ぶか、空にしてください。", TestEnv.LastMessage);
+				Type_(k, "KOBETU_D_6_C1073", "○");
 				Linked(f, "KOBETU1", syain)["C141"] = 3500000m;
 				f.DataManager.ForcedInvokeCalculate("KOBETU");
 				Assert.Equal(3500000m, Linked(f, "KOBETU5", syain)["C1005"]);
-				Assert.Equal(new[] { 3000000m, 12345m }, new[] { "C1066", "C1070" }.Select(c => (decimal)k6[c]).ToArray());
+				Assert.Equal(new object[] { 3000000m, 12345m, "○" }, new[] { "C1066", "C1070", "C1073" }.Select(c => k6[c]).ToArray());
 			}
 			finally { f.Dispose(); }
 		}

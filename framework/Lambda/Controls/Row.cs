@@ -337,6 +337,11 @@ namespace Hand.Fendevio.Lambda.Controls
 				{
 					message_ = string.Format("入力できるのは半角 {0} 文字（全角 {1} 文字）までです。", cell_.MaxInt, cell_.MaxInt / 2);
 				}
+				// 印の欄（選択肢が 空 と ○ のセル）は ○ か空だけです
+				else if (text_ != "" && cell_.ListItems != null && string.Join("|", cell_.ListItems) == "|○" && text_ != "○")
+				{
+					message_ = "○ を選ぶか、空にしてください。";
+				}
 				return text_;
 			}
 			string s = text_.Replace(",", "").Trim();
