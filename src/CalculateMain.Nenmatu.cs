@@ -155,7 +155,6 @@ namespace Hand.Fendevio.Hotei27
 		private static void RendoGENHYORan(DataRow k2, DataRow k5, DataRow k6, decimal jisin_, decimal jutaku_, int nenbun_)
 		{
 			Func<string, string> s = col => Convert.ToString(k2[col]);
-			string[] maru = new string[13];
 			int[] ninzu = new int[8];
 			bool isHaigusya = s("C421") != "" && Convert.ToDecimal(k2["C427"]) <= 380000m;
 			int hyo = Convert.ToInt32(k2["C401"]);

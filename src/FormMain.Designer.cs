@@ -1,4 +1,4 @@
-﻿namespace Hand.Fendevio.Hotei27
+namespace Hand.Fendevio.Hotei27
 {
 	using System;
 	using System.Collections.Generic;
