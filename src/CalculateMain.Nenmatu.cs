@@ -156,7 +156,7 @@ namespace Hand.Fendevio.Hotei27
 		{
 			Func<string, string> s = col => Convert.ToString(k2[col]);
 			int[] ninzu = new int[8];
-			bool isHaigusya = s("C421") != "" && Convert.ToDecimal(k2["C427"]) <= 380000m;
+			bool isHaigusya = IsKojoTaisyo(k2, 420);
 			int hyo = Convert.ToInt32(k2["C401"]);
 			SetRan(k6, "C1071", hyo <= 1 && isHaigusya ? "○" : "");
 			SetRan(k6, "C1072", hyo <= 1 && !isHaigusya ? "○" : "");
@@ -170,7 +170,7 @@ namespace Hand.Fendevio.Hotei27
 			for (int n = 0; n < 10; n++)
 			{
 				int b = 440 + 20 * n;
-				if (s("C" + (b + 1)) == "" || Convert.ToDecimal(k2["C" + (b + 7)]) > 380000m) continue;
+				if (!IsKojoTaisyo(k2, b)) continue;
 				string kubun = s("C" + (b + 9)), dokyo = s("C" + (b + 8));
 				switch (kubun)
 				{
@@ -208,6 +208,14 @@ namespace Hand.Fendevio.Hotei27
 				SetRan(k6, "C" + (1193 + 4 * i), b < 0 ? "" : s("C" + (b + 1)));
 				SetRan(k6, "C" + (1194 + 4 * i), b < 0 ? "" : s("C" + (b + 2)));
 			}
+		}
+
+		/// <summary>
+		/// 扶養控除等（KOBETU2）の配偶者（b_ = 420）か扶養親族（b_ = 440 + 20 × n）が控除の対象か：氏名があり、所得の見積額（b_ + 7）が 38 万円以下です。
+		/// </summary>
+		internal static bool IsKojoTaisyo(DataRow k2, int b_)
+		{
+			return Convert.ToString(k2["C" + (b_ + 1)]) != "" && Convert.ToDecimal(k2["C" + (b_ + 7)]) <= 380000m;
 		}
 
 		/// <summary>障害者の数（ninzu_[5] 同居の特別障害者、[6] 特別障害者、[7] その他）に、1 人の障害者の入力（特別を含めば特別障害者）を数えます。</summary>
@@ -292,7 +300,7 @@ namespace Hand.Fendevio.Hotei27
 			for (int n = 0; n < 10; n++)
 			{
 				int b = 440 + 20 * n;
-				if (Convert.ToString(k2["C" + (b + 1)]) == "" || Convert.ToDecimal(k2["C" + (b + 7)]) > 380000m) continue;
+				if (!IsKojoTaisyo(k2, b)) continue;
 				switch (Convert.ToString(k2["C" + (b + 9)]))
 				{
 					case "一般": fuyo += 380000m; break;

@@ -222,7 +222,7 @@ namespace Hand.Fendevio.Hotei27
 				for (int b = 440; b <= 620; b += 20)
 				{
 					string kubun = k2["C" + (b + 9)].ToString();
-					isKo |= k2["C" + (b + 1)].ToString() != "" && (decimal)k2["C" + (b + 7)] <= 380000m && (kubun == "年少" || kubun == "一般" || kubun == "特定");
+					isKo |= CalculateMain.IsKojoTaisyo(k2, b) && (kubun == "年少" || kubun == "一般" || kubun == "特定");
 				}
 				string kubunNew = isKo && GokeiShotoku(k2, rowsKobetu5_) <= 5000000m ? "特別の寡婦" : "寡婦";
 				if (kafu != kubunNew)
