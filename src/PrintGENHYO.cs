@@ -327,7 +327,7 @@ namespace Hand.Fendevio.Hotei27
 
 			/// <summary>
 			/// Same slot order as the four-int overload (one, three, two, four). A table name of
-			/// "KOBETU7" builds both rows of the pair from that table through TeiseiControlClass.
+			/// "KOBETU7" builds the pair through TeiseiControlClass: the employee from KSYAIN1, the slip from that table.
 			/// "KOBETU6" and any other name both read KSYAIN1 by C1 and KOBETU6 by VIEWIDX. When no
 			/// KOBETU7 row matches, the pair is not assigned and stays null.
 			/// </summary>

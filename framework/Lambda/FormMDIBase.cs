@@ -603,6 +603,10 @@ namespace Hand.Fendevio.Lambda
 				{
 					_isCommitting = false;
 				}
+				// 直せるように、入力コントロールに戻って文字を選びます（選択欄も）
+				ed_.Focus();
+				if (ed_ is laTextBox) ((laTextBox)ed_).SelectAll();
+				if (ed_ is laComboBox) ((laComboBox)ed_).SelectAll();
 				return false;
 			}
 			bool changed = cell.ValueType == CellValueType.数値型 && !cell.StringNum ? !SameNumber(old, value) : old != value;

@@ -264,6 +264,9 @@ namespace Hotei27.Tests
 				f.MDIFormShow("KOBETU", "NENTYO", "個別入力");
 				Application.DoEvents();
 				Table_KOBETU k = (Table_KOBETU)f.SearchChildForm("KOBETU_NENTYO");
+				// 本人の生年月日(元号)も、家族と同じ選択肢から選びます
+				k.MoveFieldNo("KOBETU_D_2_C402", 0);
+				Assert.Equal(new object[] { "明治", "大正", "昭和", "平成" }, ((ComboBox)k.ActiveControl).Items.Cast<object>().ToArray());
 				Type_(k, "KOBETU_D_2_C423", "昭和");
 				Type_(k, "KOBETU_D_2_C424", "50");
 				Type_(k, "KOBETU_D_2_C425", "4");
@@ -482,6 +485,8 @@ namespace Hotei27.Tests
 				k.ActiveControl.Text = "x";
 				k.MoveFieldNo("KOBETU_D_6_C1070", 0);
 				Assert.Equal("○ を選ぶか、空にしてください。", TestEnv.LastMessage);
+				// 印の欄に戻り、文字が選ばれているので、そのまま消せます
+				Assert.Equal("x", ((ComboBox)k.ActiveControl).SelectedText);
 				Type_(k, "KOBETU_D_6_C1073", "○");
 				Linked(f, "KOBETU1", syain)["C141"] = 3500000m;
 				f.DataManager.ForcedInvokeCalculate("KOBETU");

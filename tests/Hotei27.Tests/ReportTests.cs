@@ -246,12 +246,19 @@ namespace Hotei27.Tests
 				DataRow k7 = d.T.Tables["KOBETU7"].Rows[0];
 				k7["C1211"] = "○";
 				k7["C1217"] = 2;
+				k7["C1206"] = 2900000m;
+				k7["C1283"] = 27; k7["C1284"] = 4; k7["C1285"] = 1;
+				k7["C1294"] = "前回の摘要";
 				Assert.Equal(new[] { "○" }, Printed(Draw(d, "GENHYO_4", 1, null), "KOBETU_D_1_C1211"));
 				PrintClass p = PrintHotei.Load("GENHYO_1", d, false);
 				p.SetSelectedItems(new List<bool> { true, true }, new List<int> { 1, 1 }, new List<string> { "訂正", "訂正" });
-				// 今回分は 1 つ目の欄（KOBETU_D_2）、前回提出分は 2 つ目の欄（KOBETU_D_6）
+				// 今回分は 1 つ目の欄（KOBETU_D_2）、前回提出分は 2 つ目の欄（KSYAIN_D_5 と KOBETU_D_6）: 社員は今回分と同じ人で、前回の金額と欄
 				var drawn = Draw(p.DrawClasses);
-				Assert.Equal(new[] { "○", "2" }, new[] { "C1071", "C1077" }.SelectMany(c => Printed(drawn, "KOBETU_D_6_" + c)).ToArray());
+				Assert.Equal(new[] { "山田太郎", "○", "2", "2,900,000", "前回の摘要" },
+					new[] { "KSYAIN_D_5_C14", "KOBETU_D_6_C1071", "KOBETU_D_6_C1077", "KOBETU_D_6_C1066", "KOBETU_D_6_C1119" }.SelectMany(c => Printed(drawn, c)).ToArray());
+				// 就・退職の年月日は 1 つの欄に 1 度だけ
+				Assert.Equal("平27･ 4･ 1", Printed(drawn, "KOBETU_D_6_C1142").Single().Trim());
+				Assert.Empty(Printed(drawn, "KOBETU_D_6_C1143").Concat(Printed(drawn, "KOBETU_D_6_C1144")));
 			}
 			finally { f.Dispose(); }
 		}

@@ -46,17 +46,27 @@ namespace Hand.Fendevio.Lambda.Print
 		/// <summary>不動産等の譲受けの対価の前回提出分</summary>
 		public static DataRow[] SET_YZRIUK1(DB.YZRIUK1Row row_, int viewidx_) { return PreviousRecord(row_, viewidx_); }
 
-		/// <summary>源泉徴収票の前回提出分（KOBETU7）から社員（KSYAIN1）のレコードを作ります。</summary>
-		public static DataRow[] SET_KSYAIN1(DB.KOBETU7Row row_, int viewidx_) { return CopyTo(row_, "KSYAIN1", viewidx_); }
+		/// <summary>源泉徴収票の前回提出分（KOBETU7）の社員（KSYAIN1 の C1 が前回提出分の VIEWIDX のもの）です。</summary>
+		public static DataRow[] SET_KSYAIN1(DB.KOBETU7Row row_, int viewidx_)
+		{
+			DataSet ds = row_.Table.DataSet;
+			if (ds == null || !ds.Tables.Contains("KSYAIN1")) return new DataRow[0];
+			return ds.Tables["KSYAIN1"].Select("C1 = " + Convert.ToString(row_["VIEWIDX"], System.Globalization.CultureInfo.InvariantCulture), "VIEWIDX");
+		}
 		/// <summary>
 		/// 源泉徴収票の前回提出分（KOBETU7）から源泉徴収票（KOBETU6）のレコードを作ります。
-		/// 前回の欄（控除対象配偶者の有無等・人数・本人の欄・生年月日）は今回の同じ欄の列に移します。
+		/// 前回の欄（訂正・追加・無効と訂正表示、支払金額、控除対象配偶者の有無等・人数・本人の欄・生年月日、就・退職、摘要）は今回の同じ欄の列に移します。
+		/// 同じ番号でもほかの欄の列（個人番号の欄など）には写しません。
 		/// </summary>
 		public static DataRow[] SET_KOBETU6(DB.KOBETU7Row row_, int viewidx_)
 		{
-			DataRow[] rows = CopyTo(row_, "KOBETU6", viewidx_);
+			DataRow[] rows = NewRecord(row_, "KOBETU6", viewidx_);
 			if (rows.Length == 0) return rows;
-			foreach (int[] r in new int[][] { new[] { 1211, 1071, 14 }, new[] { 1228, 1088, 2 }, new[] { 1235, 1095, 13 }, new[] { 1252, 1113, 4 } })
+			foreach (int[] r in new int[][]
+			{
+				new[] { 1050, 1050, 2 }, new[] { 1206, 1066, 1 }, new[] { 1211, 1071, 14 }, new[] { 1228, 1088, 2 },
+				new[] { 1235, 1095, 13 }, new[] { 1252, 1113, 4 }, new[] { 1283, 1142, 3 }, new[] { 1294, 1119, 1 },
+			})
 			{
 				// 前回の列 r[0] から r[2] 列を、今回の列 r[1] から
 				for (int i = 0; i < r[2]; i++) SetConverted(rows[0], rows[0].Table.Columns["C" + (r[1] + i)], row_["C" + (r[0] + i)]);
@@ -97,20 +107,13 @@ namespace Hand.Fendevio.Lambda.Print
 			return new DataRow[] { n };
 		}
 
-		/// <summary>同じ名前の列の値を写して、別の表の形のレコードを 1 件作ります。</summary>
-		private static DataRow[] CopyTo(DataRow row_, string tableName_, int viewidx_)
+		/// <summary>別の表の形の空のレコードを 1 件作ります（VIEWIDX と C1 は viewidx_）。</summary>
+		private static DataRow[] NewRecord(DataRow row_, string tableName_, int viewidx_)
 		{
 			DataSet ds = row_.Table.DataSet;
 			if (ds == null || !ds.Tables.Contains(tableName_)) return new DataRow[0];
 			DataTable t = ds.Tables[tableName_].Clone();
 			DataRow n = t.NewRow();
-			foreach (DataColumn c in t.Columns)
-			{
-				if (row_.Table.Columns.Contains(c.ColumnName) && row_[c.ColumnName] != DBNull.Value)
-				{
-					SetConverted(n, c, row_[c.ColumnName]);
-				}
-			}
 			if (t.Columns.Contains("VIEWIDX")) n["VIEWIDX"] = viewidx_;
 			if (t.Columns.Contains("C1")) n["C1"] = viewidx_;
 			t.Rows.Add(n);
