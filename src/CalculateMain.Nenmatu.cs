@@ -31,15 +31,15 @@ namespace Hand.Fendevio.Hotei27
 				string where = "VIEWIDX = " + Convert.ToString(syain["C1"]);
 				DataRow k1 = First("KOBETU1", where), k2 = First("KOBETU2", where), k5 = First("KOBETU5", where);
 				if (k1 == null || k2 == null || k5 == null) continue;
-				decimal jisin, jutaku;
-				decimal syaho = CalcNentyo(k1, k2, First("KOBETU3", where), First("KOBETU4", where), k5, out jisin, out jutaku);
+				decimal jisin, jutaku, tokubetu;
+				decimal syaho = CalcNentyo(k1, k2, First("KOBETU3", where), First("KOBETU4", where), k5, out jisin, out jutaku, out tokubetu);
 				DataRow k6 = First("KOBETU6", where);
 				if (k6 == null) continue;
 				bool isRendo = Convert.ToInt32(k6["C1053"]) == 0;
 				if (isRendo)
 				{
 					RendoGENHYO(k2, k5, k6, syaho);
-					RendoGENHYORan(k2, k5, k6, jisin, jutaku, D["X_NENBUN"].I);
+					RendoGENHYORan(k2, k6, jisin, jutaku, tokubetu, D["X_NENBUN"].I);
 				}
 				// 連動するときの金額と欄は入力できません
 				foreach (string col in RendoColumns)
@@ -58,9 +58,9 @@ namespace Hand.Fendevio.Hotei27
 
 		/// <summary>
 		/// 1 人の年末調整です。社会保険料等の金額（小規模企業共済等掛金を含む。年末調整をしない社員は 0）を返します。
-		/// jisin_ は地震保険料の控除額、jutaku_ は算出所得税額から差し引いた住宅借入金等特別控除の額です（年末調整をしない社員は 0）。
+		/// jisin_ は地震保険料の控除額、jutaku_ は算出所得税額から差し引いた住宅借入金等特別控除の額、tokubetu_ は配偶者特別控除の額です（年末調整をしない社員は 0）。
 		/// </summary>
-		private decimal CalcNentyo(DataRow k1, DataRow k2, DataRow k3, DataRow k4, DataRow k5, out decimal jisin_, out decimal jutaku_)
+		private decimal CalcNentyo(DataRow k1, DataRow k2, DataRow k3, DataRow k4, DataRow k5, out decimal jisin_, out decimal jutaku_, out decimal tokubetu_)
 		{
 			Func<DataRow, string, decimal> c = (r, col) => r == null || r[col] == DBNull.Value ? 0m : Convert.ToDecimal(r[col]);
 			// 給料・手当等の計（C154）と賞与等の計（C160）、前職分（C326 支払金額、C327 徴収税額、C328 社会保険料等）
@@ -94,7 +94,7 @@ namespace Hand.Fendevio.Hotei27
 				decimal jisin = isSinkokusyo ? c(k4, "C1455") : c(k3, "C753"), kyucyoki = isSinkokusyo ? c(k4, "C1456") : c(k3, "C768");
 				decimal jisinKojo = Math.Min(50000m, Math.Min(50000m, jisin) + KyucyokiKojo(kyucyoki));
 				syahoKojo = syaho + syokibo;
-				kojo = syahoKojo + seimeiKojo + jisinKojo + JintekiKojo(k2, kojogo);
+				kojo = syahoKojo + seimeiKojo + jisinKojo + JintekiKojo(k2, kojogo, out tokubetu_);
 				kazei = Math.Max(0, Math.Floor((kojogo - kojo) / 1000m) * 1000m);
 				sansyutu = Zeigaku(kazei);
 				nencho = Math.Max(0, sansyutu - c(k2, "C637"));
@@ -106,6 +106,7 @@ namespace Hand.Fendevio.Hotei27
 			{
 				jisin_ = 0;
 				jutaku_ = 0;
+				tokubetu_ = 0;
 			}
 			SetIfChanged(k5, "C1007", kojogo);
 			SetIfChanged(k5, "C1009", seimeiKojo);
@@ -152,7 +153,7 @@ namespace Hand.Fendevio.Hotei27
 		/// C1113～C1116 生年月日（元号の頭文字 明・大・昭・平、年、月、日）。
 		/// 氏名と個人番号（マイナンバーの ID）を 4 列ごとの +1、+2 に：C1192～ 控除対象配偶者、C1196～ 控除対象扶養親族 4 人、C1212～ 16歳未満の扶養親族 4 人（家族情報の順）。
 		/// </summary>
-		private static void RendoGENHYORan(DataRow k2, DataRow k5, DataRow k6, decimal jisin_, decimal jutaku_, int nenbun_)
+		private static void RendoGENHYORan(DataRow k2, DataRow k6, decimal jisin_, decimal jutaku_, decimal tokubetu_, int nenbun_)
 		{
 			Func<string, string> s = col => Convert.ToString(k2[col]);
 			int[] ninzu = new int[8];
@@ -163,8 +164,7 @@ namespace Hand.Fendevio.Hotei27
 			SetRan(k6, "C1073", hyo == 2 && isHaigusya ? "○" : "");
 			SetRan(k6, "C1074", hyo == 2 && !isHaigusya ? "○" : "");
 			SetRan(k6, "C1075", isHaigusya && s("C429") == "老人" ? "○" : "");
-			bool isNentyo = hyo == 0 && Convert.ToDecimal(k5["C1005"]) <= NentyoJogen;
-			SetRan(k6, "C1076", isNentyo && s("C421") != "" && Convert.ToDecimal(k5["C1007"]) <= 10000000m ? HaigusyaTokubetu(Convert.ToDecimal(k2["C427"])) : 0m);
+			SetRan(k6, "C1076", tokubetu_);
 			List<int> fuyo = new List<int>(), nensyo = new List<int>();
 			if (isHaigusya) Syogaisya(ninzu, s("C430"), s("C428"));
 			for (int n = 0; n < 10; n++)
@@ -272,14 +272,15 @@ namespace Hand.Fendevio.Hotei27
 
 		/// <summary>
 		/// 配偶者控除、配偶者特別控除、扶養控除、障害者・寡婦（寡夫）・勤労学生控除と基礎控除の合計です（shotoku は本人の合計所得）。
-		/// 配偶者特別控除は本人の合計所得が 1,000 万円以下のときだけです。
+		/// 配偶者特別控除は本人の合計所得が 1,000 万円以下のときだけです（その額を tokubetu_ に返します）。
 		/// 配偶者：C421 氏名、C427 所得の見積額、C428 同居、C429 区分（一般・老人）、C430 障害者（一般・特別）。
 		/// 扶養親族 10 人：C440 + 20 × n から、+1 氏名、+7 所得の見積額、+8 同居、+9 区分（一般・特定・老人・老親等・年少）、+10 障害者。
 		/// 本人：C409 一般の障害者、C410 特別障害者、C411 寡婦・特別の寡婦・寡夫、C413 勤労学生（控除を受ける）。
 		/// </summary>
-		private static decimal JintekiKojo(DataRow k2, decimal shotoku)
+		private static decimal JintekiKojo(DataRow k2, decimal shotoku, out decimal tokubetu_)
 		{
 			decimal kojo = 380000m, haiKojo = 0;
+			tokubetu_ = 0;
 			decimal haiShotoku = Convert.ToDecimal(k2["C427"]);
 			if (Convert.ToString(k2["C421"]) != "")
 			{
@@ -291,7 +292,8 @@ namespace Hand.Fendevio.Hotei27
 				}
 				else if (shotoku <= 10000000m)
 				{
-					kojo += HaigusyaTokubetu(haiShotoku);
+					tokubetu_ = HaigusyaTokubetu(haiShotoku);
+					kojo += tokubetu_;
 				}
 			}
 			// 配偶者控除の額（C434）
