@@ -292,7 +292,6 @@ namespace Hand.Fendevio.Hotei27
             {
                 HoteiUtility.DebugMessageShow(exception.ToString());
             }
-            this.MDI.D.T.Relations.Clear();
         }
 
         protected override void Dispose(bool disposing)
