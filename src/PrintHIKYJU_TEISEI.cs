@@ -99,7 +99,7 @@ namespace Hand.Fendevio.Hotei27
 						// code is non-zero, blank when it is zero.
 						if(outrec_.Jyoken.実体なし)
 						{
-							outrec_.Text[0] = ((Decimal)this.DataRows[Int32.Parse(outrec_.FieldName.要素１) - 1][recno_]["C" + outrec_.FieldName.要素３.Substring(0, 1) + "4"]) == 0 ? "" : "内";
+							outrec_.Text[0] = ((Decimal)this.DataRows[Int32.Parse(outrec_.FieldName.要素１) - 1][recno_]["C1" + outrec_.FieldName.要素３.Substring(1, 1) + "4"]) == 0 ? "" : "内";
 						}
 						break;
 
