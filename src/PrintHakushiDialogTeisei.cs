@@ -554,12 +554,13 @@ namespace Hand.Fendevio.Hotei27
 						break;
 				}
 
-				// This is reached only if nothing above throws. The empty catch otherwise leaves
-				// ID_ with no RangeItems entry, although DBTableName already has one.
+				// This is reached only if nothing above throws. Otherwise the catch stores the
+				// flags built so far, or an empty set if none were built.
 				this.RangeItems.Add(ID_, range);
 			}
 			catch
 			{
+				this.RangeItems[ID_] = range ?? new bool[0];
 			}
 		}
 
@@ -744,6 +745,7 @@ namespace Hand.Fendevio.Hotei27
 			catch(Exception e)
 			{
 				MessageBox.Show(e.Message);
+				this.RangeItems[ID_] = range;
 			}
 
 		}
