@@ -107,7 +107,7 @@ namespace Hand.Fendevio.Hotei27
                         // non-null value in the row.
                         if (outrec_.Jyoken.実体なし)
                         {
-                            outrec_.Text[0] = ((decimal)DataRows[int.Parse(outrec_.FieldName.要素１) - 1][recno_]["C1" + outrec_.FieldName.要素３.Substring(0, 1) + "0"] != 0) ? "内" : "";
+                            outrec_.Text[0] = ((decimal)DataRows[int.Parse(outrec_.FieldName.要素１) - 1][recno_]["C1" + outrec_.FieldName.要素３.Substring(1, 1) + "0"] != 0) ? "内" : "";
                         }
                         break;
                     case "21"://見直し
