@@ -275,7 +275,7 @@ namespace Hand.Fendevio.Hotei27
                             selectedKey = (int)item["C1"];
                             if( currentKey == selectedKey )
                             {
-                                return;
+                                break;
                             }
                         }
                         if( currentKey != selectedKey )
