@@ -313,7 +313,7 @@ namespace Hand.Fendevio.Hotei27
 							DataRow jrow = rows[laComboBox1.SelectedIndex - 1];
 							oldRecNo = (int)(jrow["C1"]);
 							
-							if (nowJukyusyaNo == oldRecNo) return;
+							if (nowJukyusyaNo == oldRecNo) break;
 
 							myRow.BeginEdit();
 							// もし支払い先2がなければ転記
