@@ -191,6 +191,9 @@ namespace Hand.Fendevio.Hotei27
                                 )
                         {
                             this.rowList1.meisai.MoveFieldNo("HAITOU_D_1_C19");
+
+                            // カーソルの移動処理をキャンセルします。
+                            e_.Handled = true;
                         }
 
                         break;
