@@ -133,9 +133,10 @@ namespace Hand.Fendevio.Hotei27
 							e_.KeyEventArgs.Shift && e_.KeyEventArgs.KeyCode == Keys.Return ||
 							e_.KeyEventArgs.KeyCode == Keys.Up) {
 
-							// Handled stays false on this path, so the base handler still runs
-							// after this move.
+							// Marking the key as handled stops the base handler below from moving
+							// the cursor a second time.
 							this.rowList1.meisai.MoveFieldNo("HIKYJU_D_1_C18");
+							e_.Handled = true;
 						}
 						break;
 				}
