@@ -147,6 +147,7 @@ namespace Hand.Fendevio.Hotei27
 
                 if (this.D.T.Tables[TableName].Rows.Count >= count_)
                 {
+                    this.D.InvokeEvent = true;
                     return;
                 }
 
