@@ -187,6 +187,7 @@ namespace Hand.Fendevio.Hotei27
 
                         if (db == view)
                         {
+                            this.D.InvokeEvent = true;
                             return;
                         }
 					}
