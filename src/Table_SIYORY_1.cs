@@ -195,7 +195,7 @@ namespace Hand.Fendevio.Hotei27
 							count = (int)rowKFudou["C1"];
 							if (iActiveFudouC1 == count)
 							{
-								return;
+								break;
 							}
 						}
 						if (iActiveFudouC1 != count)
