@@ -172,7 +172,7 @@ namespace Hand.Fendevio.Hotei27 {
                                 DataRow row = dr[this.laComboBox1.SelectedIndex - 1];          //VIEWIDXは0が最小値だが、連携ボタンクリック時は0でテーブル呼び出ししているから-1してる
                                 cursorFieldSetNo = (int)row["C1"];
                                 if( currentFieldSetNo == cursorFieldSetNo ) {
-                                    return;
+                                    break;
                                 }
                             }
                             // With entry 0 selected, cursorFieldSetNo stays 0, so the row's link
