@@ -423,7 +423,7 @@ namespace Hand.Fendevio.Hotei27
                             if (currentValue == newValue)
                             {
                                 // 値に変化がありません。
-                                return;
+                                break;
                             }
                         }
 
