@@ -1,4 +1,4 @@
-#region 使用ind
+#region using ディレクティブ
 
 using System.ComponentModel;
 using System.Drawing;
