@@ -90,7 +90,7 @@ namespace Hand.Fendevio.Hotei27
         /// </summary>
         private bool Compare(string value_)
         {
-            bool flag = false;
+            bool isMatch = false;
             switch (this.comboBox1.Text)
             {
                 case "受給者No.":
@@ -105,7 +105,7 @@ namespace Hand.Fendevio.Hotei27
                         CompareInfo compareInfo = CultureInfo.CurrentCulture.CompareInfo;
                         if (compareInfo.IndexOf(value_, this.dialogTextBox1.Text, CompareOptions.IgnoreWidth | CompareOptions.IgnoreCase) != -1)
                         {
-                            flag = true;
+                            isMatch = true;
                         }
                     }
                     break;
@@ -118,7 +118,7 @@ namespace Hand.Fendevio.Hotei27
                         // in the joined code "1234567".
                         if (info.IndexOf(value_, this.dialogTextBox1.Text, CompareOptions.IgnoreWidth | CompareOptions.IgnoreCase | CompareOptions.IgnoreSymbols) != -1)
                         {
-                            flag = true;
+                            isMatch = true;
                         }
                     }
                     break;
@@ -127,7 +127,7 @@ namespace Hand.Fendevio.Hotei27
                     // The stored flag value "0" is what this field treats as "submit".
                     if (value_ == "0")
                     {
-                        flag = true;
+                        isMatch = true;
                     }
                     break;
 
@@ -147,10 +147,10 @@ namespace Hand.Fendevio.Hotei27
                 {
                     // The label itself carries the value. "区分(家賃)" becomes "家賃", which must equal
                     // the cell exactly.
-                    string str = this.comboBox1.Text.Replace("区分(", "").Replace(")", "");
-                    if (value_ == str)
+                    string kubun = this.comboBox1.Text.Replace("区分(", "").Replace(")", "");
+                    if (value_ == kubun)
                     {
-                        flag = true;
+                        isMatch = true;
                     }
                     break;
                 }
@@ -161,15 +161,15 @@ namespace Hand.Fendevio.Hotei27
                 case "物件の種類(航空機)":
                 case "物件の種類(地役権)":
                 {
-                    string str2 = this.comboBox1.Text.Replace("物件の種類(", "").Replace(")", "");
-                    if (value_ == str2)
+                    string syurui = this.comboBox1.Text.Replace("物件の種類(", "").Replace(")", "");
+                    if (value_ == syurui)
                     {
-                        flag = true;
+                        isMatch = true;
                     }
                     break;
                 }
             }
-            return flag;
+            return isMatch;
         }
 
         /// <summary>
@@ -335,9 +335,9 @@ namespace Hand.Fendevio.Hotei27
                     // The first opening puts the dialog at the parent's bottom-right corner,
                     // clamped to 0. For example, a parent at X=100 with width 800 and this
                     // dialog's width 406 gives X = 100 + 800 − 406 = 494.
-                    int num = (desktopLocation.X + mdiParent.Width) - base.Width;
-                    int num2 = (mdiParent.DesktopLocation.Y + mdiParent.Height) - base.Height;
-                    base.DesktopLocation = new Point((num > 0) ? num : 0, (num2 > 0) ? num2 : 0);
+                    int x = (desktopLocation.X + mdiParent.Width) - base.Width;
+                    int y = (mdiParent.DesktopLocation.Y + mdiParent.Height) - base.Height;
+                    base.DesktopLocation = new Point((x > 0) ? x : 0, (y > 0) ? y : 0);
                     mdiParentForm.IsFirstKFUDOUSearch = false;
                 }
                 else
@@ -491,27 +491,27 @@ namespace Hand.Fendevio.Hotei27
         /// </summary>
         private bool Search(int _index)
         {
-            bool flag = false;
+            bool isMatch = false;
             try
             {
                 switch (this.comboBox1.Text)
                 {
                     case "受給者No.":
-                        flag = this.Compare(this.Rows[_index]["C11"].ToString());
+                        isMatch = this.Compare(this.Rows[_index]["C11"].ToString());
                         break;
 
                     case "郵便番号":
                         // Postal code is stored in two parts, C12 and C13, and joined before
                         // matching.
-                        flag = this.Compare(this.Rows[_index]["C12"].ToString() + this.Rows[_index]["C13"].ToString());
+                        isMatch = this.Compare(this.Rows[_index]["C12"].ToString() + this.Rows[_index]["C13"].ToString());
                         break;
 
                     case "住所":
-                        flag = this.Compare(this.Rows[_index]["C14"].ToString());
+                        isMatch = this.Compare(this.Rows[_index]["C14"].ToString());
                         break;
 
                     case "フリガナ":
-                        flag = this.Compare(this.Rows[_index]["C15"].ToString());
+                        isMatch = this.Compare(this.Rows[_index]["C15"].ToString());
                         break;
 
                     case "氏名":
@@ -519,27 +519,27 @@ namespace Hand.Fendevio.Hotei27
                         // forms, C16 holds the submit flag instead.
                         if (this.MDI.Name == "KFUDOU_KIHON")
                         {
-                            flag = this.Compare(this.Rows[_index]["C16"].ToString());
+                            isMatch = this.Compare(this.Rows[_index]["C16"].ToString());
                         }
                         else
                         {
-                            flag = this.Compare(this.Rows[_index]["C15"].ToString());
+                            isMatch = this.Compare(this.Rows[_index]["C15"].ToString());
                         }
                         break;
 
                     case "提出区分：提出する":
-                        flag = this.Compare(this.Rows[_index]["C16"].ToString());
+                        isMatch = this.Compare(this.Rows[_index]["C16"].ToString());
                         break;
 
                     case "あっせんをした者(氏名)":
                         switch (this.MDI.Name)
                         {
                             case "SIYORY_TYOSYO":
-                                flag = this.Compare(this.Rows[_index]["C82"].ToString());
+                                isMatch = this.Compare(this.Rows[_index]["C82"].ToString());
                                 break;
 
                             case "YZRIUK_TYOSYO":
-                                flag = this.Compare(this.Rows[_index]["C92"].ToString());
+                                isMatch = this.Compare(this.Rows[_index]["C92"].ToString());
                                 break;
                         }
                         break;
@@ -565,8 +565,8 @@ namespace Hand.Fendevio.Hotei27
                                 // matching is enough.
                                 for (int i = 0; i <= 4; i++)
                                 {
-                                    flag = this.Compare(this.Rows[_index][string.Format("C{0}", (i * 10) + 0x15)].ToString());
-                                    if (flag)
+                                    isMatch = this.Compare(this.Rows[_index][string.Format("C{0}", (i * 10) + 0x15)].ToString());
+                                    if (isMatch)
                                     {
                                         break;
                                     }
@@ -577,8 +577,8 @@ namespace Hand.Fendevio.Hotei27
                                 // Two groups, C21 and C31.
                                 for (int j = 0; j <= 1; j++)
                                 {
-                                    flag = this.Compare(this.Rows[_index][string.Format("C{0}", (j * 10) + 0x15)].ToString());
-                                    if (flag)
+                                    isMatch = this.Compare(this.Rows[_index][string.Format("C{0}", (j * 10) + 0x15)].ToString());
+                                    if (isMatch)
                                     {
                                         break;
                                     }
@@ -600,8 +600,8 @@ namespace Hand.Fendevio.Hotei27
                                 // Step is 20 here, so it checks C21, C41 and C61.
                                 for (int k = 0; k <= 2; k++)
                                 {
-                                    flag = this.Compare(this.Rows[_index][string.Format("C{0}", (k * 20) + 0x15)].ToString());
-                                    if (flag)
+                                    isMatch = this.Compare(this.Rows[_index][string.Format("C{0}", (k * 20) + 0x15)].ToString());
+                                    if (isMatch)
                                     {
                                         break;
                                     }
@@ -612,8 +612,8 @@ namespace Hand.Fendevio.Hotei27
                                 // Starts at 0x29 = 41, so it checks C41 and C51.
                                 for (int m = 0; m <= 1; m++)
                                 {
-                                    flag = this.Compare(this.Rows[_index][string.Format("C{0}", (m * 10) + 0x29)].ToString());
-                                    if (flag)
+                                    isMatch = this.Compare(this.Rows[_index][string.Format("C{0}", (m * 10) + 0x29)].ToString());
+                                    if (isMatch)
                                     {
                                         break;
                                     }
@@ -626,7 +626,7 @@ namespace Hand.Fendevio.Hotei27
             catch
             {
             }
-            return flag;
+            return isMatch;
         }
     }
 }
