@@ -65,25 +65,25 @@ namespace Hand.Fendevio.Hotei27
             try
             {
                 MappingItem item = new MappingItem();
-                string str = "";
-                bool flag = false;
+                string mappedText = "";
+                bool isKey = false;
                 this.importForm.textImportManager.Key1Index = 0;
                 this.importForm.textImportManager.Key2Index = 0;
                 // The list is replaced on each call so repeated checks don't add duplicate items.
                 this.importForm.textImportManager.ImportPatern.MappingData.Items = new System.Collections.ArrayList();
                 for (int i = 0; i < this.ultraDataSource1.Rows.Count; i++)
                 {
-                    str = this.ultraDataSource1.Rows[i][1].ToString();
-                    flag = this.ultraDataSource1.Rows[i][0].ToString().IndexOf(KEYSTRING) != -1;
-                    if (str != "")
+                    mappedText = this.ultraDataSource1.Rows[i][1].ToString();
+                    isKey = this.ultraDataSource1.Rows[i][0].ToString().IndexOf(KEYSTRING) != -1;
+                    if (mappedText != "")
                     {
                         for (int j = 0; j < this._valueList.ValueListItems.Count; j++)
                         {
                             // Matching uses the display text. This stays unique because every
                             // entry carries its own column number.
-                            if (str == this._valueList.ValueListItems[j].DataValue.ToString())
+                            if (mappedText == this._valueList.ValueListItems[j].DataValue.ToString())
                             {
-                                if (flag)
+                                if (isKey)
                                 {
                                     // Key1Index 0 means "no key yet". Index 0 is the empty entry,
                                     // and it never matches here because empty cells are skipped.
@@ -99,7 +99,7 @@ namespace Hand.Fendevio.Hotei27
                                         this.importForm.textImportManager.Key2Index = j;
                                     }
                                 }
-                                item = new MappingItem(i, j, str);
+                                item = new MappingItem(i, j, mappedText);
                                 this.importForm.textImportManager.ImportPatern.MappingData.Items.Add(item);
                                 break;
                             }
@@ -116,7 +116,7 @@ namespace Hand.Fendevio.Hotei27
 
         public bool CheckKeyMapping()
         {
-            bool flag = true;
+            bool allKeysMapped = true;
             try
             {
                 for (int i = 0; i < this.ultraDataSource1.Rows.Count; i++)
@@ -125,7 +125,7 @@ namespace Hand.Fendevio.Hotei27
                     // result was found so far.
                     if (((this.ultraDataSource1.Rows[i][0].ToString().IndexOf(KEYSTRING) != -1) && (this.ultraDataSource1.Rows[i][1].ToString() == "")))
                     {
-                        flag = false;
+                        allKeysMapped = false;
                         break;
                     }
                 }
@@ -133,11 +133,11 @@ namespace Hand.Fendevio.Hotei27
             catch
             {
             }
-            if (!flag)
+            if (!allKeysMapped)
             {
                 this.importForm.M.MessageShow("HOTEI043");
             }
-            return flag;
+            return allKeysMapped;
         }
 
         protected override void Dispose(bool disposing)
@@ -317,7 +317,7 @@ namespace Hand.Fendevio.Hotei27
                 // table column 1 onward, a list index always equals the import table column index.
                 this._valueList.ValueListItems.Add("");
                 DataRow[] rowArray = this.importForm.textImportManager.ImportTable.Select("", "行番号");
-                string str2 = "";
+                string columnLabel = "";
                 Row row = new Row();
                 Cell cell = new Cell();
                 cell.MaxInt = 40;
@@ -326,17 +326,17 @@ namespace Hand.Fendevio.Hotei27
                 {
                     if (i.ToString().Length < 2)
                     {
-                        str2 = i.ToString() + "    ";
+                        columnLabel = i.ToString() + "    ";
                     }
                     else if (i.ToString().Length < 3)
                     {
-                        str2 = i.ToString() + "  ";
+                        columnLabel = i.ToString() + "  ";
                     }
                     else
                     {
-                        str2 = i.ToString();
+                        columnLabel = i.ToString();
                     }
-                    str2 = "列" + str2 + "　";
+                    columnLabel = "列" + columnLabel + "　";
                     s = row.LimitInputCheckStr(cell, rowArray[this.importForm.textImportManager.ImportPatern.TitleRowIndex][i].ToString().Replace("\r", "").Replace("\n", ""));
                     // If limiting to 40 changed the title text, "..." is appended to show that it
                     // was cut.
@@ -344,7 +344,7 @@ namespace Hand.Fendevio.Hotei27
                     {
                         s = s + "...";
                     }
-                    this._valueList.ValueListItems.Add(str2 + s);
+                    this._valueList.ValueListItems.Add(columnLabel + s);
                 }
                 this.ultraGrid1.DisplayLayout.Bands[0].Columns["importCol"].ValueList = this._valueList;
                 this.ultraDataSource1.Rows.Clear();
