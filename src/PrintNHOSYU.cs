@@ -247,8 +247,7 @@ namespace Hand.Fendevio.Hotei27 {
                                     // A zero in column 4 prints as "0" only when column 3 of the
                                     // same row is nonzero, which is found at the column index
                                     // minus 1. Example: C14 on page 1 reads C64 and checks C63.
-                                    string num = "0";
-                                    outrec_.Text[0] = num.PadLeft(outrec_.OutFormat.固定桁数);
+                                    outrec_.Text[0] = "0".PadLeft(outrec_.OutFormat.固定桁数);
                                     outrec_.IsPrint = ((decimal)DataRows[0][recno_][string.Format("C{0}", int.Parse(outrec_.FieldName.要素３) + (50 * this._page) - 1)] != 0);
                                     return;
                                 }
@@ -263,30 +262,29 @@ namespace Hand.Fendevio.Hotei27 {
                             //ページ番号別
                             case "NHOSYU_D_1_C153":
                                 //0ページ目---------------------------------------
-                                decimal num0 = 0;
+                                decimal pageTotal = 0;
                                 // Each page total sums column 4 of only the rows that page shows.
                                 // A page value outside 0 to 2 matches no case and keeps its text.
                                 switch (this._page.ToString()) {
                                     case "0":
                                         // Example: C14 = 1000, C24 = 2000, the others 0 and C152 =
                                         // 500 give C151 "3,000" and C153 "\3,500".
-                                        num0 = (decimal)DataRows[0][recno_]["C14"] +
-                                               (decimal)DataRows[0][recno_]["C24"] +
-                                               (decimal)DataRows[0][recno_]["C34"] +
-                                               (decimal)DataRows[0][recno_]["C44"] +
-                                               (decimal)DataRows[0][recno_]["C54"];
+                                        pageTotal = (decimal)DataRows[0][recno_]["C14"] +
+                                                    (decimal)DataRows[0][recno_]["C24"] +
+                                                    (decimal)DataRows[0][recno_]["C34"] +
+                                                    (decimal)DataRows[0][recno_]["C44"] +
+                                                    (decimal)DataRows[0][recno_]["C54"];
                                         if (outrec_.FieldName.ToString() == "NHOSYU_D_1_C153") {
-                                            num0 += (decimal)DataRows[0][recno_]["C152"];
+                                            pageTotal += (decimal)DataRows[0][recno_]["C152"];
                                         }
-                                        num0 = Utility.NegativeToZero(num0);
-                                        if (num0 == 0) {
+                                        pageTotal = Utility.NegativeToZero(pageTotal);
+                                        if (pageTotal == 0) {
                                             // Only setting value 1 forces "\0" on a zero C153.
                                             // Otherwise a zero total prints only when some column
                                             // 3 amount on the page is nonzero, as "0" for C151 and
                                             // "\0" for C153, and it is hidden when none is.
                                             if (ConfigManager.GetInstance().Setting.HoteiSetting.PrintOption.SyotokuzeiCyo == 1 && outrec_.FieldName.ToString() == "NHOSYU_D_1_C153") {
-                                                string num = "\\0";
-                                                outrec_.Text[0] = num.PadLeft(outrec_.OutFormat.固定桁数);
+                                                outrec_.Text[0] = "\\0".PadLeft(outrec_.OutFormat.固定桁数);
                                                 break;
                                             } else if ((decimal)DataRows[0][recno_]["C13"] != 0 ||
                                                     (decimal)DataRows[0][recno_]["C23"] != 0 ||
@@ -294,10 +292,9 @@ namespace Hand.Fendevio.Hotei27 {
                                                     (decimal)DataRows[0][recno_]["C43"] != 0 ||
                                                     (decimal)DataRows[0][recno_]["C53"] != 0) {
                                                 if (outrec_.FieldName.ToString() == "NHOSYU_D_1_C151") {
-                                                    outrec_.Text[0] = string.Format(outrec_.OutFormat.FormatString, num0).PadLeft(outrec_.OutFormat.固定桁数);
+                                                    outrec_.Text[0] = string.Format(outrec_.OutFormat.FormatString, pageTotal).PadLeft(outrec_.OutFormat.固定桁数);
                                                 } else {
-                                                    string num = "\\0";
-                                                    outrec_.Text[0] = num.PadLeft(outrec_.OutFormat.固定桁数);
+                                                    outrec_.Text[0] = "\\0".PadLeft(outrec_.OutFormat.固定桁数);
                                                 }
                                                 break;
                                             } else {
@@ -308,9 +305,9 @@ namespace Hand.Fendevio.Hotei27 {
                                             // C151 prints the amount as the layout formats it, and
                                             // C153 gets the backslash prefix.
                                             if(outrec_.FieldName.ToString() == "NHOSYU_D_1_C151"){
-                                                outrec_.Text[0] = string.Format(outrec_.OutFormat.FormatString, num0).PadLeft(outrec_.OutFormat.固定桁数);
+                                                outrec_.Text[0] = string.Format(outrec_.OutFormat.FormatString, pageTotal).PadLeft(outrec_.OutFormat.固定桁数);
                                             } else {
-                                                stNum = "\\" + string.Format(outrec_.OutFormat.FormatString, num0);
+                                                stNum = "\\" + string.Format(outrec_.OutFormat.FormatString, pageTotal);
                                                 outrec_.Text[0] = stNum.PadLeft(outrec_.OutFormat.固定桁数);
                                             }
                                             break;
@@ -319,16 +316,15 @@ namespace Hand.Fendevio.Hotei27 {
                                     case "1":
                                         // This is the sum of rows 6 to 10. C152 is not added on
                                         // this page.
-                                        num0 = (decimal)DataRows[0][recno_]["C64"] +
-                                               (decimal)DataRows[0][recno_]["C74"] +
-                                               (decimal)DataRows[0][recno_]["C84"] +
-                                               (decimal)DataRows[0][recno_]["C94"] +
-                                               (decimal)DataRows[0][recno_]["C104"];
-                                        num0 = Utility.NegativeToZero(num0);
-                                        if (num0 == 0) {
+                                        pageTotal = (decimal)DataRows[0][recno_]["C64"] +
+                                                    (decimal)DataRows[0][recno_]["C74"] +
+                                                    (decimal)DataRows[0][recno_]["C84"] +
+                                                    (decimal)DataRows[0][recno_]["C94"] +
+                                                    (decimal)DataRows[0][recno_]["C104"];
+                                        pageTotal = Utility.NegativeToZero(pageTotal);
+                                        if (pageTotal == 0) {
                                             if (ConfigManager.GetInstance().Setting.HoteiSetting.PrintOption.SyotokuzeiCyo == 1 && outrec_.FieldName.ToString() == "NHOSYU_D_1_C153") {
-                                                string num = "\\0";
-                                                outrec_.Text[0] = num.PadLeft(outrec_.OutFormat.固定桁数);
+                                                outrec_.Text[0] = "\\0".PadLeft(outrec_.OutFormat.固定桁数);
                                                 break;
                                             } else if ((decimal)DataRows[0][recno_]["C63"] != 0 ||
                                                     (decimal)DataRows[0][recno_]["C73"] != 0 ||
@@ -336,10 +332,9 @@ namespace Hand.Fendevio.Hotei27 {
                                                     (decimal)DataRows[0][recno_]["C93"] != 0 ||
                                                     (decimal)DataRows[0][recno_]["C103"] != 0) {
                                                 if (outrec_.FieldName.ToString() == "NHOSYU_D_1_C151") {
-                                                    outrec_.Text[0] = string.Format(outrec_.OutFormat.FormatString, num0).PadLeft(outrec_.OutFormat.固定桁数);
+                                                    outrec_.Text[0] = string.Format(outrec_.OutFormat.FormatString, pageTotal).PadLeft(outrec_.OutFormat.固定桁数);
                                                 } else {
-                                                    string num = "\\0";
-                                                    outrec_.Text[0] = num.PadLeft(outrec_.OutFormat.固定桁数);
+                                                    outrec_.Text[0] = "\\0".PadLeft(outrec_.OutFormat.固定桁数);
                                                 }
                                                 break;
                                             } else {
@@ -348,9 +343,9 @@ namespace Hand.Fendevio.Hotei27 {
                                             }
                                         } else {
                                             if (outrec_.FieldName.ToString() == "NHOSYU_D_1_C151") {
-                                                outrec_.Text[0] = string.Format(outrec_.OutFormat.FormatString, num0).PadLeft(outrec_.OutFormat.固定桁数);
+                                                outrec_.Text[0] = string.Format(outrec_.OutFormat.FormatString, pageTotal).PadLeft(outrec_.OutFormat.固定桁数);
                                             } else {
-                                                stNum = "\\" + string.Format(outrec_.OutFormat.FormatString, num0);
+                                                stNum = "\\" + string.Format(outrec_.OutFormat.FormatString, pageTotal);
                                                 outrec_.Text[0] = stNum.PadLeft(outrec_.OutFormat.固定桁数);
                                             }
                                             break;
@@ -358,21 +353,19 @@ namespace Hand.Fendevio.Hotei27 {
                                     //2ページ目---------------------------------------
                                     case "2":
                                         // This is the sum of rows 11 and 12 only.
-                                        num0 = (decimal)DataRows[0][recno_]["C114"] +
-                                               (decimal)DataRows[0][recno_]["C124"];
-                                        num0 = Utility.NegativeToZero(num0);
-                                        if (num0 == 0) {
+                                        pageTotal = (decimal)DataRows[0][recno_]["C114"] +
+                                                    (decimal)DataRows[0][recno_]["C124"];
+                                        pageTotal = Utility.NegativeToZero(pageTotal);
+                                        if (pageTotal == 0) {
                                             if (ConfigManager.GetInstance().Setting.HoteiSetting.PrintOption.SyotokuzeiCyo == 1 && outrec_.FieldName.ToString() == "NHOSYU_D_1_C153") {
-                                                string num = "\\0";
-                                                outrec_.Text[0] = num.PadLeft(outrec_.OutFormat.固定桁数);
+                                                outrec_.Text[0] = "\\0".PadLeft(outrec_.OutFormat.固定桁数);
                                                 break;
                                             } else if ((decimal)DataRows[0][recno_]["C113"] != 0 ||
                                                     (decimal)DataRows[0][recno_]["C123"] != 0) {
                                                 if (outrec_.FieldName.ToString() == "NHOSYU_D_1_C151") {
-                                                    outrec_.Text[0] = string.Format(outrec_.OutFormat.FormatString, num0).PadLeft(outrec_.OutFormat.固定桁数);
+                                                    outrec_.Text[0] = string.Format(outrec_.OutFormat.FormatString, pageTotal).PadLeft(outrec_.OutFormat.固定桁数);
                                                 } else {
-                                                    string num = "\\0";
-                                                    outrec_.Text[0] = num.PadLeft(outrec_.OutFormat.固定桁数);
+                                                    outrec_.Text[0] = "\\0".PadLeft(outrec_.OutFormat.固定桁数);
                                                 }
                                                 break;
                                             } else {
@@ -381,9 +374,9 @@ namespace Hand.Fendevio.Hotei27 {
                                             }
                                         } else {
                                             if (outrec_.FieldName.ToString() == "NHOSYU_D_1_C151") {
-                                                outrec_.Text[0] = string.Format(outrec_.OutFormat.FormatString, num0).PadLeft(outrec_.OutFormat.固定桁数);
+                                                outrec_.Text[0] = string.Format(outrec_.OutFormat.FormatString, pageTotal).PadLeft(outrec_.OutFormat.固定桁数);
                                             } else {
-                                                stNum = "\\" + string.Format(outrec_.OutFormat.FormatString, num0);
+                                                stNum = "\\" + string.Format(outrec_.OutFormat.FormatString, pageTotal);
                                                 outrec_.Text[0] = stNum.PadLeft(outrec_.OutFormat.固定桁数);
                                             }
                                             break;
