@@ -187,7 +187,7 @@ namespace Hand.Fendevio.Hotei27
                     }
                 }
 
-                switch (((object)outrec_.FieldName).ToString())
+                switch (outrec_.FieldName.ToString())
                 {
                     //
                     // 配偶者
@@ -226,7 +226,7 @@ namespace Hand.Fendevio.Hotei27
                             outrec_.IsPrint = false;
                             // The second text part is cleared as well, so a hidden C944 leaves
                             // nothing behind. This needs at least two text parts.
-                            if (((object)outrec_.FieldName).ToString() == "KOBETU_D_2_C944") { outrec_.Text[1] = ""; }
+                            if (outrec_.FieldName.ToString() == "KOBETU_D_2_C944") { outrec_.Text[1] = ""; }
                         }
                         break;
 
@@ -278,7 +278,7 @@ namespace Hand.Fendevio.Hotei27
                             d958 = (decimal)this.DataRows[1][recno_]["C958"] + (decimal)this.DataRows[1][recno_]["C961"];
 
                             //【956印字】
-                            if (((object)outrec_.FieldName).ToString() == "KOBETU_D_2_C956")
+                            if (outrec_.FieldName.ToString() == "KOBETU_D_2_C956")
                             {
                                 // The sign goes to IsMinus and only the absolute value is
                                 // formatted. For example, d956 = -1,200 prints "1,200" with the
@@ -290,7 +290,7 @@ namespace Hand.Fendevio.Hotei27
                                 outrec_.IsPrint = d956 != 0 || d957 != 0;
                             }
                             //【957印字】
-                            else if (((object)outrec_.FieldName).ToString() == "KOBETU_D_2_C957")
+                            else if (outrec_.FieldName.ToString() == "KOBETU_D_2_C957")
                             {
                                 outrec_.IsMinus = d957 < 0;
                                 outrec_.Text[0] = String.Format(outrec_.OutFormat.FormatString, Math.Abs(d957));

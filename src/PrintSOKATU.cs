@@ -175,7 +175,7 @@ namespace Hand.Fendevio.Hotei27
                 string yoso = outrec_.Jyoken.個別判定要素;
                 int printIndex = 0;
 
-                if (((object)outrec_.FieldName).ToString() == "X_NENBUN")
+                if (outrec_.FieldName.ToString() == "X_NENBUN")
                 {
                     // The printed year is the stored value plus one. For example, 5 prints as "6".
                     outrec_.Text[0] = string.Format("{0}", dm_["X_NENBUN"].I + 1);
@@ -198,7 +198,7 @@ namespace Hand.Fendevio.Hotei27
                     }
                 }
 
-                switch (((object)outrec_.FieldName).ToString())
+                switch (outrec_.FieldName.ToString())
                 {
                     case "PRINT_SOJININ":
                     case "PRINT_TOKUCHO":
@@ -208,7 +208,7 @@ namespace Hand.Fendevio.Hotei27
                         // 個別判定要素 is the slot (0–3) of the municipality whose people are counted.
                         if (Int32.TryParse(yoso, out printIndex) && this.DataRows[printIndex].Length > 0)
                         {
-                            outrec_.Text[0] = Jinin(((object)outrec_.FieldName).ToString(), this.DataRows[printIndex][0]["C11"].ToString());
+                            outrec_.Text[0] = Jinin(outrec_.FieldName.ToString(), this.DataRows[printIndex][0]["C11"].ToString());
                         }
                         else
                         {
@@ -269,7 +269,7 @@ namespace Hand.Fendevio.Hotei27
             private bool Zero(FieldNameClass fieldname_, DataManager dm_, int recno_)
             {
                 // X_NENBUN always reports true, before any per-form rule.
-                if ((((object)fieldname_).ToString() == "X_NENBUN"))
+                if (fieldname_.ToString() == "X_NENBUN")
                 {
                     return true;
                 }
