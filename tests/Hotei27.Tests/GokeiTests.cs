@@ -59,7 +59,7 @@ namespace Hotei27.Tests
 			{
 				// 報酬：受給者 2 人、500,000 / 51,050 と 300,000 / 30,630、どちらも提出する
 				TyosyoTests.AddJukyusya(f, "Yamada", "Suzuki");
-				// 受給者のある データで受給者の画面を開き直しても、計算は止まりません
+				// 受給者のあるデータで受給者の画面を開き直しても、計算は止まりません
 				((Form)f.SearchChildForm("KJUKYU_KIHON")).Close();
 				f.MDIFormShow("KJUKYU", "KIHON", "受給者(報酬料金等)情報");
 				f.MDIFormShow("HOUSYU", "TYOSYO", "支払調書");
