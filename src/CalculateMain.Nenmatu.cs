@@ -159,12 +159,12 @@ namespace Hand.Fendevio.Hotei27
 			int[] ninzu = new int[8];
 			bool isHaigusya = IsKojoTaisyo(k2, 420);
 			int hyo = Convert.ToInt32(k2["C401"]);
-			SetRan(k6, "C1071", hyo <= 1 && isHaigusya ? "○" : "");
-			SetRan(k6, "C1072", hyo <= 1 && !isHaigusya ? "○" : "");
-			SetRan(k6, "C1073", hyo == 2 && isHaigusya ? "○" : "");
-			SetRan(k6, "C1074", hyo == 2 && !isHaigusya ? "○" : "");
-			SetRan(k6, "C1075", isHaigusya && s("C429") == "老人" ? "○" : "");
-			SetRan(k6, "C1076", tokubetu_);
+			SetIfChanged(k6, "C1071", hyo <= 1 && isHaigusya ? "○" : "");
+			SetIfChanged(k6, "C1072", hyo <= 1 && !isHaigusya ? "○" : "");
+			SetIfChanged(k6, "C1073", hyo == 2 && isHaigusya ? "○" : "");
+			SetIfChanged(k6, "C1074", hyo == 2 && !isHaigusya ? "○" : "");
+			SetIfChanged(k6, "C1075", isHaigusya && s("C429") == "老人" ? "○" : "");
+			SetIfChanged(k6, "C1076", tokubetu_);
 			List<int> fuyo = new List<int>(), nensyo = new List<int>();
 			if (isHaigusya) Syogaisya(ninzu, s("C430"), s("C428"));
 			for (int n = 0; n < 10; n++)
@@ -184,29 +184,29 @@ namespace Hand.Fendevio.Hotei27
 				else if (kubun != "") fuyo.Add(b);
 				Syogaisya(ninzu, s("C" + (b + 10)), dokyo);
 			}
-			for (int i = 0; i < ninzu.Length; i++) SetRan(k6, "C" + (1077 + i), ninzu[i]);
-			SetRan(k6, "C1088", jisin_);
-			SetRan(k6, "C1089", jutaku_);
+			for (int i = 0; i < ninzu.Length; i++) SetIfChanged(k6, "C" + (1077 + i), ninzu[i]);
+			SetIfChanged(k6, "C1088", jisin_);
+			SetIfChanged(k6, "C1089", jutaku_);
 			int nenrei = HoteiUtility.GetNenrei(s("C402"), Convert.ToInt32(k2["C403"]), Convert.ToInt32(k2["C404"]), Convert.ToInt32(k2["C405"]), nenbun_);
-			SetRan(k6, "C1095", nenrei >= 0 && nenrei < 20 ? "○" : "");
-			SetRan(k6, "C1099", hyo == 2 ? "○" : "");
-			SetRan(k6, "C1100", Convert.ToInt32(k2["C410"]) == 1 ? "○" : "");
-			SetRan(k6, "C1101", Convert.ToInt32(k2["C410"]) != 1 && Convert.ToInt32(k2["C409"]) == 1 ? "○" : "");
-			SetRan(k6, "C1102", s("C411") == "寡婦" ? "○" : "");
-			SetRan(k6, "C1103", s("C411") == "特別の寡婦" ? "○" : "");
-			SetRan(k6, "C1104", s("C411") == "寡夫" ? "○" : "");
-			SetRan(k6, "C1105", Convert.ToInt32(k2["C413"]) == 1 ? "○" : "");
+			SetIfChanged(k6, "C1095", nenrei >= 0 && nenrei < 20 ? "○" : "");
+			SetIfChanged(k6, "C1099", hyo == 2 ? "○" : "");
+			SetIfChanged(k6, "C1100", Convert.ToInt32(k2["C410"]) == 1 ? "○" : "");
+			SetIfChanged(k6, "C1101", Convert.ToInt32(k2["C410"]) != 1 && Convert.ToInt32(k2["C409"]) == 1 ? "○" : "");
+			SetIfChanged(k6, "C1102", s("C411") == "寡婦" ? "○" : "");
+			SetIfChanged(k6, "C1103", s("C411") == "特別の寡婦" ? "○" : "");
+			SetIfChanged(k6, "C1104", s("C411") == "寡夫" ? "○" : "");
+			SetIfChanged(k6, "C1105", Convert.ToInt32(k2["C413"]) == 1 ? "○" : "");
 			// 元号は年齢を求められる（明治～平成の）ときだけ、その頭文字
-			SetRan(k6, "C1113", nenrei >= 0 ? s("C402").Trim().Substring(0, 1) : "");
-			SetRan(k6, "C1114", nenrei >= 0 ? k2["C403"] : 0);
-			SetRan(k6, "C1115", nenrei >= 0 ? k2["C404"] : 0);
-			SetRan(k6, "C1116", nenrei >= 0 ? k2["C405"] : 0);
+			SetIfChanged(k6, "C1113", nenrei >= 0 ? s("C402").Trim().Substring(0, 1) : "");
+			SetIfChanged(k6, "C1114", nenrei >= 0 ? k2["C403"] : 0);
+			SetIfChanged(k6, "C1115", nenrei >= 0 ? k2["C404"] : 0);
+			SetIfChanged(k6, "C1116", nenrei >= 0 ? k2["C405"] : 0);
 			// 氏名のある人を、控除対象配偶者、控除対象扶養親族、16歳未満の扶養親族の欄の順に
 			for (int i = 0; i < 9; i++)
 			{
 				int b = i == 0 ? (isHaigusya ? 420 : -1) : i <= 4 ? (i - 1 < fuyo.Count ? fuyo[i - 1] : -1) : (i - 5 < nensyo.Count ? nensyo[i - 5] : -1);
-				SetRan(k6, "C" + (1193 + 4 * i), b < 0 ? "" : s("C" + (b + 1)));
-				SetRan(k6, "C" + (1194 + 4 * i), b < 0 ? "" : s("C" + (b + 2)));
+				SetIfChanged(k6, "C" + (1193 + 4 * i), b < 0 ? "" : s("C" + (b + 1)));
+				SetIfChanged(k6, "C" + (1194 + 4 * i), b < 0 ? "" : s("C" + (b + 2)));
 			}
 		}
 
@@ -229,13 +229,6 @@ namespace Hand.Fendevio.Hotei27
 			}
 			ninzu_[6]++;
 			if (dokyo_ == "同居") ninzu_[5]++;
-		}
-
-		/// <summary>源泉徴収票の欄に、列の型にした値を（変わるときだけ）入れます。</summary>
-		private static void SetRan(DataRow r, string column, object value)
-		{
-			object v = Convert.ChangeType(value, r.Table.Columns[column].DataType);
-			if (!Equals(r[column], v)) r[column] = v;
 		}
 
 		/// <summary>給与所得控除後の給与等の金額（所得税法別表第五、平成27年分）です。</summary>

@@ -73,10 +73,11 @@ namespace Hand.Fendevio.Hotei27
 
 		#endregion
 
-		/// <summary>値が変わるときだけ書きます。</summary>
-		private static void SetIfChanged(DataRow r, string column, decimal value)
+		/// <summary>列の型にした値を、変わるときだけ書きます。</summary>
+		private static void SetIfChanged(DataRow r, string column, object value)
 		{
-			if (Convert.ToDecimal(r[column]) != value) r[column] = value;
+			object v = Convert.ChangeType(value, r.Table.Columns[column].DataType);
+			if (!Equals(r[column], v)) r[column] = v;
 		}
 
 		#region 源泉徴収簿の月別明細
