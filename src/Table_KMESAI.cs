@@ -283,29 +283,29 @@ namespace Hand.Fendevio.Hotei27
 
 				// Cell 11 is rebound after the renaming loop, overriding what the loop set. Below
 				// index 13 it holds the editable integer "KMESAI_D_1_C2", and movement between
-				// cells 10 and 12 skips it. From index 13 it shows the month's "10" item
-				// read-only, and movement passes through it. The links read Cells[12].FieldName,
-				// which must already carry the new month.
+				// cells 10 and 12 passes through it. From index 13 it shows the month's "10" item
+				// read-only, and movement skips it. The links read Cells[12].FieldName, which
+				// must already carry the new month.
 				Cell setCell = rowList1.meisai.Cells[11];
 				if(selectNo < 26)
 				{
 					setCell.FieldName = "KMESAI_D_1_C2";
 					setCell.Attribute = FieldAttribute.入力Ｄ;
 					setCell.ValueType = Lambda.Controls.ValueType.Int;
-					rowList1.meisai.Cells[10].MoveNext = rowList1.meisai.Cells[12].FieldName;
-					rowList1.meisai.Cells[10].MoveDown = rowList1.meisai.Cells[12].FieldName;
-					rowList1.meisai.Cells[12].MovePrev = rowList1.meisai.Cells[10].FieldName;
-					rowList1.meisai.Cells[12].MoveUp = rowList1.meisai.Cells[10].FieldName;
+					rowList1.meisai.Cells[10].MoveNext = rowList1.meisai.Cells[11].FieldName;
+					rowList1.meisai.Cells[10].MoveDown = rowList1.meisai.Cells[11].FieldName;
+					rowList1.meisai.Cells[12].MovePrev = rowList1.meisai.Cells[11].FieldName;
+					rowList1.meisai.Cells[12].MoveUp = rowList1.meisai.Cells[11].FieldName;
 				} 
 				else 
 				{
 					setCell.FieldName = "KMESAI_D_1_C" +  selectNo.ToString() + "10";
 					setCell.Attribute = FieldAttribute.非入力;
 					setCell.ValueType = Lambda.Controls.ValueType.String;
-					rowList1.meisai.Cells[10].MoveNext = rowList1.meisai.Cells[11].FieldName;
-					rowList1.meisai.Cells[10].MoveDown = rowList1.meisai.Cells[11].FieldName;
-					rowList1.meisai.Cells[12].MovePrev = rowList1.meisai.Cells[11].FieldName;
-					rowList1.meisai.Cells[12].MoveUp = rowList1.meisai.Cells[11].FieldName;
+					rowList1.meisai.Cells[10].MoveNext = rowList1.meisai.Cells[12].FieldName;
+					rowList1.meisai.Cells[10].MoveDown = rowList1.meisai.Cells[12].FieldName;
+					rowList1.meisai.Cells[12].MovePrev = rowList1.meisai.Cells[10].FieldName;
+					rowList1.meisai.Cells[12].MoveUp = rowList1.meisai.Cells[10].FieldName;
 				}
 				//フッター項目を変更
 				selectNo = toolBarDataSelect41.comboBoxSyoriTuki.SelectedIndex + 1;

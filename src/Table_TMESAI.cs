@@ -266,18 +266,18 @@ namespace Hand.Fendevio.Hotei27
 					//　14月前まで支援チェック有
 					cel.Attribute = FieldAttribute.Input;
 					cel.ValueType = Hand.Fendevio.Lambda.Controls.ValueType.Suuchi;
-					// These links replace the ones the loop just set for cells 5 and 7, so they
-					// must stay after it.
-					rowList1.meisai.Cells[5].MoveNext = rowList1.meisai.Cells[7].FieldName;
-					rowList1.meisai.Cells[7].MovePrev = rowList1.meisai.Cells[5].FieldName;
+					rowList1.meisai.Cells[5].MoveNext = rowList1.meisai.Cells[6].FieldName;
+					rowList1.meisai.Cells[7].MovePrev = rowList1.meisai.Cells[6].FieldName;
 				}
 				else
 				{
 					//　14月以降支援チェック無
 					cel.Attribute = FieldAttribute.Display;
 					cel.ValueType = Hand.Fendevio.Lambda.Controls.ValueType.Moji;
-					rowList1.meisai.Cells[5].MoveNext = rowList1.meisai.Cells[6].FieldName;
-					rowList1.meisai.Cells[7].MovePrev = rowList1.meisai.Cells[6].FieldName;
+					// These links skip the display-only cell 6. They replace the ones the loop
+					// just set for cells 5 and 7, so they must stay after it.
+					rowList1.meisai.Cells[5].MoveNext = rowList1.meisai.Cells[7].FieldName;
+					rowList1.meisai.Cells[7].MovePrev = rowList1.meisai.Cells[5].FieldName;
 				}
 
 				//フッタのフィールド名

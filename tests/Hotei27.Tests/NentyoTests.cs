@@ -40,6 +40,14 @@ namespace Hotei27.Tests
 			Application.DoEvents();
 		}
 
+		/// <summary>項目 fno からキー key（Tab、Shift+Tab）で移り、移った先の項目を返します。</summary>
+		private static string Move(FormMDIBase s, string fno, Keys key)
+		{
+			s.MoveFieldNo(fno, 0);
+			typeof(FormMDIBase).GetMethod("EditorKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(s, new object[] { s.ActiveControl, new KeyEventArgs(key) });
+			return s.GetActiveFldNo();
+		}
+
 		private static DataRow Linked(FormMain f, string table, DataRow syain)
 		{
 			return f.DataManager.T.Tables[table].Select("VIEWIDX = " + syain["C1"])[0];
@@ -138,6 +146,7 @@ namespace Hotei27.Tests
 				// ２月に替えて、前月分をコピー（項目01 だけ）
 				m.toolBarDataSelect41.comboBoxSyoriTuki.SelectedIndex = 1;
 				Application.DoEvents();
+				Assert.Equal("KMESAI_D_1_C2", Move(m, "KMESAI_D_1_C1411", Keys.Tab | Keys.Shift));	// 給料の月の 項目10 は入力します
 				Assert.True(m.toolBarDataSelect41.buttonZengetsuCopy.Enabled);
 				TestEnv.OnNextDialog(d => { ((FormCopyLastMonth1)d).checkBox2.Checked = true; d.DialogResult = DialogResult.OK; });
 				m.toolBarDataSelect41.buttonZengetsuCopy.PerformClick();
@@ -198,6 +207,13 @@ namespace Hotei27.Tests
 				Assert.Equal(150000m, Linked(f, "KOBETU1", b)["C142"]);
 				Assert.Equal(0m, Linked(f, "KOBETU1", a)["C162"]);	// 選ばなかった列はコピーしない
 				Assert.Equal(350000m, f.DataManager["TMESAI_T_1_2_1"].C);
+
+				// 給料の月は 税率 に Tab で進み、賞与では入力しない 税率 を飛ばします
+				Assert.Equal("KOBETU_D_1_C2", Move(t, "KOBETU_D_1_C212", Keys.Tab));
+				t.toolBarDataSelect41.comboBoxSyoriTuki.SelectedIndex = 13;
+				Application.DoEvents();
+				Assert.Equal("KOBETU_D_1_C245", Move(t, "KOBETU_D_1_C224", Keys.Tab));
+				Assert.Equal("KOBETU_D_1_C224", Move(t, "KOBETU_D_1_C245", Keys.Tab | Keys.Shift));
 			}
 			finally { f.Dispose(); }
 		}
