@@ -2377,17 +2377,17 @@ namespace Hand.Fendevio.Hotei27
                                 CalculateMain.AllExecute(D, EventArgs.Empty);
 
                                 // Per-employee tables linked by VIEWIDX = employee C1. The old
-                                // employee is removed only if, in each of these tables, its row
-                                // equals the fresh employee's row: KMESAI1 and KOBETU1 exclude C1,
-                                // and the others compare every C column. The fresh rows are
-                                // removed from every table either way.
+                                // employee is removed only if its own row (without C1) and, in
+                                // each of these tables, its row equal the fresh employee's rows:
+                                // KMESAI1 and KOBETU1 exclude C1, and the others compare every C
+                                // column. The fresh rows are removed from every table either way.
                                 string[] att = new string[] { "KOBETU1", "KOBETU2", "KOBETU3", "KOBETU4", "KOBETU5", "KOBETU6", "KOBETU7", "KMESAI1" };
 
                                 var removeRows = new List<DataRow>();
 
                                 bool isSameValue = true;
 
-                                if (IsEmptyRow_CompareData(oldRow_KSYAIN1, initialRow_KSYAIN1, new string[] { "C1" })) isSameValue = true;
+                                bool isSameSyain = IsEmptyRow_CompareData(oldRow_KSYAIN1, initialRow_KSYAIN1, new string[] { "C1" });
 
                                 if (isSameValue)
                                 {
@@ -2432,7 +2432,7 @@ namespace Hand.Fendevio.Hotei27
 
                                 t.Rows.Remove(initialRow_KSYAIN1);
 
-                                if (isSameValue)
+                                if (isSameValue && isSameSyain)
                                 {
                                     foreach (DataRow r in removeRows)
                                     {
@@ -2663,6 +2663,7 @@ namespace Hand.Fendevio.Hotei27
                                     string FilePath = lblFileDirectory.Text + @"\" + TextIOTable.FileName + GetExtension();
 
                                     // 出力先ファイルが既に存在する時
+                                    AnswerYesNo = "Yes";
                                     if (!isAllYes && File.Exists(FilePath))
                                     {
                                         // After "AllYes", no further overwrite prompts appear. An

@@ -105,6 +105,7 @@ namespace Hand.Fendevio.Hotei27
 
 		/// <summary>
 		/// 社員（C1 が no、VIEWIDX が viewidx）の個別入力（KOBETU1～7）と給与明細（KMESAI1）の行のうち、ないものを作ります。
+		/// 社員の並び（viewidx）は KOBETU1 と KMESAI1 の C1 だけが持ちます（テキストの読込は、ほかの表の行を C1 も含めて比べ、最初の空の社員かを見ます）。
 		/// </summary>
 		public static void CreateSyainDetailRows(DataManager d, int no, int viewidx)
 		{
@@ -114,7 +115,7 @@ namespace Hand.Fendevio.Hotei27
 				if (dt == null || dt.Select("VIEWIDX = " + no).Length > 0) continue;
 				DataRow r = dt.NewRow();
 				r["VIEWIDX"] = no;
-				if (dt.Columns.Contains("C1")) r["C1"] = viewidx;
+				if (detail == "KOBETU1" || detail == "KMESAI1") r["C1"] = viewidx;
 				dt.Rows.Add(r);
 			}
 		}

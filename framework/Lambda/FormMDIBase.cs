@@ -722,6 +722,12 @@ namespace Hand.Fendevio.Lambda
 			}
 		}
 
+		/// <summary>入力中のセルの入力コントロールに、データの今の値を表示し直します（確定の途中は除きます）。</summary>
+		internal void ReloadEditor()
+		{
+			if (CurrentEditor != null && !_isCommitting) LoadEditor(CurrentEditor);
+		}
+
 		/// <summary>データから表示し直します。</summary>
 		public virtual void DBReDraw()
 		{

@@ -268,7 +268,8 @@ namespace Hand.Fendevio.Lambda
 			foreach (Form f in MdiChildren)
 			{
 				FormMDIBase m = f as FormMDIBase;
-				if (m != null) m.DBReDraw();
+				// 読込などで入力中のセルの行が入れ替わっても、古い値を書き戻さないよう表示し直します
+				if (m != null) { m.DBReDraw(); m.ReloadEditor(); }
 			}
 		}
 

@@ -247,8 +247,13 @@ namespace Hotei27.Tests
 				Assert.Contains("市町村.csv", TestEnv.LastMessage);
 				Assert.Equal(new[] { "港区", "大阪市" }, f.DataManager.T.Tables["KSITYO1"].Select("", "VIEWIDX").Select(r => (string)r["C11"]).ToArray());
 
+				f.MDIFormShow("KSYAIN", "KIHON", "社員情報");	// 最初の空の社員ができ、読込で消えます
+				Application.DoEvents();
 				TestEnv.OnNextDialog(w => { Field<RadioButton>(w, "rdoFileTypeText").Checked = true; Field<RadioButton>(w, "rdoFileTypeText").PerformClick(); PressOK(w); });
 				Click(f, "読込");
+				Assert.Equal(2, f.DataManager.T.Tables["KSYAIN1"].Rows.Count);
+				((FormMDIBase)f.SearchChildForm("KSYAIN_KIHON")).MoveFieldNo("KSYAIN_D_1_C14", 0);	// 消えた社員の社員No. を書き戻しません
+				Assert.Equal(new[] { 11m, 12m }, f.DataManager.T.Tables["KSYAIN1"].Select("", "VIEWIDX").Select(r => (decimal)r["C11"]).ToArray());
 				DataRow jiro = f.DataManager.T.Tables["KSYAIN1"].Select("C11 = 12")[0];
 				Assert.Equal("川上　二郎", jiro["C14"]);
 				Assert.Equal("大阪市", jiro["C19"]);
@@ -264,7 +269,8 @@ namespace Hotei27.Tests
 
 		/// <summary>
 		/// 手書きの社員と給与（２月分）を読み込み（給与は社員No.と氏名で社員に結び付く）、その二つを出力します。
-		/// 同じフォルダの受給者ファイルは出力専用なので読込に出ません。
+		/// 同じフォルダの受給者ファイルは出力専用なので読込に出ません。フリガナだけ入力した社員は、読込で消えません。
+		/// 出力で、ある受給者ファイルを上書きしない（いいえ）と答えても、その後のない給与のファイルは出力します。
 		/// </summary>
 		[Fact]
 		public void ASyainAndKyuyoPairIsReadAndWrittenBack()
@@ -277,16 +283,22 @@ namespace Hotei27.Tests
 			FormMain f = TestEnv.StartMain();
 			try
 			{
+				f.MDIFormShow("KSYAIN", "KIHON", "社員情報");
+				Application.DoEvents();
+				f.DataManager.T.Tables["KSYAIN1"].Rows[0]["C13"] = "ｻﾄｳ";
 				TestEnv.OnNextDialog(w => { Assert.False(Field<CheckBox>(w, "chkKJUKYU").Enabled); PressOK(w); });
 				Click(f, "読込");
 				Assert.Contains("給与(２月分).csv", TestEnv.LastMessage);
+				Assert.Single(f.DataManager.T.Tables["KSYAIN1"].Select("C13 = 'ｻﾄｳ'"));
 				DataRow saburo = f.DataManager.T.Tables["KSYAIN1"].Select("C11 = 3")[0];
 				Assert.Equal("佐藤　三郎", saburo["C14"]);
 
 				File.Delete(Path.Combine(dir, "社員.csv"));
 				File.Delete(Path.Combine(dir, "給与(２月分).csv"));
-				TestEnv.OnNextDialog(w => { Field<CheckBox>(w, "chkKSYAIN").Checked = true; Field<CheckBox>(w, "chkKMESAI2").Checked = true; PressOK(w); });
+				TestEnv.Answers.Enqueue(DialogResult.No);
+				TestEnv.OnNextDialog(w => { Field<CheckBox>(w, "chkKSYAIN").Checked = true; Field<CheckBox>(w, "chkKJUKYU").Checked = true; Field<CheckBox>(w, "chkKMESAI2").Checked = true; PressOK(w); w.Close(); });
 				Click(f, "出力");
+				Assert.Equal("受給者No.,氏名", File.ReadAllLines(Path.Combine(dir, "受給者(報酬料金等).csv"), SJIS)[0]);
 				string[] syain = File.ReadAllLines(Path.Combine(dir, "社員.csv"), SJIS);
 				string[] kyuyo = File.ReadAllLines(Path.Combine(dir, "給与(２月分).csv"), SJIS);
 				Assert.StartsWith("3,,,佐藤　三郎,,\"\",\"\",名古屋市中区,", syain.Last());
